@@ -1,0 +1,20 @@
+namespace Mitevex.Core.DatabaseViews
+{
+    /// <summary>
+    /// Builds one row per bin and lot with current volume, volume-weighted moisture and protein,
+    /// and the crop from the lot's latest delivery into the bin.
+    /// </summary>
+    public static class FarmBinCurrentLotInventoryView
+    {
+        public static string ViewCreateString
+        {
+            get
+            {
+                // Only rows dated on or after the bin's latest RESET-into-Bin count, and the reset
+                // row itself is included. Bins never reset fall back to 1900-01-01, so their whole
+                // history counts.
+                return " CREATE VIEW FarmBinCurrentLotInventoryView\r\n                        as\r\n\r\n                        SELECT IfNull(fbt_fbn_id,0) as fbn_id,\r\n\t\t                    current_volume, \r\n\t\t                    average_moisture,\r\n\t\t                    average_protein,\r\n\t\t                    fbt_CropTypeId as crop_type_id,\r\n\t\t                    fbt_CropDesc as crop_desc,\r\n\t\t                    fbt_CropVariety as crop_variety\r\n\t                FROM \r\n\t                (\r\n\t\t                SELECT fbt_fbn_id, \r\n\t\t\t\t\t\ttrans.fbt_lot_number,\r\n\t\t                SUM(volume) as current_volume,\r\n\t\t                CASE WHEN SUM(volume) = 0 THEN 0 ELSE SUM(moisture) / SUM(volume) END as average_moisture,\r\n\t\t                CASE WHEN SUM(volume) = 0 THEN 0 ELSE SUM(protein) / SUM(volume) END as average_protein\r\n\t\t                FROM \r\n\t\t                (\t\t  \r\n\t\t\t                SELECT fbt_volume * -1 as volume, \r\n\t\t\t\t\t\t\tfbt_lot_number,\r\n\t\t\t                fbt_FromId as fbt_fbn_id, \r\n\t\t\t                0 as moisture, \r\n\t\t\t                0 as protein\r\n\t\t\t                  FROM FarmBinTransaction a\r\n\t\t\t                  LEFT JOIN (SELECT fbt_ToId as fbn_id, \r\n\t\t\t                        MAX(fbt_Date) as fbt_Date\r\n\t\t                          FROM FarmBinTransaction \r\n\t\t                         WHERE fbt_FromType = 'RESET' and fbt_ToType = 'Bin'\r\n\t\t                         GROUP BY fbt_ToId ) b on a.fbt_FromId = b.fbn_id\r\n\t\t\t                 WHERE a.fbt_Date >= ifnull(b.fbt_Date, '1900-01-01') \r\n\t\t\t                   AND a.fbt_FromType = 'Bin'\r\n\r\n\t\t\t                UNION ALL\r\n\r\n\t\t\t                SELECT fbt_Volume volume, \r\n\t\t\t\t\t\t\tfbt_lot_number,\r\n\t\t\t                fbt_ToId,\r\n\t\t\t                ifnull(fbt_Moisture * fbt_Volume,0),\r\n\t\t\t                ifnull(fbt_Protein * fbt_Volume,0)\r\n\t\t                      FROM FarmBinTransaction a\r\n\t\t\t                  LEFT JOIN (SELECT fbt_ToId as fbn_id, \r\n\t\t\t                    MAX(fbt_Date) as fbt_Date\r\n\t\t                      FROM FarmBinTransaction \r\n\t\t                     WHERE fbt_FromType = 'RESET' and fbt_ToType = 'Bin'\r\n\t\t                     GROUP BY fbt_ToId) b on a.fbt_ToId = b.fbn_id\r\n\t\t\t                 WHERE a.fbt_Date >= ifnull(b.fbt_Date, '1900-01-01') \r\n\t\t\t                   AND a.fbt_ToType = 'Bin'\r\n\t\t                ) trans\r\n\t\t                GROUP BY fbt_fbn_id, fbt_lot_number\t\t\r\n\t                ) binTrans\t\r\n\t                LEFT JOIN FarmBinTransaction binCrop on binTrans.fbt_fbn_id = binCrop.fbt_ToId and binCrop.fbt_ToType = 'Bin'\r\n\t\t\t\t\t\tand (binCrop.fbt_lot_number = binTrans.fbt_lot_number or (binCrop.fbt_lot_number is null and binTrans.fbt_lot_number is null))\r\n                    WHERE binCrop.fbt_id = \r\n                    (\r\n                    SELECT fbt_id\r\n                    FROM FarmBinTransaction a\r\n                    WHERE a.fbt_ToId = binTrans.fbt_fbn_id and a.fbt_ToType = 'Bin'\r\n\t\t\t\t\t\tand (a.fbt_lot_number = binTrans.fbt_lot_number or (binTrans.fbt_lot_number is null and a.fbt_lot_number is null))\r\n                    ORDER BY a.fbt_Date DESC\r\n                    LIMIT 1\r\n                    )";
+            }
+        }
+    }
+}

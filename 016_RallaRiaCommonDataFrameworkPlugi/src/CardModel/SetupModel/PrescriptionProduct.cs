@@ -1,0 +1,54 @@
+using System;
+using System.Collections.Generic;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Xml.Serialization;
+using RallaRia.CommonDataFramework.ObjectModel;
+
+namespace RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.CardModel.SetupModel
+{
+
+        [System.SerializableAttribute()]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.6.1590.0")]
+        [System.ComponentModel.TypeConverterAttribute(typeof(ExpandableObjectWithoutDisplayConverter))]
+        [System.ComponentModel.DesignerCategoryAttribute("code")]
+        [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:schemas-rallaria-com:Setup")]
+        public class PrescriptionProduct {
+        
+        [System.Xml.Serialization.XmlElementAttribute("VersionDelimiter", Namespace="urn:schemas-rallaria-com:SetupCore")]
+        [TypeConverter(typeof(CollectionConverter<VersionDelimiter>))]
+        public virtual List<VersionDelimiter> VersionDelimiter { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute("VersionsEnd", Namespace="urn:schemas-rallaria-com:SetupCore")]
+        [TypeConverter(typeof(ExpandableObjectWithoutDisplayConverter))]
+        public virtual VersionsEnd VersionsEnd { get; set; }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string RateColumnName { get; set; }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string SourceUnit { get; set; }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string Representation { get; set; }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string CropInputRef { get; set; }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public double OutOfAreaRate { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool OutOfAreaRateSpecified { get; set; }
+        
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public double LossOfGPSRate { get; set; }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool LossOfGPSRateSpecified { get; set; }
+        
+        [System.Xml.Serialization.XmlAnyAttributeAttribute()]
+        [TypeConverter(typeof(CollectionConverter<System.Xml.XmlAttribute>))]
+        public virtual List<System.Xml.XmlAttribute> AnyAttr { get; set; }
+}
+}
