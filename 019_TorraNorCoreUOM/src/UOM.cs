@@ -38,12 +38,14 @@ namespace TorraNor.Core.UOM
             Create(mpnUnits.unknown, "unknown", "unknown", "unknown", 1, mpnUnits.none);
             Create(mpnUnits.meq100g, "meq/100g", "meq/100g", "meq/100g", 1, mpnUnits.none);
             Create(mpnUnits.nmtds100cc, "nematodes/100cc", "nmtds/100cc", "nematodes/100cc", 1, mpnUnits.none);
+            Create(mpnUnits.oldpercent, "percent (old)", "%", "percent (old)", 1, mpnUnits.none);
 
             // Length units.
             Create(mpnUnits.CustomLength, "length", "len", "length", 1, mpnUnits.cm);
             // Every length factor is in centimeters, so ft and usft both carry 30.48 here and
             // convert to each other at 1:1.
             Create(mpnUnits.cm, "centimeter", "cm", "centimeters", 1, mpnUnits.cm);
+            Create(mpnUnits.mm, "millimeter", "mm", "millimeters", 0.1, mpnUnits.cm);
             Create(mpnUnits.m, "meter", "m", "meters", 100, mpnUnits.cm);
             Create(mpnUnits.km, "kilometer", "km", "kilometers", 100000, mpnUnits.cm);
             Create(mpnUnits.inch, "inch", "in", "inches", 2.54, mpnUnits.cm);
@@ -80,6 +82,7 @@ namespace TorraNor.Core.UOM
             Create(mpnUnits.acre, "acre", "acre", "acres", 40468564.224, mpnUnits.cm2);
 			Create(mpnUnits.yd2, "square yard", "yd2", "square yards", 8361, mpnUnits.cm2);
 			Create(mpnUnits.usft2, "square foot(us)", "usft2", "square feet(us)", 929.0304, mpnUnits.cm2);
+			Create(mpnUnits.kft2, "1000 square feet", "1000 ft2", "1000 square feet", 929030.4, mpnUnits.cm2);
 			
             // Time units.
 			Create(mpnUnits.CustomTime, "time", "time", "time", 1, mpnUnits.sec);
@@ -96,6 +99,7 @@ namespace TorraNor.Core.UOM
             Create(mpnUnits.ml, "milliliter", "ml", "milliliters", 1, mpnUnits.ml);
             Create(mpnUnits.l, "liter", "l", "liters", 1000, mpnUnits.ml);
             Create(mpnUnits.m3, "cubic meter", "m3", "cubic meters", 1000000, mpnUnits.ml);
+            Create(mpnUnits.cm3, "cubic centimeter", "cm3", "cubic centimeters", 1, mpnUnits.ml);
             Create(mpnUnits.floz, "fluid ounce", "floz", "fluid ounces", 29.5734, mpnUnits.ml);
             Create(mpnUnits.pt, "pint", "pt", "pints", 473.176, mpnUnits.ml);
             Create(mpnUnits.qt, "quart", "qt", "quarts", 946.352, mpnUnits.ml);
@@ -126,6 +130,10 @@ namespace TorraNor.Core.UOM
 			Create(mpnUnits.CustomCommodity, "commodity", "cmdty", "commodity", 1, mpnUnits.none);
 			Create(mpnUnits.CustomVoltage, "voltage", "voltage", "voltage", 1, mpnUnits.volt);
 			Create(mpnUnits.volt, "volt", "vols", "volts", 1, mpnUnits.volt);
+			Create(mpnUnits.CustomCurrent, "current", "current", "current", 1, mpnUnits.Amp);
+			Create(mpnUnits.Amp, "ampere", "A", "amperes", 1, mpnUnits.Amp);
+			Create(mpnUnits.CustomResistance, "resistance", "resistance", "resistance", 1, mpnUnits.Ohm);
+			Create(mpnUnits.Ohm, "ohm", "ohm", "ohms", 1, mpnUnits.Ohm);
 			Create(mpnUnits.CustomConductivity, "conductivity", "cond", "conductivity", 1, mpnUnits.mS);
 			Create(mpnUnits.mS, "milliSiemen", "mS", "milliSiemens", 1, mpnUnits.mS);
 			
@@ -144,6 +152,7 @@ namespace TorraNor.Core.UOM
             Create(mpnUnits.hph, "horsepower-hr", "hph", "horsepower-hours", 746, mpnUnits.kwh);
 			
             // Temperature units.
+			Create(mpnUnits.CustomTemperature, "temperature", "temp", "temperature", 1, mpnUnits.celsius);
             Create(mpnUnits.celsius, "C", "celsius", "celsius", 1, mpnUnits.celsius);
             // The only entry with an offset, and with applyOffsetFirst false. How mpnUOM uses the
             // offset and that flag is defined in mpnUOM.

@@ -14,14 +14,12 @@ namespace TorraNor.Core.UOM
     {
         #region Private fields
         /// <summary>
-        /// These fields are static and shared by every instance. Constructors, LoadValue and
-        /// Convert all read or write them, so a call on one instance changes how later calls on
-        /// another behave.
+        /// The arguments of this instance's last Convert call.
         /// </summary>
-        private static mpnUnits m_lastUnit = mpnUnits.none;
-        private static double m_lastCustomFactor = 1.0;
-        private static mpnUnits m_lastFactorUnit = mpnUnits.none;
-        private static mpnUnits m_lastDenominatorUnit = mpnUnits.none;
+        private mpnUnits m_lastUnit = mpnUnits.none;
+        private double m_lastCustomFactor = 1.0;
+        private mpnUnits m_lastFactorUnit = mpnUnits.none;
+        private mpnUnits m_lastDenominatorUnit = mpnUnits.none;
         private double _value = 0.0;
         private mpnUOMValue m_numeratorValue = null;
         private mpnUOMValue m_denominatorValue = null;
@@ -104,8 +102,6 @@ namespace TorraNor.Core.UOM
         public mpnUOMValue(mpnUnits unit, string name, string abbreviation, string plural, 
             double factor, mpnUnits baseUnit, double offset, bool applyOffsetFirst, double value)
         {
-            // Every construction also overwrites the shared last unit, which feeds the checks in
-            // LoadValue and Convert.
             Unit = m_lastUnit = unit;
             Name = name;
             Abbreviation = abbreviation;
@@ -142,11 +138,9 @@ namespace TorraNor.Core.UOM
         /// <param name="value"></param>
         public bool LoadValue(double value, mpnUnits unit, mpnUnits denominatorUnit)
         {
-            // Unit changes only when unit or denominator differs from the shared last values. The
-            // denominator goes in the upper 16 bits: unit 3 with denominator 5 packs to 3 | (5 <<
-            // 16) = 327683.
-            if (! (unit == m_lastUnit && denominatorUnit == m_lastDenominatorUnit ))
-            { Unit = (mpnUnits)(((int)unit) | (((int)denominatorUnit) << 16)); }
+            // The denominator goes in the upper 16 bits: unit 3 with denominator 5 packs to
+            // 3 | (5 << 16) = 327683.
+            Unit = (mpnUnits)(((int)unit) | (((int)denominatorUnit) << 16));
 
             this.Value = value;
             return true;
@@ -163,19 +157,6 @@ namespace TorraNor.Core.UOM
             mpnUnits factoredUnits = mpnUnits.none;
             mpnUnits numeratorUnits = mpnUnits.none;
             bool valuesChanged;
-
-            // This compares against the arguments of the last Convert call made on any instance,
-            // not this one.
-            valuesChanged =  
-                !(m_lastUnit == unit
-                && m_lastCustomFactor == customFactor
-                && m_lastFactorUnit == factorUnit) 
-                || !(m_lastDenominatorUnit == denominatorUnit);
-
-            // On a repeat of the previous arguments no unit conversion runs; the amount is only
-            // scaled by customFactor.
-            if (! valuesChanged)
-            { return this.Value * customFactor; }
 
             m_lastUnit = unit;
             m_lastCustomFactor = customFactor;

@@ -23,13 +23,13 @@ namespace TorraNor.GIS.WKT
         }
 
         /// <summary>
-        /// Drops two characters at a time until the text starts with '('. For example, "POLYGON (("
-        /// takes four steps.
+        /// Drops one character at a time until the text starts with '('. For example, "POLYGON (("
+        /// takes eight steps.
         /// </summary>
         public static string StripType(string wkt)
         {
             //Trim off 'primitive type'
-            while (!wkt.StartsWith("(")) { wkt = wkt.Substring(2); };
+            while (!wkt.StartsWith("(")) { wkt = wkt.Substring(1); };
             return wkt;
         }
 
