@@ -21,6 +21,18 @@ namespace Brimeto.Ag.FarmModel
         OmniStarHPUnconverged = 13,
         OmniStarXPUnconverged = 14,
         OmniStarVBS = 15,
-        RTKDGPS = 16
+        RTKDGPS = 16,
+
+        // Names used by the format plug-ins.
+        RTK = FixedRTK,
+        Simulated = Simulator,
+        OmniSTAR_VBS = OmniStarVBS,
+        NoInfo = 17,
+        PseudoRange = 18,
+        SBAS = 19,
+        OmniSTAR_HP = 20,
+        OmniSTAR_XP = 21,
+        CDGPS = 22,
+        GREF = 23
     }
 }

@@ -674,6 +674,16 @@ namespace Brimeto.Ag.FarmModel
         //
         // Summary:
         //     Spelt
-        Spelt = 526
+        Spelt = 526,
+
+        // Other spellings of the crops above, used by the format plug-ins.
+        Unknown = UNKNOWN,
+        CornGrain = Corn,
+        CornSeed = SeedCorn,
+        BeansDry = DryBeans,
+        RyeGrain = Rye,
+        SorghumGrain = Sorghum,
+        Sunflower = Sunflowers,
+        RicemlliRough = Rice
     }
 }

@@ -35,7 +35,7 @@ namespace Brimeto.Ag.FarmModel.FMX
         /// Length is the whole field width in characters, including sign and decimal point, so 15
         /// with 2 decimals leaves 12 integer digits.
         /// </summary>
-        public static void AddNumber(this List<DBaseColumn> list, string name, byte decimals, byte length = 15)
+        public static void AddNumber(this List<DBaseColumn> list, string name, byte decimals = 2, byte length = 15)
         {
             list.Add(new DBaseColumn(name, DBaseType.Number, length, decimals));
         }

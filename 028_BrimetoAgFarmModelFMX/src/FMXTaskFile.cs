@@ -22,6 +22,8 @@ namespace Brimeto.Ag.FarmModel.FMX
 		/// so they are cut from the name.
 		/// </summary>
 		static readonly Regex OperatorXRefMatch = new Regex(" *\\((\\d+)\\)$");
+		// What Windows matches for "coverage?.shp" (any case, zero or one character), on any system.
+		static readonly Regex CoverageFileMatch = new Regex(@"^coverage.?\.shp$", RegexOptions.IgnoreCase);
 
 		string _folderPath;
 		Crop _crop;
@@ -76,13 +78,13 @@ namespace Brimeto.Ag.FarmModel.FMX
 			// useful values, so the second pass can give each data set a fixed sensor list;
 			// shpIndex must count the same files in the same order in both passes.
 			int shpIndex = 0;
-			foreach (string shp in Directory.EnumerateFiles(_folderPath, "coverage?.shp")
+			foreach (string shp in Directory.EnumerateFiles(_folderPath).Where(f => CoverageFileMatch.IsMatch(Path.GetFileName(f)))
 				.Where(f => new FileInfo(f).Length != 0))
 			{
 				VerifyAttributes(summary, allColumns, shp, shpIndex++);
 			}
 			shpIndex = 0;
-			foreach (string shp in Directory.EnumerateFiles(_folderPath, "coverage?.shp")
+			foreach (string shp in Directory.EnumerateFiles(_folderPath).Where(f => CoverageFileMatch.IsMatch(Path.GetFileName(f)))
 				.Where(f => new FileInfo(f).Length != 0))
 			{
 				ReadCoverageData(task, shp, shpIndex++, allColumns, summary, sessionMaterialLookup);

@@ -518,7 +518,8 @@ namespace Brimeto.Ag.FarmModel.FMX
 				values.Add("DATE_CLOSED", session.EndUTC.Date);
 				values.Add("TIME_CLOSED", session.EndUTC.TimeOfDay);
 				values.Add("DURATION", session.Duration.TotalSeconds);
-				values.Add("COVER_AREA", session.AreaHectares.Reported);
+				// The column holds square metres, as the task reader expects.
+				values.Add("COVER_AREA", session.AreaHectares.Reported * 10000);
 				// These three columns are left out entirely when the session has no properties.
 				if (session.Properties.Any())
 				{
@@ -543,9 +544,9 @@ namespace Brimeto.Ag.FarmModel.FMX
 				values.Add("WGSPEED", session.Conditions.WindGustSpeedKPH);
 				// The wind direction in degrees is converted to a direction name before writing.
 				values.Add("WDIRECTION", session.Conditions.WindDirectionDEG.ToDirection());
-				values.Add("SKYCOND", session.Conditions.SkyCondition.ToString());
-				values.Add("SOILTYPE", session.Conditions.SoilType.ToString());
-				values.Add("SOIL", session.Conditions.SoilCondition.ToString());
+				values.Add("SKYCOND", Extensions.ToString(session.Conditions.SkyCondition));
+				values.Add("SOILTYPE", Extensions.ToString(session.Conditions.SoilType));
+				values.Add("SOIL", Extensions.ToString(session.Conditions.SoilCondition));
 				values.Add("TEMPER", session.Conditions.Temperature);
 				dbfbuilder.Write(values);
 			}

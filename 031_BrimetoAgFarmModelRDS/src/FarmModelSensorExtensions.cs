@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using Brimeto.Ag.FarmModel.RDS.Sensors;
 
 namespace Brimeto.Ag.FarmModel.RDS
 {

@@ -129,7 +129,7 @@ namespace Brimeto.Ag.FarmModel.RDS
       {
         string machineIdNumberString = defValues.GetIntValue(RdsDataId.MachineIdNumber)?.ToString();
         // When no machine id is present the key is null and the name falls back to "Unknown".
-        jobHeader.Vehicle = _summary.GetOrCreateVehicle(machineIdNumberString, machineIdNumberString ?? "Unknown");
+        jobHeader.Vehicle = _summary.GetOrCreateVehicle(machineIdNumberString, machineIdNumberString ?? "Unknown", VehicleType.Unknown);
       }
     }
 

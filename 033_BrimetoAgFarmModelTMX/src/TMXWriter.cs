@@ -6,17 +6,10 @@ using System.Security.Cryptography;
 using System.Text;
 using System.Xml;
 using System.Xml.Linq;
-using Brimeto.Ag.FarmModel.Application;
-using Brimeto.Ag.FarmModel.LandmarkTypes;
-using Brimeto.Ag.FarmModel.Prescriptions;
-using Brimeto.Ag.FarmModel.Products;
 using Brimeto.Ag.FarmModel.Spatial;
-using Brimeto.Ag.FarmModel.Devices;
 using Brimeto.Ag.FarmModel.Extensions;
 using Brimeto.Ag.FarmModel.Guidance;
 using Brimeto.Ag.FarmModel.Shared.Prescriptions;
-using Brimeto.Ag.FarmModel.Spatial.Extensions.GeoJson;
-using Brimeto.Ag.FarmModel.TMX.Schema;
 
 namespace Brimeto.Ag.FarmModel.TMX
 {

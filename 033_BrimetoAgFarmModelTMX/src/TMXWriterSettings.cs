@@ -1,13 +1,6 @@
-using Microsoft.Win32;
 using System.ComponentModel;
 using System.IO.Compression;
 using System.Xml.Serialization;
-using Brimeto.Ag.FarmModel.Shared;
-using Brimeto.Ag.FarmModel.Shared.Shapes;
-using Brimeto.Ag.FarmModel.Shared.Shapes.WKT;
-using Brimeto.Ag.FarmModel.Shared.Shared_Classes;
-using DataSource = Brimeto.Ag.FarmModel.Shared.DataSource;
-using Point = Brimeto.Ag.FarmModel.Shared.Vertex;
 
 namespace Brimeto.Ag.FarmModel.TMX
 {

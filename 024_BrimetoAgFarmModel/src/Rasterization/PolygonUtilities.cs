@@ -155,7 +155,7 @@ namespace Brimeto.Ag.FarmModel.Rasterization
         /// <summary>
         /// Cells no polygon covers stay null.
         /// </summary>
-        public static Product[,] Rasterize(VarietyMap vr, double minLon, double minLat, int numRows, int numColumns, double rowSize, double columnSize)
+        public static Product[,] Rasterize(this VarietyMap vr, double minLon, double minLat, int numRows, int numColumns, double rowSize, double columnSize)
         {
             var bounds = CalculateBounds(vr.Polygons, p => p.Polygon);
 
@@ -335,7 +335,7 @@ namespace Brimeto.Ag.FarmModel.Rasterization
             return point.Longitude >= rect.Left && point.Longitude < rect.Right && point.Latitude >= rect.Bottom && point.Latitude < rect.Top;
         }
 
-        public static Rectangle GetBoundingRect<T>(IEnumerable<T> list, Func<T, Polygon> getPolygon)
+        public static Rectangle GetBoundingRect<T>(this IEnumerable<T> list, Func<T, Polygon> getPolygon)
         {
             // Starts inverted so the first union sets real extents; an empty list returns this
             // inverted rectangle.

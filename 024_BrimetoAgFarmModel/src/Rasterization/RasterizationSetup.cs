@@ -70,8 +70,7 @@ namespace Brimeto.Ag.FarmModel.Rasterization
         /// <returns></returns>
         public static RasterizationSetup GetDefault()
         {
-            // Property initialisers are not applied here, so GridSize is 0 and the int limits are
-            // 0, not the values in the DefaultValue attributes.
+            // The Settings constructor applies the DefaultValue attributes.
             return new RasterizationSetup();
         }
     }

@@ -40,7 +40,7 @@ namespace Brimeto.Ag.FarmModel.Spatial
         /// Calculates the distance in meters between two latitude and longitude pairs
         /// <para>Haversine formula: http://en.wikipedia.org/wiki/Haversine_formula </para>
         /// </summary>
-        public static double GetDistance(Point pt1,Point pt2)
+        public static double GetDistance(this Point pt1,Point pt2)
         {
             // Haversine gives a central angle in radians; multiplying by the mean radius turns it
             // into metres along the sphere, so 0.001 rad is about 6371 m.
@@ -118,7 +118,7 @@ namespace Brimeto.Ag.FarmModel.Spatial
         /// <summary>
         /// Calculates the area within a polygons perimeter
         /// </summary>
-        public static double GetArea(Polygon polygon)
+        public static double GetArea(this Polygon polygon)
         {
             double total = 0;
             // The first ring is taken as the outer boundary and every later ring as a hole
@@ -265,7 +265,7 @@ namespace Brimeto.Ag.FarmModel.Spatial
         /// <summary>
         /// Calculate the perimeter of a given polygon
         /// </summary>
-        public static double GetPerimeter(Polygon polygon)
+        public static double GetPerimeter(this Polygon polygon)
         {
 
             // Only the outer ring is measured; holes add nothing to the perimeter.

@@ -14,7 +14,7 @@ namespace Brimeto.Ag.FarmModel.Spatial.Utilities
                 ApplyInlineOffset(session, inlineOffset);
         }
 
-        public static void ApplyInlineOffset(Session session, double inlineOffset)
+        public static void ApplyInlineOffset(this Session session, double inlineOffset)
         {
             foreach (var dataset in session.DataSets)
                 ApplyInlineOffset(dataset, inlineOffset);

@@ -1,0 +1,9 @@
+namespace Brimeto.Ag.FarmModel.Guidance
+{
+    public enum PivotDirection
+    {
+        FullCircle,
+        Clockwise,
+        CounterClockwise
+    }
+}

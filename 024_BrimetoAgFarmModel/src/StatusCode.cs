@@ -1,0 +1,14 @@
+namespace Brimeto.Ag.FarmModel
+{
+    /// <summary>
+    /// Severity of a log message.
+    /// </summary>
+    public enum StatusCode
+    {
+        Unknown,
+        Warning,
+        Error,
+        Fail,
+        Severe,
+    }
+}

@@ -1,0 +1,120 @@
+using System;
+using System.IO;
+using System.Linq;
+using Brimeto.Ag.FarmModel;
+using Brimeto.Ag.FarmModel.FMX;
+using Brimeto.Ag.FarmModel.Guidance;
+using Brimeto.Ag.FarmModel.Spatial;
+using Xunit;
+
+namespace BrimetoAgFarmModel.Tests
+{
+    public class FmxTests
+    {
+        internal static Polygon Square(double lon, double lat, double size)
+        {
+            return new Polygon { new Line { new Point(lon, lat), new Point(lon, lat + size), new Point(lon + size, lat + size), new Point(lon + size, lat), new Point(lon, lat) } };
+        }
+
+        /// <summary>
+        /// A field with boundary, landmark and AB line, and a task whose folder lies inside the
+        /// field folder, with one session of ten coverage polygons.
+        /// </summary>
+        private static Summary CreateSummary()
+        {
+            var summary = new Summary();
+            var client = new Client("c") { Name = "Smith" };
+            var farm = new Farm("f") { Name = "Hill", Client = client };
+            var field = new Field("fi") { Name = "North", Farm = farm, Boundary = new MultiPolygon { Square(-93.0, 42.0, 0.001) } };
+            field.Landmarks.Add(new Landmark("w") { Name = "Old well", Type = LandmarkType.Well, Geometry = new Point(-92.9995, 42.0005) });
+            field.GuidanceGroups.Add(new PatternGroup("g", new[] { new ABLine("ab") { Name = "AB 1", A = new Point(-93.0, 42.0), B = new Point(-93.0, 42.001) } }));
+            summary.Clients.Add(client);
+            summary.Farms.Add(farm);
+            summary.Fields.Add(field);
+
+            var task = new Task(Path.Combine("Smith", "Hill", "North", "Spray")) { Name = "Spray", Field = field };
+            var session = new Session("s") { StartUTC = new DateTime(2021, 5, 2, 8, 0, 0, DateTimeKind.Utc), EndUTC = new DateTime(2021, 5, 2, 9, 0, 0, DateTimeKind.Utc) };
+            session.AreaHectares.Reported = 2.5;
+            session.Conditions.SoilType = SoilType.Sand;
+            session.Conditions.WindDirectionDEG = 270;
+            session.Operators.Add(new OperatorUse { Operator = new Operator("ann") { Name = "Ann" } });
+            var speed = new SensorUse { Sensor = Sensor.CreateSensor("Speed", SensorType.Speed) };
+            var dataSet = new DataSet("d");
+            dataSet.SensorUses.Add(speed);
+            using (var samples = dataSet.Samples.Open())
+            {
+                for (var i = 0; i < 10; i++)
+                {
+                    var sample = new SampleBuilder { CreatedUTC = session.StartUTC.AddSeconds(i), Geometry = Square(-93.0 + i * 0.0001, 42.0, 0.0001) };
+                    sample.SampleValues.Add(new SampleValueBuilder { SensorUseValue = new SensorUseValueBuilder { SensorUse = speed, Value = 2 + i } });
+                    samples.Add(sample);
+                }
+            }
+            session.DataSets.Add(dataSet);
+            task.Sessions.Add(session);
+            summary.Tasks.Add(task);
+            return summary;
+        }
+
+        [Fact]
+        public void WritesAFolderThatTheReaderReadsBack()
+        {
+            using (var folder = new TempFolder())
+            {
+                var writer = new FMXWriter { Context = "Test", Application = "Tests", ApplicationVersion = "1" };
+                writer.WriteFiles(CreateSummary(), folder.Path);
+                var fieldFolder = folder.Combine("AgGPS", "Data", "Smith", "Hill", "North");
+                Assert.True(File.Exists(Path.Combine(fieldFolder, "Boundary.shp")));
+                Assert.Single(Directory.GetFiles(fieldFolder, "*.pos"));
+                Assert.Contains("[Client]" + Environment.NewLine + "Smith", File.ReadAllText(folder.Combine("AgGPS", "Data Dictionary", "EZOffice_DataDictionary.txt")));
+
+                var reader = new FMXReader().ValidateFolder(folder.Path);
+                Assert.Equal(new[] { "North", "Spray" }, reader.Files.Select(o => o.Name));
+                var summary = new Summary();
+                reader.ReadFiles(summary);
+
+                var field = summary.Fields.Single();
+                Assert.Equal("Smith", field.Farm.Client.Name);
+                Assert.Equal(5, field.Boundary.Single().Single().Count);
+                Assert.Equal(-93.0, field.Origin.Longitude, 6);
+                Assert.Equal("Old well", field.Landmarks.Single().Name);
+                var ab = Assert.IsType<ABLine>(field.GuidanceGroups.Single().Patterns.Single());
+                Assert.Equal(42.001, ab.B.Latitude, 9);
+
+                var task = summary.Tasks.Single();
+                Assert.Same(field, task.Field);
+                var session = task.Sessions.Single();
+                Assert.Equal(new DateTime(2021, 5, 2, 8, 0, 0), session.StartUTC);
+                Assert.Equal(2.5, session.AreaHectares.Reported.Value, 6);
+                Assert.Equal(SoilType.Sand, session.Conditions.SoilType);
+                Assert.Equal(270, session.Conditions.WindDirectionDEG);
+                Assert.Equal("Ann", session.Operators.Single().Operator.Name);
+                var samples = session.DataSets.Single().Samples.ToList();
+                Assert.Equal(10, samples.Count);
+                Assert.Equal(new double[] { 2, 3, 4, 5, 6, 7, 8, 9, 10, 11 }, samples.Select(o => o.SampleValues.Single(v => v.SensorUseValue.SensorUse.Sensor.SensorType == SensorType.Speed).SensorUseValue.Value));
+            }
+        }
+
+        [Fact]
+        public void FitsAPivotToASwathArc()
+        {
+            using (var folder = new TempFolder())
+            {
+                var summary = new Summary();
+                var field = new Field("fi") { Name = "Circle", Farm = new Farm("f") { Name = "Hill", Client = new Client("c") { Name = "Smith" } } };
+                var pivot = new Pivot("p") { Name = "Pivot", Center = new Point(-93.0, 42.0), Radius = 200 };
+                field.GuidanceGroups.Add(new PatternGroup("g", new[] { pivot }));
+                summary.Fields.Add(field);
+                new FMXWriter().WriteFiles(summary, folder.Path);
+
+                var read = new Summary();
+                new FMXFieldFile(folder.Combine("AgGPS", "Data", "Smith", "Hill", "Circle")).Read(read);
+
+                var fitted = Assert.IsType<FMXPivot>(read.Fields.Single().GuidanceGroups.Single().Patterns.Single());
+                Assert.True(fitted.Center.GetDistance(pivot.Center) < 0.5, "centre off by " + fitted.Center.GetDistance(pivot.Center));
+                Assert.Equal(200, fitted.Radius, 3);
+                Assert.Equal(20, fitted.OriginalPoints.Count);
+            }
+        }
+    }
+}

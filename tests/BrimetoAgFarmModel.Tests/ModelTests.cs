@@ -1,0 +1,143 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Brimeto.Ag.FarmModel;
+using Brimeto.Ag.FarmModel.CombineDynamics;
+using Brimeto.Ag.FarmModel.Guidance;
+using Brimeto.Ag.FarmModel.Rasterization;
+using Brimeto.Ag.FarmModel.Shared.Prescriptions;
+using Brimeto.Ag.FarmModel.Shared.ShapeFile;
+using Brimeto.Ag.FarmModel.Spatial;
+using Xunit;
+
+namespace BrimetoAgFarmModel.Tests
+{
+    public class ModelTests
+    {
+        private static Session CreateSession(string key, DateTime start, int samples, double area, SensorUse sensorUse, Product product)
+        {
+            var session = new Session(key) { StartUTC = start, EndUTC = start.AddSeconds(samples) };
+            var dataSet = new DataSet(key);
+            using (var builder = dataSet.Samples.Open())
+            {
+                for (var i = 0; i < samples; i++)
+                {
+                    var sample = new SampleBuilder { CreatedUTC = start.AddSeconds(i), Area = area };
+                    sample.SampleValues.Add(new SampleValueBuilder { Product = product, SensorUseValue = new SensorUseValueBuilder { SensorUse = sensorUse, Value = 0.01 } });
+                    builder.Add(sample);
+                }
+            }
+            session.DataSets.Add(dataSet);
+            return session;
+        }
+
+        [Fact]
+        public void FinalizeSummaryTotalsInfersTypeAndDropsShortSessions()
+        {
+            var product = new Product("urea") { Form = ProductForm.Solid };
+            var rate = new SensorUse { Sensor = Sensor.CreateSensor("rate", SensorType.ApplicationRate, Units.Kg_m2) };
+            var task = new Task("t");
+            var start = new DateTime(2021, 5, 2, 8, 0, 0, DateTimeKind.Utc);
+            task.Sessions.Add(CreateSession("long", start, 20, 500, rate, product));
+            task.Sessions.Add(CreateSession("short", start.AddHours(1), 5, 1, rate, product));
+            var empty = new Task("empty");
+            empty.Sessions.Add(CreateSession("tiny", start, 2, 1, rate, product));
+            var summary = new Summary();
+            summary.Tasks.Add(task);
+            summary.Tasks.Add(empty);
+
+            summary.FinalizeSummary();
+
+            Assert.Equal(new[] { "t" }, summary.Tasks.Select(o => o.Key));
+            var session = task.Sessions.Single();
+            Assert.Equal("long", session.Key);
+            Assert.Equal(1.0, session.AreaHectares.Estimated, 9);
+            var use = session.Products.Single();
+            Assert.Equal(100, use.QuantityTotals.Estimated, 9);
+            Assert.Equal(1.0, use.AreaTotals.Estimated, 9);
+            Assert.Equal(TaskType.Spreading, task.Type);
+            Assert.Equal(0.01, rate.ProductStats[product].Avg, 9);
+        }
+
+        [Fact]
+        public void CombineDynamicsShiftsYieldByTheDelay()
+        {
+            var flow = new SensorUse { Sensor = Sensor.CreateSensor("flow", SensorType.GrainFlow) };
+            var session = new Session("s");
+            var dataSet = new DataSet("d");
+            var start = new DateTime(2021, 9, 1, 10, 0, 0, DateTimeKind.Utc);
+            using (var builder = dataSet.Samples.Open())
+            {
+                for (var i = 0; i < 5; i++)
+                {
+                    var sample = new SampleBuilder { CreatedUTC = start.AddSeconds(i) };
+                    sample.SampleValues.Add(new SampleValueBuilder { SensorUseValue = new SensorUseValueBuilder { SensorUse = flow, Value = 10 * (i + 1) } });
+                    builder.Add(sample);
+                }
+            }
+            session.DataSets.Add(dataSet);
+            var setup = CombineDynamicsSetup.GetDefault();
+            Assert.Equal(double.MaxValue, setup.MaximumHarvestValue);
+            setup.YieldDelay = 2;
+
+            new CombineDynamicsHandler().ApplyDynamics(setup, session);
+
+            var values = dataSet.Samples.Select(o => o.SampleValues.Select(v => v.SensorUseValue.Value).ToArray()).ToList();
+            Assert.Equal(new double[] { 30 }, values[0]);
+            Assert.Equal(new double[] { 50 }, values[2]);
+            Assert.Empty(values[3]);
+        }
+
+        [Fact]
+        public void RasterizesAnRxPolygonIntoTheCellsItCovers()
+        {
+            var rx = new RxMap();
+            rx.Channels.Add(new RxChannel());
+            rx.Polygons.Add(new RxPolygon { Geometry = FmxTests.Square(-93.0, 42.0, 0.001), Values = { 120 } });
+            var cells = PolygonUtilities.Rasterize(rx, -93.0, 42.0, 2, 4, 0.001, 0.001);
+
+            Assert.Equal(120, cells[0, 0, 0]);
+            Assert.Null(cells[0, 0, 1]);
+            Assert.Null(cells[0, 1, 0]);
+        }
+
+        [Fact]
+        public void FindsThePivotCentreOfAnArc()
+        {
+            var center = new Point(-93.0, 42.0);
+            var arc = GuidanceUtilities.CreatePartialPivotLine(center, 300);
+
+            var fitted = SpatialUtilities.CalculateCenter(arc, out var radius);
+
+            Assert.True(fitted.GetDistance(center) < 0.5);
+            Assert.Equal(300, radius, 0);
+        }
+
+        [Fact]
+        public void ExportsPrescriptionRatesPerAcreForUsUnits()
+        {
+            using (var folder = new TempFolder())
+            {
+                var rx = new RxMap { Name = "Rx" };
+                rx.Channels.Add(new RxChannel { Units = Units.KilogramsPerHectare });
+                rx.Polygons.Add(new RxPolygon { Geometry = FmxTests.Square(-93.0, 42.0, 0.001), Values = { 100 } });
+                var workOrders = new[] { new WorkOrder { Name = "Zone A", RxMap = rx } };
+
+                var metric = RxUtilities.ExportPrescriptions(workOrders, folder.Path, true, null);
+                var us = RxUtilities.ExportPrescriptions(workOrders, folder.Path, false, o => "Zone A us");
+
+                Assert.Equal(100, ReadRate(metric), 4);
+                Assert.Equal(89.2179, ReadRate(us), 3);
+            }
+        }
+
+        private static double ReadRate(string path)
+        {
+            using (var reader = new ShapeFileReader(path))
+            {
+                Assert.IsType<MultiPolygon>(reader.Read());
+                return (double)reader.GetValues()["Rate1"];
+            }
+        }
+    }
+}

@@ -1,0 +1,65 @@
+using System.IO;
+using System.Linq;
+using System.Xml.Linq;
+using Brimeto.Ag.FarmModel;
+using Brimeto.Ag.FarmModel.Spatial;
+using Brimeto.Ag.FarmModel.TMX;
+using Xunit;
+
+namespace BrimetoAgFarmModel.Tests
+{
+    public class TmxTests
+    {
+        private static Summary CreateSummary()
+        {
+            var summary = new Summary();
+            var farm = new Farm("f") { Name = "Hill", Client = new Client("c") { Name = "Smith" } };
+            summary.Fields.Add(new Field("fi") { Name = "North", Farm = farm, Boundary = new MultiPolygon { FmxTests.Square(-93.0, 42.0, 0.001) } });
+            summary.Vehicles.Add(new Vehicle("v") { Name = "Sprayer 1" });
+            summary.Operators.Add(new Operator("o") { Name = "Ann" });
+            summary.Products.Add(new Chemical("p") { Name = "Glyphos", EPANumber = "524-475", Type = ChemicalType.Herbicide, Form = ProductForm.Liquid, Units = Units.LitersPerArea, DefaultRate = 0.0015 });
+            return summary;
+        }
+
+        [Fact]
+        public void WritesACardThatTheReaderReadsBack()
+        {
+            using (var folder = new TempFolder())
+            {
+                new TMXWriter { Application = "Tests", ApplicationVersion = "1" }.WriteFiles(CreateSummary(), folder.Path);
+
+                var reader = new TMXReader().ValidateFolder(folder.Path);
+                var summary = new Summary();
+                reader.ReadFiles(summary);
+
+                var field = summary.Fields.Single();
+                Assert.Equal("North", field.Name);
+                Assert.Equal("Smith", field.Farm.Client.Name);
+                Assert.Equal(5, field.Boundary.Single().Single().Count);
+                Assert.Equal("Sprayer 1", summary.Vehicles.Single().Name);
+                Assert.Equal("Ann", summary.Operators.Single().Name);
+                var chemical = Assert.IsType<Chemical>(summary.Products.Single());
+                Assert.Equal("524-475", chemical.EPANumber);
+                Assert.Equal(ChemicalType.Herbicide, chemical.Type);
+                Assert.Equal(Units.LitersPerArea, chemical.Units);
+                Assert.Equal(0.0015, chemical.DefaultRate, 9);
+            }
+        }
+
+        [Fact]
+        public void WritesPlainXmlForTam()
+        {
+            using (var folder = new TempFolder())
+            {
+                new TMXWriter { Context = "TAM" }.WriteFiles(CreateSummary(), folder.Path);
+
+                var material = XDocument.Load(Directory.GetFiles(folder.Combine("AgData", "Materials")).Single()).Root;
+                Assert.Equal("material", material.Name);
+                Assert.Equal("LITERS_PER_HECTARE", (string)material.Element("units"));
+                Assert.Equal("HERBICIDE", (string)material.Element("class"));
+                Assert.Equal(15, (double)material.Element("target_rate").Element("rate_1"), 9);
+                Assert.Equal("Sprayer 1", (string)XDocument.Load(folder.Combine("AgData", "Vehicles", "Sprayer 1.agv")).Root.Element("name"));
+            }
+        }
+    }
+}
