@@ -7,11 +7,8 @@ namespace TorraNor.BrateRel.InsightGLEditor
 	using System.Windows.Forms;
 	using System.Drawing;
 	using DevExpress.Utils;
-	using DevExpress.Utils.Menu;
 	using DevExpress.XtraEditors;
 	using DevExpress.XtraEditors.Repository;
-	using DevExpress.XtraEditors.Controls;
-	using DevExpress.XtraEditors.DXErrorProvider;
 	using DevExpress.XtraGrid;
 	using DevExpress.XtraGrid.Columns;
 	using DevExpress.XtraGrid.Views.Base;
