@@ -226,7 +226,20 @@ namespace TorraNor.Core.UOM
         //This domain was added later so the values are hardcoded
         CustomPressure = 4096,
 		pascal = 4112,
-		psi = 4352
+		psi = 4352,
+
+        //names the card managers use for the units above (none gets no second name "None": a
+        //second name for 0 makes Mono write every unit as "none, x")
+        Inch = inch,
+        Feet = ft,
+        Foot = ft,
+        Acres = acre,
+        acres = acre,
+        CubicMeter = m3,
+        Kilogram = kg,
+        Percent = percent,
+        /// <summary>The unit FCD sites keep their distances and widths in.</summary>
+        Distance = cm
 
     }
 }

@@ -264,6 +264,13 @@ namespace TorraNor.Core.UOM {
 						return uom;
 				}
 
+				// callers hand back mpnUnits names (ToString) as unit text, and speeds as "mph"
+				mpnUnits named;
+				if(Enum.TryParse(uomText, out named))
+					return GetUOM(named);
+				if(uomText.Equals("mph", StringComparison.OrdinalIgnoreCase))
+					return GetUOM("miles/hour");
+
 				//check for composite UOM as second pass
 				string[] numDenoms = uomText.Split('/');
 				mpnUOM numUOM = null;
@@ -347,7 +354,7 @@ namespace TorraNor.Core.UOM {
 			return (unit1 & mpnUnits.DomainMask) == (unit2 & mpnUnits.DomainMask);
 		}
 
-		internal static mpnUnits CombineNumeratorAndDenominator(mpnUnits unit, mpnUnits denominatorUnit)
+		public static mpnUnits CombineNumeratorAndDenominator(mpnUnits unit, mpnUnits denominatorUnit)
 		{
 			// With no denominator the unit comes back unchanged, old upper bits included.
 			if(denominatorUnit != mpnUnits.none)
@@ -385,7 +392,7 @@ namespace TorraNor.Core.UOM {
 			return GetUOM(GetNumerator(compositeUnit), GetDenominator(compositeUnit));
 		}
 
-		internal static mpnUOM GetUOM(mpnUnits numeratorUnit, mpnUnits denominatorUnit)
+		public static mpnUOM GetUOM(mpnUnits numeratorUnit, mpnUnits denominatorUnit)
 		{
 			// When no denominator is passed, one already packed into the numerator's upper bits is
 			// used, so a packed composite value can be passed as the first argument alone.

@@ -680,6 +680,25 @@ namespace TorraNor.Core.UOM
 			return ConvertTo(sourceValue, resultUnits);
 		}
 
+		/// <summary>
+		/// Overloads that take a unit as text (a name, an abbreviation or an mpnUnits name) and
+		/// return the plain number.
+		/// </summary>
+		public static double ConvertUnits(double sourceValue, mpnUnits sourceUnits, string resultUnits)
+		{
+			return ConvertUnits(sourceValue, sourceUnits, mpnUOM.GetUnit(resultUnits));
+		}
+
+		public static double ConvertUnits(double sourceValue, string sourceUnits, mpnUnits resultUnits)
+		{
+			return ConvertUnits(sourceValue, mpnUOM.GetUnit(sourceUnits), resultUnits);
+		}
+
+		public static double ConvertUnits(double sourceValue, string sourceUnits, string resultUnits)
+		{
+			return ConvertUnits(sourceValue, mpnUOM.GetUnit(sourceUnits), mpnUOM.GetUnit(resultUnits));
+		}
+
 		public static string GetNameForUnit(mpnUnits unit, bool getPlural)
 		{
 			if (getPlural)

@@ -5,7 +5,7 @@ using TorraNor.FieldOps.Enumerations;
 using TorraNor.FieldOps.FCD;
 using TorraNor.Utilities;
 using TorraNor.Utilities.UI;
-using TorraNor.Utilities.UOM;
+using TorraNor.Core.UOM;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -350,8 +350,8 @@ namespace TorraNor.LandeFen.CardManagers.Oxbo
 										    currentOpRegion.DateCreated = currentOpRegion.SafeStartTime;
 
 										    // The accumulated area weight from FlowStats is
-										    // converted to acres as if it were square metres.
-										    currentOpRegion.Acres = mpnUOMConverter.ConvertUnits(currentRegion.FlowStats.Weight, mpnUnits.squaremeters, mpnUnits.acres);
+										    // in cm² (distance and width are in cm).
+										    currentOpRegion.Acres = mpnUOMConverter.ConvertUnits(currentRegion.FlowStats.Weight, mpnUnits.cm2, mpnUnits.acres);
 
 										    var comp = currentOpRegion.ComponentUses[0];
 										    // The component width only ever grows, so it holds the
@@ -369,9 +369,9 @@ namespace TorraNor.LandeFen.CardManagers.Oxbo
 
 										    var useRow = currentOpRegion.ProductUses[0];
 										    useRow.SrcQuantity = currentRegion.FlowStats.Sum;
-										    useRow.Acres = mpnUOMConverter.ConvertUnits(currentRegion.FlowStats.Weight, mpnUnits.squaremeters.ToString(), mpnUnits.acres.ToString());
+										    useRow.Acres = mpnUOMConverter.ConvertUnits(currentRegion.FlowStats.Weight, mpnUnits.cm2.ToString(), mpnUnits.acres.ToString());
 										    useRow.SrcArea = currentRegion.FlowStats.Weight;
-										    useRow.SrcAreaUnit = mpnUnits.squaremeters.ToString();
+										    useRow.SrcAreaUnit = mpnUnits.cm2.ToString();
 
 										    // The rate is set only when the area is positive,
 										    // which avoids dividing by zero.

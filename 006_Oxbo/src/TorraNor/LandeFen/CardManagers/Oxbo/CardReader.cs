@@ -6,7 +6,7 @@ using TorraNor.FieldOps.Editors;
 using TorraNor.FieldOps.Enumerations;
 using TorraNor.Utilities;
 using TorraNor.Utilities.UI;
-using TorraNor.Utilities.UOM;
+using TorraNor.Core.UOM;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -263,9 +263,9 @@ namespace TorraNor.LandeFen.CardManagers.Oxbo
                         // Apostrophes are removed from the key before it is used as the archive
                         // key and as the copied file's name.
                         string logFileKey = Path.GetFileNameWithoutExtension(cardFile.FullPath).Replace("'","");
-                        // Copies when onlyNewData is false or when the archive already reports the
-                        // file for this reader key.
-                        if (!onlyNewData || archive.HasFile(Key, logFileKey))
+                        // Copies when onlyNewData is false or when the archive does not yet hold the
+                        // file for this card manager.
+                        if (!onlyNewData || !archive.HasFile(CardManager.Key, logFileKey))
                         {
                             if (archiveSet == null)
                             {

@@ -2,7 +2,7 @@ using TorraNor.LandeFen.CardManager;
 using TorraNor.FieldOps;
 using TorraNor.FieldOps.Enumerations;
 using TorraNor.Utilities.Data;
-using TorraNor.Utilities.UOM;
+using TorraNor.Core.UOM;
 
 namespace TorraNor.LandeFen.CardManagers.Oxbo
 {
