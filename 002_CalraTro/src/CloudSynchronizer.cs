@@ -9,7 +9,7 @@ using System.Threading.Tasks;
 using Mitevex.Core.DataModel;
 using CalraTro.Models;
 using Newtonsoft.Json;
-using PCLStorage;
+// PCLStorage (not served) was imported here; nothing from it is used.
 
 namespace CalraTro
 {
@@ -254,7 +254,7 @@ namespace CalraTro
                     // The initial zero report only fires when there is work, so the UI never sees
                     // 0 of 0.
                     if (total > 0)
-                        tempProgress.Report(0);
+                        ((IProgress<int>)tempProgress).Report(0);
                     var result2 = await synchronizer.SynchronizeDownloadAsync(tempProgress);
 
                     syncInfo.AddDownloadSyncCount(result2);
@@ -321,7 +321,7 @@ namespace CalraTro
                     synchronizer.Initialize(_database, client, _baseDataPath);
                     total = synchronizer.GetPendingSynchronizeUploadCount();
                     if (total > 0)
-                        tempProgress.Report(0);
+                        ((IProgress<int>)tempProgress).Report(0);
                     var result2 = await synchronizer.SynchronizeUploadAsync(tempProgress);
 
                     syncInfo.AddUploadSyncCount(result2);

@@ -40,11 +40,11 @@ namespace CalraTro
 
         public int CreateTable(Type type)
         {
-            return _db.CreateTable(type);
+            return (int)_db.CreateTable(type);
         }
         public int CreateTable<T>()
         {
-            return _db.CreateTable<T>();
+            return (int)_db.CreateTable<T>();
         }
 
         public int Delete<T>(Object pk)

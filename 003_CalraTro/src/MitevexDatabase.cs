@@ -10,7 +10,7 @@ namespace CalraTro
     /// Wraps one lazily opened SQLite connection and records each Insert, Update and Delete made
     /// through IDataModel as a SysDataEvent row with status 'N'.
     /// </summary>
-    internal class MitevexDatabase : IDatabase
+    public class MitevexDatabase : IDatabase
     {
         private SQLiteConnection _connection;
         private string _filename = "";
@@ -52,7 +52,7 @@ namespace CalraTro
 
         public int CreateTable(Type type)
         {
-            return GetConnection().CreateTable(type);
+            return (int)GetConnection().CreateTable(type);
         }
         public int Delete<T>(Object pk)
         {

@@ -1,0 +1,87 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using CalraTro.Models;
+using Mitevex.Core.DataModel;
+using Mitevex.Core.ViewModel;
+using Xunit;
+
+namespace CalraTro.Tests
+{
+    public class ModelTests : SyncTestBase
+    {
+        [Fact]
+        public void BinTransactionLabelsNameItsSourceDestinationAndCrop()
+        {
+            NewSyncedClient("a");
+            new FarmBinDetails { fbn_id = 12, fbn_Code = "", fbn_Description = "North bin" }.Insert();
+            new FarmContract { fcn_id = 5, fcn_ContractNum = "K-7", fcn_ContractType = "Spot", fcn_Volume = 1234.567m, fcn_VolumeUnit = "t", fcn_BuyerName = "Mill", fcn_CropDesc = "Durum" }.Insert();
+            new FieldDetail { fld_id = 8, fld_crop_year = 2024, fld_name = "&quot;Home&quot;", fld_file_name = "home.shp" }.Insert();
+            ViewModelBag.FarmMasterId = 1;
+            ViewModelBag.PhoneDataDir = "data/";
+            ViewModelBag.CodeCropTypes = null;
+
+            var vm = new FarmBinTransactionViewModel { FrmId = 1, FromType = "Field", FromId = 8, FromYear = 2024, ToType = "Contract", ToId = 5, CropTypeId = 3, CropDesc = "Durum", Grade = "1", Volume = 20 };
+            vm.LeaseNewId();
+            vm.Insert();
+            var saved = new FarmBinTransactionViewModel();
+            saved.Get(vm.Id);
+            Assert.Equal("\"Home\"", saved.DisplayValue1);
+            Assert.Equal("field - \"Home\"", saved.FromExpandedName);
+            Assert.Equal("K-7", saved.DisplayValue2);
+            Assert.Equal("contract - K-7 - Spot - 1234.57 t", saved.ToExpandedName);
+            Assert.Equal("Wheat - Durum - 1", saved.DisplayValue3);
+
+            var light = FarmBinTransactionViewModel.GetAllByFarmIdLight(1).Single();
+            Assert.Equal(saved.ToExpandedName, light.ToExpandedName);
+            Assert.Equal("data/1/geo_cache/home.png", light.ImageFileName);
+            Assert.Null(FarmBinTransactionViewModel.GetByBinId(12));
+
+            var move = new FarmBinTransactionViewModel { FrmId = 1, FromType = "Bin", FromId = 12, ToType = "Contract", ToId = 5, Date = DateTime.Today };
+            move.LeaseNewId();
+            move.Insert();
+            Assert.Equal(-2, move.Id);
+            Assert.Equal("bin - North bin", FarmBinTransactionViewModel.GetByBinId(12).Single().FromExpandedName);
+
+            Database.Instance.Execute("update FarmMaster set frm_cmp_id = 111");
+            saved.Get(vm.Id);
+            Assert.Equal("contract - Mill - Durum", saved.ToExpandedName);
+
+            move.Delete();
+            Assert.Single(FarmBinTransactionViewModel.GetAllByFarmId(1));
+        }
+    }
+
+    public class RuleTests
+    {
+        [Fact]
+        public void RowVersionsCompareAsBigEndianCounters()
+        {
+            var low = new byte[] { 0, 0, 0, 0, 0, 0, 0, 255 };
+            var high = new byte[] { 0, 0, 0, 0, 0, 0, 1, 0 };
+            var same = (byte[])high.Clone();
+            Assert.True(high.ToInt64() > low.ToInt64());
+            Assert.Same(high, SysRowUtility.MaxRowVersion(low, high));
+            Assert.Same(high, SysRowUtility.MaxRowVersion(high, same));
+            Assert.Same(low, SysRowUtility.MaxRowVersion(low, null));
+            Assert.Equal("0x00000000000000FF", SysRowUtility.ToString(low));
+
+            Assert.True(new FieldPath { sys_row_version = high }.IsNewOrModified(same));
+            Assert.False(new FieldPath { sys_row_version = low }.IsNewOrModified(high));
+            Assert.True(new FieldPath { sys_row_version = low }.IsNewOrModified(null));
+        }
+
+        [Fact]
+        public void TableGroupsSyncTheirTables()
+        {
+            TablesInitializer.Initialize();
+            var counts = new Dictionary<SyncTableGroup, int>
+            {
+                { SyncTableGroup.All, 115 }, { SyncTableGroup.Futures, 3 }, { SyncTableGroup.FarmFiles, 1 },
+                { SyncTableGroup.TimeTracker, 2 }, { SyncTableGroup.FieldGeoFeature, 1 }, { SyncTableGroup.CRMNotes, 4 }
+            };
+            foreach (var group in counts)
+                Assert.Equal(group.Value, new DatabaseSynchronizer(null, null, group.Key).GetTableCount());
+        }
+    }
+}
