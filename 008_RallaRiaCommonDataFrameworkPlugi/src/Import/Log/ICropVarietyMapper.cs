@@ -1,7 +1,7 @@
 using RallaRia.CommonDataFramework.ObjectModel.Setup;
-using Variety = RallaRia.CommonDataFramework.Plugins.Protobuf.GS4_4600Plugin.CardModel.Models.Protobuf.Variety;
+using Variety = RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.CardModel.Models.Protobuf.masterdata.Variety;
 
-namespace RallaRia.CommonDataFramework.Plugins.Protobuf.GS4_4600Plugin.Import.Log
+namespace RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.Import.Log
 {
     /// <summary>
     /// Interface for mapping a variety to a CropVariety.

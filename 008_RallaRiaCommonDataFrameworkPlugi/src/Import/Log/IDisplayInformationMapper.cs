@@ -1,7 +1,7 @@
 using RallaRia.CommonDataFramework.ObjectModel.Setup;
-using GS4_4600LogFile = RallaRia.CommonDataFramework.Plugins.Protobuf.GS4_4600Plugin.CardModel.ILogFile;
+using GS4_4600LogFile = RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.CardModel.ILogFile;
 
-namespace RallaRia.CommonDataFramework.Plugins.Protobuf.GS4_4600Plugin.Import.Log
+namespace RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.Import.Log
 {
     /// <summary>Interface for mapping log file data to display information.</summary>
     public interface IDisplayInformationMapper

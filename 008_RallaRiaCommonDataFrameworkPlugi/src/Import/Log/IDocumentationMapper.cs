@@ -1,9 +1,10 @@
 using System.Collections.Generic;
 using RallaRia.CommonDataFramework.ObjectModel;
 using RallaRia.CommonDataFramework.ObjectModel.Log;
-using GS4_4600LogFile = RallaRia.CommonDataFramework.Plugins.Protobuf.GS4_4600Plugin.CardModel.ILogFile;
+using RallaRia.CommonDataFramework.ObjectModel.Setup;
+using GS4_4600LogFile = RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.CardModel.ILogFile;
 
-namespace RallaRia.CommonDataFramework.Plugins.Protobuf.GS4_4600Plugin.Import.Log
+namespace RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.Import.Log
 {
     /// <summary>Interface for mapping log file documentation from GS4_4600 to ObjectModel.</summary>
     public interface IDocumentationMapper
@@ -12,6 +13,6 @@ namespace RallaRia.CommonDataFramework.Plugins.Protobuf.GS4_4600Plugin.Import.Lo
         /// <param name="logFiles">Collection of GS4_4600 log files to map.</param>
         /// <param name="importSettings">The import settings.</param>
         /// <returns>Collection of ObjectModel documentation items.</returns>
-        IEnumerable<IDocumentation> Map(IEnumerable<GS4_4600LogFile> logFiles, ImportSettings importSettings);
+        IEnumerable<IDocumentation> Map(IEnumerable<GS4_4600LogFile> logFiles, ISetupModel setupModel, ImportSettings importSettings, string displayName);
     }
 }

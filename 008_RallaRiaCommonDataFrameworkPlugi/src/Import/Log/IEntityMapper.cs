@@ -1,7 +1,7 @@
 using GS4_4600Entity = RallaRia.CommonDataFramework.Plugins.Protobuf.GS4_4600Plugin.CardModel.Models.Entity;
 using Entity = RallaRia.CommonDataFramework.ObjectModel.Setup.Entity;
 
-namespace RallaRia.CommonDataFramework.Plugins.Protobuf.GS4_4600Plugin.Import.Log
+namespace RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.Import.Log
 {
     /// <summary>Interface for mapping entities from GS4_4600 to ObjectModel.</summary>
     public interface IEntityMapper

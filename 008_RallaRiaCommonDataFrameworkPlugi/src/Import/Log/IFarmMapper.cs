@@ -1,8 +1,8 @@
-using GS4_4600Client = RallaRia.CommonDataFramework.Plugins.Protobuf.GS4_4600Plugin.CardModel.Models.Protobuf.Client;
-using GS4_4600Farm = RallaRia.CommonDataFramework.Plugins.Protobuf.GS4_4600Plugin.CardModel.Models.Protobuf.Farm;
+using GS4_4600Client = RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.CardModel.Models.Protobuf.masterdata.Client;
+using GS4_4600Farm = RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.CardModel.Models.Protobuf.masterdata.Farm;
 using ObjectModelFarm = RallaRia.CommonDataFramework.ObjectModel.Setup.Farm;
 
-namespace RallaRia.CommonDataFramework.Plugins.Protobuf.GS4_4600Plugin.Import.Log
+namespace RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.Import.Log
 {
     /// <summary>Interface for mapping farms from GS4_4600 to ObjectModel.</summary>
     public interface IFarmMapper

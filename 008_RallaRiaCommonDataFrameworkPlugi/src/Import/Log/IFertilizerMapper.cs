@@ -1,8 +1,9 @@
 using Fertilizer = RallaRia.CommonDataFramework.ObjectModel.Setup.Fertilizer;
-using GS4_4600Fertilizer = RallaRia.CommonDataFramework.Plugins.Protobuf.GS4_4600Plugin.CardModel.Models.Protobuf.Fertilizer;
-using Variety = RallaRia.CommonDataFramework.Plugins.Protobuf.GS4_4600Plugin.CardModel.Models.Protobuf.Variety;
+using GS4_4600Fertilizer = RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.CardModel.Models.Protobuf.masterdata.Fertilizer;
+using GS4_4600ProductType = RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.CardModel.Models.Protobuf.masterdata.ProductType;
+using Variety = RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.CardModel.Models.Protobuf.masterdata.Variety;
 
-namespace RallaRia.CommonDataFramework.Plugins.Protobuf.GS4_4600Plugin.Import.Log
+namespace RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.Import.Log
 {
     /// <summary>
     /// Interface for mapping fertilizer entities.
@@ -21,6 +22,6 @@ namespace RallaRia.CommonDataFramework.Plugins.Protobuf.GS4_4600Plugin.Import.Lo
         /// </summary>
         /// <param name="fertilizer">The fertilizer to map.</param>
         /// <returns>The mapped fertilizer.</returns>
-        Fertilizer Map(GS4_4600Fertilizer fertilizer);
+        Fertilizer Map(GS4_4600Fertilizer fertilizer, System.Collections.Generic.List<GS4_4600ProductType> productTypes);
     }
 }

@@ -1,8 +1,8 @@
 using System.Collections.Generic;
 using RallaRia.CommonDataFramework.ObjectModel.Log;
-using GS4_4600GPS = RallaRia.CommonDataFramework.Plugins.Protobuf.GS4_4600Plugin.CardModel.Models.Protobuf.ProtoGPS;
+using GS4_4600GPS = RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.CardModel.Models.Protobuf.session.ProtoGPS;
 
-namespace RallaRia.CommonDataFramework.Plugins.Protobuf.GS4_4600Plugin.Import.Log
+namespace RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.Import.Log
 {
     /// <summary>Interface for mapping GPS data from GS4_4600 to ObjectModel.</summary>
     public interface IGpsMapper

@@ -1,8 +1,8 @@
 using System.Collections.Generic;
 using RallaRia.CommonDataFramework.ObjectModel.Log;
-using GS4_4600TimeSpaceChunk = RallaRia.CommonDataFramework.Plugins.Protobuf.GS4_4600Plugin.CardModel.Models.Protobuf.ProtoTimeSpaceChunk;
+using GS4_4600TimeSpaceChunk = RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.CardModel.Models.Protobuf.timespacechunks.ProtoTimeSpaceChunk;
 
-namespace RallaRia.CommonDataFramework.Plugins.Protobuf.GS4_4600Plugin.Import.Log
+namespace RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.Import.Log
 {
     /// <summary>Interface for mapping GPS location items from time space chunks.</summary>
     public interface ILocationItemMapper

@@ -1,8 +1,8 @@
 using System.Collections.Generic;
-using GS4_4600ProtoFrame = RallaRia.CommonDataFramework.Plugins.Protobuf.GS4_4600Plugin.CardModel.Models.Protobuf.ProtoFrame;
+using GS4_4600ProtoFrame = RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.CardModel.Models.Protobuf.session.ProtoFrame;
 using ObjectModelMachine = RallaRia.CommonDataFramework.ObjectModel.Setup.Machine;
 
-namespace RallaRia.CommonDataFramework.Plugins.Protobuf.GS4_4600Plugin.Import.Log
+namespace RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.Import.Log
 {
     /// <summary>Interface for mapping machines from frames.</summary>
     public interface IMachineMapper
@@ -10,6 +10,6 @@ namespace RallaRia.CommonDataFramework.Plugins.Protobuf.GS4_4600Plugin.Import.Lo
         /// <summary>Maps frames to an ObjectModel machine.</summary>
         /// <param name="frames">Collection of GS4_4600 frames.</param>
         /// <returns>ObjectModel machine.</returns>
-        ObjectModelMachine Map(List<GS4_4600ProtoFrame> frames);
+        ObjectModelMachine Map(List<GS4_4600ProtoFrame> frames, System.Guid sessionGuid);
     }
 }

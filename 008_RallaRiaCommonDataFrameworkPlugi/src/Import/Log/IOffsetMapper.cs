@@ -1,7 +1,7 @@
 using RallaRia.CommonDataFramework.ObjectModel.Log;
-using GS4_4600ProtoOffset = RallaRia.CommonDataFramework.Plugins.Protobuf.GS4_4600Plugin.CardModel.Models.Protobuf.ProtoOffset;
+using GS4_4600ProtoOffset = RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.CardModel.Models.Protobuf.session.ProtoOffset;
 
-namespace RallaRia.CommonDataFramework.Plugins.Protobuf.GS4_4600Plugin.Import.Log
+namespace RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.Import.Log
 {
     /// <summary>Interface for mapping offsets from GS4_4600 to ObjectModel.</summary>
     public interface IOffsetMapper

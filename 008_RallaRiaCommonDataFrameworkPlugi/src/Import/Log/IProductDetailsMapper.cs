@@ -2,7 +2,7 @@ using GS4_4600Entity = RallaRia.CommonDataFramework.Plugins.Protobuf.GS4_4600Plu
 using ObjectModelEntity = RallaRia.CommonDataFramework.ObjectModel.Setup.ProductDetails;
 using System.Collections.Generic;
 
-namespace RallaRia.CommonDataFramework.Plugins.Protobuf.GS4_4600Plugin.Import.Log
+namespace RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.Import.Log
 {
     /// <summary>Interface for mapping product details from GS4_4600 to ObjectModel.</summary>
     public interface IProductDetailsMapper

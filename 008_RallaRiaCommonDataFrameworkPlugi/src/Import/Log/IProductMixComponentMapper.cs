@@ -2,7 +2,7 @@ using GS4_4600Model = RallaRia.CommonDataFramework.Plugins.Protobuf.GS4_4600Plug
 using RallaRia.CommonDataFramework.ObjectModel.Setup;
 using System.Collections.Generic;
 
-namespace RallaRia.CommonDataFramework.Plugins.Protobuf.GS4_4600Plugin.Import.Log
+namespace RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.Import.Log
 {
     /// <summary>Interface for mapping product mix components from GS4_4600 to ObjectModel.</summary>
     public interface IProductMixComponentMapper

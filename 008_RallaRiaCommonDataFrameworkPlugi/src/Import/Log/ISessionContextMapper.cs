@@ -1,8 +1,9 @@
 using RallaRia.CommonDataFramework.ObjectModel;
 using RallaRia.CommonDataFramework.ObjectModel.Log;
-using GS4_4600SessionContext = RallaRia.CommonDataFramework.Plugins.Protobuf.GS4_4600Plugin.CardModel.Models.Protobuf.ProtoSessionContext;
+using RallaRia.CommonDataFramework.ObjectModel.Setup;
+using GS4_4600SessionContext = RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.CardModel.Models.Protobuf.session.ProtoSessionContext;
 
-namespace RallaRia.CommonDataFramework.Plugins.Protobuf.GS4_4600Plugin.Import.Log
+namespace RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.Import.Log
 {
     /// <summary>Interface for mapping session contexts from GS4_4600 to ObjectModel.</summary>
     public interface ISessionContextMapper
@@ -12,6 +13,6 @@ namespace RallaRia.CommonDataFramework.Plugins.Protobuf.GS4_4600Plugin.Import.Lo
         /// <param name="streamFactory">The stream factory for creating data streams.</param>
         /// <param name="importSettings">The import settings.</param>
         /// <returns>The created session context.</returns>
-        SessionContext Map(GS4_4600SessionContext sessionContext, IStreamFactory streamFactory, ImportSettings importSettings);
+        SessionContext Map(GS4_4600SessionContext sessionContext, ISetupModel setupModel, IStreamFactory streamFactory, ImportSettings importSettings);
     }
 }

@@ -1,8 +1,8 @@
 using System.Linq;
 using RallaRia.CommonDataFramework.ObjectModel.Setup;
-using TillageInfo = RallaRia.CommonDataFramework.Plugins.Protobuf.GS4_4600Plugin.CardModel.Models.Protobuf.TillageInfo;
+using TillageInfo = RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.CardModel.Models.Protobuf.session.TillageInfo;
 
-namespace RallaRia.CommonDataFramework.Plugins.Protobuf.GS4_4600Plugin.Import.Log
+namespace RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers
 {
     /// <summary>Interface for mapping tillage info from GS4_4600 to ObjectModel.</summary>
     public interface ITillageInfoMapper

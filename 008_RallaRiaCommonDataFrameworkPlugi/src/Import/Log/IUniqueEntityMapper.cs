@@ -1,8 +1,8 @@
-using GS4_4600NamedEntity = RallaRia.CommonDataFramework.Plugins.Protobuf.GS4_4600Plugin.CardModel.Models.Protobuf.NamedEntity;
+using GS4_4600NamedEntity = RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.CardModel.Models.Protobuf.masterdata.NamedEntity;
 using GS4_4600UniqueEntity = RallaRia.CommonDataFramework.Plugins.Protobuf.GS4_4600Plugin.CardModel.Models.UniqueEntity;
 using ObjectModelUniqueEntity = RallaRia.CommonDataFramework.ObjectModel.Setup.UniqueEntity;
 
-namespace RallaRia.CommonDataFramework.Plugins.Protobuf.GS4_4600Plugin.Import.Log
+namespace RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.Import.Log
 {
     /// <summary>Interface for mapping unique entities from GS4_4600 to ObjectModel.</summary>
     public interface IUniqueEntityMapper

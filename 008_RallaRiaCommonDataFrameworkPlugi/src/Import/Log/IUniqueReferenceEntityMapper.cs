@@ -1,7 +1,7 @@
 using GS4_4600UniqueReferenceEntity = RallaRia.CommonDataFramework.Plugins.Protobuf.GS4_4600Plugin.CardModel.Models.UniqueReferenceEntity;
 using ObjectModelUniqueReferenceEntity = RallaRia.CommonDataFramework.ObjectModel.Setup.UniqueReferenceEntity;
 
-namespace RallaRia.CommonDataFramework.Plugins.Protobuf.GS4_4600Plugin.Import.Log
+namespace RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.Import.Log
 {
     /// <summary>Interface for mapping unique reference entities from GS4_4600 to ObjectModel.</summary>
     public interface IUniqueReferenceEntityMapper

@@ -1,11 +1,11 @@
 using System.Collections.Generic;
 using RallaRia.CommonDataFramework.ObjectModel.Log;
-using GS4_4600CropInputIDMapEntry = RallaRia.CommonDataFramework.Plugins.Protobuf.GS4_4600Plugin.CardModel.Models.Protobuf.CropInputIDMapEntry;
-using GS4_4600ProtoPropertyData = RallaRia.CommonDataFramework.Plugins.Protobuf.GS4_4600Plugin.CardModel.Models.Protobuf.ProtoPropertyData;
-using GS4_4600ProtoWorkingData = RallaRia.CommonDataFramework.Plugins.Protobuf.GS4_4600Plugin.CardModel.Models.Protobuf.ProtoWorkingData;
-using GS4_4600ReferenceDataContext = RallaRia.CommonDataFramework.Plugins.Protobuf.GS4_4600Plugin.CardModel.Models.Protobuf.ReferenceDataContext;
+using GS4_4600CropInputIDMapEntry = RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.CardModel.Models.Protobuf.session.CropInputIDMapEntry;
+using GS4_4600ProtoPropertyData = RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.CardModel.Models.Protobuf.session.ProtoPropertyData;
+using GS4_4600ProtoWorkingData = RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.CardModel.Models.Protobuf.session.ProtoWorkingData;
+using GS4_4600ReferenceDataContext = RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.CardModel.Models.Protobuf.session.ReferenceDataContext;
 
-namespace RallaRia.CommonDataFramework.Plugins.Protobuf.GS4_4600Plugin.Import.Log
+namespace RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.Import.Log
 {
     /// <summary>Interface for mapping working data from GS4_4600 to ObjectModel.</summary>
     public interface IWorkingDataMapper

@@ -1,9 +1,9 @@
 using System.Collections.Generic;
 using RallaRia.CommonDataFramework.ObjectModel.Log;
-using GS4_4600WorkingElement = RallaRia.CommonDataFramework.Plugins.Protobuf.GS4_4600Plugin.CardModel.Models.Protobuf.ProtoWorkingElement;
+using GS4_4600WorkingElement = RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.CardModel.Models.Protobuf.session.ProtoWorkingElement;
 using ObjectModelWorkingElement = RallaRia.CommonDataFramework.ObjectModel.Log.WorkingElement;
 
-namespace RallaRia.CommonDataFramework.Plugins.Protobuf.GS4_4600Plugin.Import.Log
+namespace RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.Import.Log
 {
     /// <summary>Interface for mapping working elements from GS4_4600 to ObjectModel.</summary>
     public interface IWorkingElementMapper

@@ -3,17 +3,16 @@ using System.Collections.Generic;
 using System.Linq;
 using RallaRia.CommonDataFramework.ObjectModel.Log;
 using RallaRia.CommonDataFramework.ObjectModel.Setup;
-using RallaRia.CommonDataFramework.Plugins.Protobuf.GS4_4600Plugin.CardModel.Deserializers;
-using RallaRia.CommonDataFramework.Plugins.Protobuf.GS4_4600Plugin.CardModel.Models.Protobuf;
-using RallaRia.CommonDataFramework.Plugins.Protobuf.GS4_4600Plugin.CardModel.Serializers;
-using RallaRia.CommonDataFramework.Plugins.Protobuf.GS4_4600Plugin.Import.Converters;
-using RallaRia.CommonDataFramework.Plugins.Protobuf.GS4_4600Plugin.Import.Log.Extensions;
-using RallaRia.CommonDataFramework.Plugins.Protobuf.GS4_4600Plugin.Import.Log.Spatial;
+using RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.CardModel.Models.Protobuf.timespacechunks;
+using RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.CardModel.Serializers;
+using RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.Import.Converters;
+using RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.Import.Log.Extensions;
+using RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.Import.Log.Spatial;
 using RallaRia.Representation;
 using RallaRia.Representation.RepresentationSystem;
 using RallaRia.Representation.UnitSystem;
 
-namespace RallaRia.CommonDataFramework.Plugins.Protobuf.GS4_4600Plugin.Import.Log
+namespace RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.Import.Log
 {
     /// <summary>
     /// Maps recorded position streams for one rank into a time-ordered series of RankItems. Map
@@ -139,8 +138,8 @@ namespace RallaRia.CommonDataFramework.Plugins.Protobuf.GS4_4600Plugin.Import.Lo
             {
                 cumulativeElevationValue = latLonStream.start_elevation_mm ?? 0;
 
-                cumulativePitchValue = latLonStream.start_pitch_rate_arcdeg_per_sec_scale10 ?? 0;
-                cumulativeRollValue = latLonStream.start_roll_rate_arcdeg_per_sec_scale10 ?? 0;
+                cumulativePitchValue = latLonStream.start_pitch_arcdeg_scale10 ?? 0;
+                cumulativeRollValue = latLonStream.start_roll_arcdeg_scale10 ?? 0;
 
                 if (latLonStream.last_sample_time != null)
                 {
@@ -199,12 +198,12 @@ namespace RallaRia.CommonDataFramework.Plugins.Protobuf.GS4_4600Plugin.Import.Lo
                         // entries instead of failing.
                         cumulativeElevationValue += latLonStream.elevation_delta_mm.Count > latlonStreamIndex ? latLonStream.elevation_delta_mm[latlonStreamIndex] : 0;
 
-                        cumulativePitchValue += latLonStream.pitch_rate_delta_arcdeg_per_sec_scale10.Count > latlonStreamIndex
-                                                    ? latLonStream.pitch_rate_delta_arcdeg_per_sec_scale10[latlonStreamIndex]
+                        cumulativePitchValue += latLonStream.pitch_delta_arcdeg_scale10.Count > latlonStreamIndex
+                                                    ? latLonStream.pitch_delta_arcdeg_scale10[latlonStreamIndex]
                                                     : 0;
 
-                        cumulativeRollValue += latLonStream.roll_rate_delta_arcdeg_per_sec_scale10.Count > latlonStreamIndex
-                                                   ? latLonStream.roll_rate_delta_arcdeg_per_sec_scale10[latlonStreamIndex]
+                        cumulativeRollValue += latLonStream.roll_delta_arcdeg_scale10.Count > latlonStreamIndex
+                                                   ? latLonStream.roll_delta_arcdeg_scale10[latlonStreamIndex]
                                                    : 0;
 
                         ++latlonStreamIndex;
@@ -216,11 +215,11 @@ namespace RallaRia.CommonDataFramework.Plugins.Protobuf.GS4_4600Plugin.Import.Lo
                     {
                         elevation = new VariableNumber(RepresentationInstanceList.vrElevation.DomainId, "mm", cumulativeElevationValue);
                     }
-                    if (latLonStream.pitch_rate_delta_arcdeg_per_sec_scale10.Any())
+                    if (latLonStream.pitch_delta_arcdeg_scale10.Any())
                     {
                         pitch = new VariableNumber(RepresentationInstanceList.vrPitchAngle.DomainId, "arcdeg", cumulativePitchValue);
                     }
-                    if (latLonStream.roll_rate_delta_arcdeg_per_sec_scale10.Any())
+                    if (latLonStream.roll_delta_arcdeg_scale10.Any())
                     {
                         roll = new VariableNumber(RepresentationInstanceList.vrRollAngle.DomainId, "arcdeg", cumulativeRollValue);
                     }
@@ -278,14 +277,14 @@ namespace RallaRia.CommonDataFramework.Plugins.Protobuf.GS4_4600Plugin.Import.Lo
                     double elevationValue = latLonStream.start_elevation_mm ?? 0;
                     elevation = new VariableNumber(RepresentationInstanceList.vrElevation.DomainId, "mm", elevationValue);
                 }
-                if (latLonStream.pitch_rate_delta_arcdeg_per_sec_scale10.Any())
+                if (latLonStream.pitch_delta_arcdeg_scale10.Any())
                 {
-                    double pitchValue = latLonStream.start_pitch_rate_arcdeg_per_sec_scale10 ?? 0;
+                    double pitchValue = latLonStream.start_pitch_arcdeg_scale10 ?? 0;
                     pitch = new VariableNumber(RepresentationInstanceList.vrPitchAngle.DomainId, "arcdeg", pitchValue);
                 }
-                if (latLonStream.roll_rate_delta_arcdeg_per_sec_scale10.Any())
+                if (latLonStream.roll_delta_arcdeg_scale10.Any())
                 {
-                    double rollValue = latLonStream.start_roll_rate_arcdeg_per_sec_scale10 ?? 0;
+                    double rollValue = latLonStream.start_roll_arcdeg_scale10 ?? 0;
                     roll = new VariableNumber(RepresentationInstanceList.vrRollAngle.DomainId, "arcdeg", rollValue);
                 }
             }
@@ -441,8 +440,8 @@ namespace RallaRia.CommonDataFramework.Plugins.Protobuf.GS4_4600Plugin.Import.Lo
 
             double cumulativeElevationValue = latLonStream.start_elevation_mm ?? 0;
 
-            double cumulativePitchValue = latLonStream.start_pitch_rate_arcdeg_per_sec_scale10 ?? 0;
-            double cumulativeRollValue = latLonStream.start_roll_rate_arcdeg_per_sec_scale10 ?? 0;
+            double cumulativePitchValue = latLonStream.start_pitch_arcdeg_scale10 ?? 0;
+            double cumulativeRollValue = latLonStream.start_roll_arcdeg_scale10 ?? 0;
 
             if (ShouldCreateInitialItem(latLonStream, hasPreviousChunk))
             {
@@ -478,15 +477,15 @@ namespace RallaRia.CommonDataFramework.Plugins.Protobuf.GS4_4600Plugin.Import.Lo
                     elevation = new VariableNumber(RepresentationInstanceList.vrElevation.DomainId, "mm", cumulativeElevationValue);
                 }
                 VariableNumber pitch = null;
-                if (latLonStream.pitch_rate_delta_arcdeg_per_sec_scale10.Any())
+                if (latLonStream.pitch_delta_arcdeg_scale10.Any())
                 {
-                    cumulativePitchValue += latLonStream.pitch_rate_delta_arcdeg_per_sec_scale10[index];
+                    cumulativePitchValue += latLonStream.pitch_delta_arcdeg_scale10[index];
                     pitch = new VariableNumber(RepresentationInstanceList.vrPitchAngle.DomainId, "arcdeg", cumulativePitchValue);
                 }
                 VariableNumber roll = null;
-                if (latLonStream.roll_rate_delta_arcdeg_per_sec_scale10.Any())
+                if (latLonStream.roll_delta_arcdeg_scale10.Any())
                 {
-                    cumulativeRollValue += latLonStream.roll_rate_delta_arcdeg_per_sec_scale10[index];
+                    cumulativeRollValue += latLonStream.roll_delta_arcdeg_scale10[index];
                     roll = new VariableNumber(RepresentationInstanceList.vrRollAngle.DomainId, "arcdeg", cumulativeRollValue);
                 }
 
@@ -556,14 +555,14 @@ namespace RallaRia.CommonDataFramework.Plugins.Protobuf.GS4_4600Plugin.Import.Lo
                 double elevationValue = latLonStream.start_elevation_mm ?? 0;
                 elevation = new VariableNumber(RepresentationInstanceList.vrElevation.DomainId, "mm", elevationValue);
             }
-            if (latLonStream.pitch_rate_delta_arcdeg_per_sec_scale10.Any())
+            if (latLonStream.pitch_delta_arcdeg_scale10.Any())
             {
-                double pitchValue = latLonStream.start_pitch_rate_arcdeg_per_sec_scale10 ?? 0;
+                double pitchValue = latLonStream.start_pitch_arcdeg_scale10 ?? 0;
                 pitch = new VariableNumber(RepresentationInstanceList.vrPitchAngle.DomainId, "arcdeg", pitchValue);
             }
-            if (latLonStream.roll_rate_delta_arcdeg_per_sec_scale10.Any())
+            if (latLonStream.roll_delta_arcdeg_scale10.Any())
             {
-                double rollValue = latLonStream.start_roll_rate_arcdeg_per_sec_scale10 ?? 0;
+                double rollValue = latLonStream.start_roll_arcdeg_scale10 ?? 0;
                 roll = new VariableNumber(RepresentationInstanceList.vrRollAngle.DomainId, "arcdeg", rollValue);
             }
 

@@ -1,9 +1,9 @@
 using System;
 using RallaRia.CommonDataFramework.Plugins.Protobuf.GS4_4600Plugin.CardModel.Models;
 using Entities = RallaRia.CommonDataFramework.ObjectModel.Setup;
-using RallaRia.CommonDataFramework.Plugins.Protobuf.GS4_4600Plugin.CardModel.Models.Protobuf;
+using RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.CardModel.Models.Protobuf.masterdata;
 
-namespace RallaRia.CommonDataFramework.Plugins.Protobuf.GS4_4600Plugin.Import.Log
+namespace RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.Import.Log
 {
     /// <summary>
     /// Maps card log records onto setup entities, carrying the record id across so references
@@ -47,7 +47,7 @@ namespace RallaRia.CommonDataFramework.Plugins.Protobuf.GS4_4600Plugin.Import.Lo
             // Guid.Parse throw FormatException.
             result.Id = !string.IsNullOrWhiteSpace(entity.erid) ? Guid.Parse(entity.erid) : Guid.Empty;
             result.Name = entity.name;
-            result.LastModified = UnixTimeConverter.Convert(entity.last_modified);
+            result.LastModified = UnixTimeConverter.Convert(entity.last_modified_time);
 
             return result;
         }

@@ -2,7 +2,7 @@ using System;
 using RallaRia.CommonDataFramework.Plugins.Protobuf.GS4_4600Plugin.CardModel.Models;
 using Entities = RallaRia.CommonDataFramework.ObjectModel.Setup;
 
-namespace RallaRia.CommonDataFramework.Plugins.Protobuf.GS4_4600Plugin.Import.Log
+namespace RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.Import.Log
 {
     /// <summary>
     /// Layers the reference id on top of the unique entity mapping, so the id and the reference id

@@ -2,11 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using RallaRia.CommonDataFramework.ObjectModel.Log;
-using RallaRia.CommonDataFramework.Plugins.Protobuf.GS4_4600Plugin.CardModel.Models.Protobuf;
+using RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.CardModel.Models.Protobuf.session;
 using RallaRia.Representation.RepresentationSystem;
 using RallaRia.Representation.UnitSystem;
 
-namespace RallaRia.CommonDataFramework.Plugins.Protobuf.GS4_4600Plugin.Import.Log
+namespace RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.Import.Log
 {
 	public class WorkingDataMapper : IWorkingDataMapper
 	{
@@ -43,7 +43,6 @@ namespace RallaRia.CommonDataFramework.Plugins.Protobuf.GS4_4600Plugin.Import.Lo
 				Uom = GetUom(workingData),
 				OffSet = workingData.offset == null ? 0 : workingData.offset.Value,
 				IsControllable = workingData.controllable == null ? false : workingData.controllable.Value,
-				CalibrationDataId = workingData.calibration_data_id.HasValue ? (long?) workingData.calibration_data_id.Value : null,
 				Ddi = workingData.ddi == null ? 0 : workingData.ddi.Value,
 				IsProductData = RepresentationInstanceList.vrProductIndex.DomainTag == (workingData.rep_domain_id.HasValue ? (long?) workingData.rep_domain_id.Value : null),
 				ScaleFactor = workingData.scale_factor.HasValue ? workingData.scale_factor.Value : 0.0,

@@ -2,11 +2,11 @@ using System.Collections.Generic;
 using System;
 using System.Linq;
 using RallaRia.CommonDataFramework.ObjectModel.Log;
-using RallaRia.CommonDataFramework.Plugins.Protobuf.GS4_4600Plugin.CardModel.Models.Protobuf;
-using RallaRia.CommonDataFramework.Plugins.Protobuf.GS4_4600Plugin.Import.Converters;
+using RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.CardModel.Models.Protobuf.session;
+using RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.Import.Converters;
 using RallaRia.Representation.RepresentationSystem;
 
-namespace RallaRia.CommonDataFramework.Plugins.Protobuf.GS4_4600Plugin.Import.Log
+namespace RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.Import.Log
 {
     /// <summary>
     /// Working element mapper

@@ -4,7 +4,6 @@ using RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.CardModel.Mo
 using RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.Utilities;
 using ProtoField = RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.CardModel.Models.Protobuf.masterdata.Field;
 using ProtoClient = RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.CardModel.Models.Protobuf.masterdata.Client;
-using ExtendedObjects =RallaRia.CommonDataFramework.ObjectModel.ExtendedObjects;
 namespace RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.Import.Log
 {
     public class FieldMapper : IFieldMapper

@@ -2,11 +2,11 @@ using System.Collections.Generic;
 using System.Linq;
 using RallaRia.CommonDataFramework.ObjectModel;
 using RallaRia.CommonDataFramework.ObjectModel.Log;
-using RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.CardModel.Models.Protobuf.devicecapability;
 using RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.CardModel.Models.Protobuf.session;
 using RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.Import.Converters;
 using RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.Import.Log.Extensions;
 using RallaRia.Representation.RepresentationSystem;
+using ProductAllocation = RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.CardModel.Models.Protobuf.session.ProductAllocation;
 
 namespace RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.Import.Log
 {

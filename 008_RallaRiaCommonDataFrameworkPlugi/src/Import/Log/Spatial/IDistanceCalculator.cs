@@ -1,7 +1,7 @@
 using RallaRia.CommonDataFramework.ObjectModel.Setup;
 using RallaRia.Representation.RepresentationSystem;
 
-namespace RallaRia.CommonDataFramework.Plugins.Protobuf.GS4_4600Plugin.Import.Log.Spatial
+namespace RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.Import.Log.Spatial
 {
     /// <summary>Interface for calculating distances between points.</summary>
     public interface IDistanceCalculator

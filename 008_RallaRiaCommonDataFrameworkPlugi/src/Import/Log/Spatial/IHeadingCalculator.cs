@@ -1,6 +1,6 @@
 using RallaRia.Representation.RepresentationSystem;
 
-namespace RallaRia.CommonDataFramework.Plugins.Protobuf.GS4_4600Plugin.Import.Log.Spatial
+namespace RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.Import.Log.Spatial
 {
     /// <summary>Interface for calculating headings between left and right coordinates.</summary>
     public interface IHeadingCalculator
