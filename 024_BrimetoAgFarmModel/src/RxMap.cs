@@ -37,5 +37,36 @@ namespace Brimeto.Ag.FarmModel
         public Units Units { get; set; }
 
         public double DefaultRate { get; set; }
+
+        /// <summary>
+        /// Units of an ISO 11783 rate DDI: volume (1, 2) and mass (6, 7) per area give litres and
+        /// kilograms per hectare, count per area (11, 12) gives a count per square metre.
+        /// </summary>
+        public Units GetUnits(ushort ddi)
+        {
+            switch (ddi)
+            {
+                case 1:
+                case 2:
+                    return Units.PerAreaLiters;
+                case 6:
+                case 7:
+                    return Units.PerAreaKilograms;
+                case 11:
+                case 12:
+                    return Units.count_m2;
+                default:
+                    return Units.Undefined;
+            }
+        }
+
+        /// <summary>
+        /// Factor from the DDI's integer value to Units: mm³/m² to L/ha and mg/m² to kg/ha are both
+        /// 0.01; anything else is taken as it is.
+        /// </summary>
+        public double DDIValueToUnitConversion()
+        {
+            return Units == Units.PerAreaLiters || Units == Units.PerAreaKilograms ? 0.01 : 1.0;
+        }
     }
 }

@@ -124,9 +124,9 @@ namespace Brimeto.Ag.FarmModel.TaskData
 
         private void ApplyCombineDynamics(Task task)
         {
-            // When no reader settings exist, a default setup is built, so the delays then come
-            // only from the logs.
-            var settings = TaskDataHelper.ReaderSettings.CombineDynamicsSetup ?? new CombineDynamicsSetup();
+            // Each task works on its own copy of the reader's setup; when no reader settings exist,
+            // a default setup is built, so the delays then come only from the logs.
+            var settings = TaskDataHelper.ReaderSettings.CombineDynamicsSetup?.Copy() ?? new CombineDynamicsSetup();
             // Delays read from the logs replace the configured ones unless the settings say to
             // override; each is taken only when the logs held a value.
             if (!settings.Override)

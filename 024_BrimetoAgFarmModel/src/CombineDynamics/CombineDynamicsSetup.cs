@@ -45,6 +45,11 @@ namespace Brimeto.Ag.FarmModel.CombineDynamics
         [DefaultValue(Double.MaxValue)]
         public double MaximumHarvestValue { get; set; }
 
+        public CombineDynamicsSetup Copy()
+        {
+            return (CombineDynamicsSetup)MemberwiseClone();
+        }
+
         /// <summary>
         /// Gives the defaults, with every correction turned off and every yield value accepted.
         /// </summary>
