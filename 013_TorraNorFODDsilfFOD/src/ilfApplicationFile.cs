@@ -220,7 +220,7 @@ namespace TorraNor.FODDs.ilfFOD
                                 string task = channelSet.SeedingCount > 0 ? "Seeding" : channelSet.FieldRegion.OperConfig.Name;
 
                                 // create an activity site for the "Work"
-                                IfoRegionLoader rl = summaryLoader.GetRegion(assetReferenceID, 0, theDomain, "Task");
+                                IfoRegionLoader rl = summaryLoader.GetRegion(assetReferenceID, 0, theDomain, task);
                                 rl.Region.Name = channelSet.RegionName;
 
                                 // create a machine use for this region

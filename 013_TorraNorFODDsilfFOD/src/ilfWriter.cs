@@ -416,7 +416,7 @@ namespace TorraNor.FODDs.ilfFOD
                 if (((eMask & COM.FODM.FODM_PublishMasks.FODM_PUBLISH_RXS) == COM.FODM.FODM_PublishMasks.FODM_PUBLISH_RXS))
                 {
                     exportKey.SetValue("GridSizeUnit", ((int)_gridSize.Unit).ToString(), Microsoft.Win32.RegistryValueKind.String);
-                    exportKey.SetValue("GridSize", _gridSize.Value.ToString(), Microsoft.Win32.RegistryValueKind.String);
+                    exportKey.SetValue("GridSize", _gridSize.Value.ToString(System.Globalization.NumberFormatInfo.InvariantInfo), Microsoft.Win32.RegistryValueKind.String);
                 }
                 exportKey.Close();
 
