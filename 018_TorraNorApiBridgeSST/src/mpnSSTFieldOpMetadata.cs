@@ -1,4 +1,4 @@
-using TorraNor.UOM;
+using TorraNor.Core.UOM;
 using Newtonsoft.Json;
 
 namespace TorraNor.ApiBridge.SST

@@ -36,6 +36,12 @@ namespace TorraNor.Utilities
             get { return this.Any(d => d.Type == mpnDiagnosticType.Error || d.Type == mpnDiagnosticType.Fatal); }
         }
 
+        /// <summary>Adds the messages that another run gathered.</summary>
+        public void Add(mpnDiagnostics other)
+        {
+            AddRange(other);
+        }
+
         public void Add(mpnDiagnosticType type, string message, string context, string method, Exception ex = null)
         {
             Add(type, message, context, method, ex, 0);
