@@ -847,8 +847,8 @@ namespace Brimeto.Ag.FarmModel.CNH
                 foreach (RxPolygon polygon in rx.Polygons)
                 {
                     // Each polygon's value list is indexed by channel position, so Values must
-                    // line up with the Channels order.
-                    double rate = polygon.Values[rx.Channels.IndexOf(rxChannel)];
+                    // line up with the Channels order; a polygon without a value gets the default.
+                    double rate = polygon.Values[rx.Channels.IndexOf(rxChannel)] ?? rxChannel.DefaultRate;
                     ICNHV2SpatialPolygon cnhPolygon = cnhPrescription.NewPolygon(rate);
                     // Only the outer ring is written, which is why maps with holes are sent to the
                     // grid path.

@@ -20,7 +20,6 @@ namespace Brimeto.Ag.FarmModel.RallaRia
     using RepresentationFactory = global::RallaRia.RepresentationSystem.RepresentationFactory;
     using BoundaryColumnType = global::RallaRia.EIC.Models.RCD.Enums.BoundaryColumnType;
     using MaterialClassification = global::RallaRia.EIC.Models.RCD.Enums.MaterialClassification;
-    using Brimeto.Ag.FarmModel.ADAPT;
     #endregion
 
     public class JDWriter : IWriter
