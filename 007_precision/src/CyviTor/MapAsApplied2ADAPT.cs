@@ -365,37 +365,6 @@ namespace CyviTor
         }
 
         /// <summary>
-        /// Collects the configuration ids and meters per level. Both ids must be set before
-        /// getEquipmentConfigurationIds is called.
-        /// </summary>
-        class MeterSetup
-        {
-            public int? machineConfigurationId;
-            public int? implementConfigurationId;
-            public Dictionary<int, List<WorkingData>> metersBySection;
-            public List<WorkingData> metersForMachine;
-            public List<WorkingData> metersForImplement;
-            public List<int> sectionConfigurationIds;
-
-            public MeterSetup()
-            {
-                metersBySection = new Dictionary<int, List<WorkingData>>();
-                metersForMachine = new List<WorkingData>();
-                metersForImplement = new List<WorkingData>();
-                sectionConfigurationIds = new List<int>();
-            }
-
-            public List<int> getEquipmentConfigurationIds()
-            {
-                return new List<int>()
-                {
-                    this.machineConfigurationId.Value,
-                    this.implementConfigurationId.Value
-                };
-            }
-        }
-
-        /// <summary>
         /// Builds the depth tree used by the operation: depth 0 is the machine, depth 1 the
         /// implement, and depth 2 one entry per section. Both configuration ids are recorded so
         /// that the equipment ids can be read.

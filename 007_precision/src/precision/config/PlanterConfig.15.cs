@@ -9,13 +9,10 @@ using scg = global::System.Collections.Generic;
 namespace precision.config {
 
   #region Messages
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed partial class PlanterConfig : pb::GeneratedMessage<PlanterConfig, PlanterConfig.Builder> {
     #region Nested types
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public static partial class Types {
       #region Messages
-      [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
       public sealed partial class RowFlow : pb::GeneratedMessage<RowFlow, RowFlow.Builder> {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public sealed partial class Builder : pb::GeneratedBuilder<RowFlow, Builder> {

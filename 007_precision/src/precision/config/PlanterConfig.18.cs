@@ -512,7 +512,6 @@ namespace precision.config {
       public sealed partial class DownForce : pb::GeneratedMessage<DownForce, DownForce.Builder> {
         
         public sealed partial class Builder : pb::GeneratedBuilder<DownForce, Builder> {
-          private DownForce result;
           
           public float MarginTarget {
             get { return result.MarginTarget; }

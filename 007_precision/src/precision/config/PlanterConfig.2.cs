@@ -7,17 +7,11 @@ using pbd = global::Google.ProtocolBuffers.Descriptors;
 using scg = global::System.Collections.Generic;
 namespace precision.config {
   #region Messages
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed partial class PlanterConfig : pb::GeneratedMessage<PlanterConfig, PlanterConfig.Builder> {
 
     #region Nested builder
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public sealed partial class Builder : pb::GeneratedBuilder<PlanterConfig, Builder> {
-      /// <summary>
-      /// The message under construction. Every mutator calls PrepareBuilder before writing to it;
-      /// the Has flags, getters, CropCount and GetCrop read it directly without preparing.
-      /// </summary>
-      private PlanterConfig result;
       #region Singular field accessors
       /// <summary>
       /// The setter routes through SetSwathControl, so assigning null throws just as the method

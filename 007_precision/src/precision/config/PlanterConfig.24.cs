@@ -7,13 +7,10 @@ using pbd = global::Google.ProtocolBuffers.Descriptors;
 using scg = global::System.Collections.Generic;
 namespace precision.config {
   #region Messages
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed partial class PlanterConfig : pb::GeneratedMessage<PlanterConfig, PlanterConfig.Builder> {
     #region Nested types
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public static partial class Types {
       #region Nested messages
-      [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
       public sealed partial class WeightManagement : pb::GeneratedMessage<WeightManagement, WeightManagement.Builder> {
         #region Nested types
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -31,7 +28,6 @@ namespace precision.config {
         }
         #endregion
 
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public sealed partial class Builder : pb::GeneratedBuilder<WeightManagement, Builder> {
           /// <summary>
           /// Merges fields from the stream into the builder's current values. Fields absent from
@@ -881,39 +877,6 @@ namespace precision.config {
         /// </summary>
         private int memoizedSerializedSize = -1;
 
-        #region Nested types
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public static partial class Types {
-          /// <summary>
-          /// This enum has no member for 0. A VacuumControlTarget field that was never assigned
-          /// holds 0, which names no member here.
-          /// </summary>
-          public enum VacuumControlTarget {
-            VACUUM_CONTROL_TARGET_SEED_POPULATION = 1,
-            VACUUM_CONTROL_TARGET_REQUIRED_VACUUM = 2,
-          }
-
-          /// <summary>
-          /// The enum values are wire numbers. VACUUM_CONTROL_MODE_AUTO is 0, which matches the
-          /// field default set below.
-          /// </summary>
-          public enum VacuumControlMode {
-            VACUUM_CONTROL_MODE_AUTO = 0,
-            VACUUM_CONTROL_MODE_MANUAL_1_2 = 1,
-            VACUUM_CONTROL_MODE_MANUAL_2_1 = 2,
-            VACUUM_CONTROL_MODE_MANUAL_BOTH = 3,
-          }
-
-          /// <summary>
-          /// The enum values are wire numbers. PRESSURE_CONTROL_MODE_AUTO is 0, which matches the
-          /// field default set below.
-          /// </summary>
-          public enum PressureControlMode {
-            PRESSURE_CONTROL_MODE_AUTO = 0,
-            PRESSURE_CONTROL_MODE_MANUAL = 1,
-          }
-        }
-        #endregion
         /// <summary>
         /// Field numbers are part of the encoded form. Changing one breaks the reading of data
         /// already written. For example, field 4 as a varint appears on the wire as tag 32.

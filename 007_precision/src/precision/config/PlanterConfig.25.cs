@@ -8,11 +8,8 @@ using scg = global::System.Collections.Generic;
 namespace precision.config {
   
   #region Messages
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed partial class PlanterConfig : pb::GeneratedMessage<PlanterConfig, PlanterConfig.Builder> {
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public static partial class Types {
-      [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
       public sealed partial class PlanterControl : pb::GeneratedMessage<PlanterControl, PlanterControl.Builder> {
         // Constructors and property initializers
         static PlanterControl() {

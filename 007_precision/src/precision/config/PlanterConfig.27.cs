@@ -11,15 +11,12 @@ using scg = global::System.Collections.Generic;
 namespace precision.config {
 
     #region Messages
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public sealed partial class PlanterConfig : pb::GeneratedMessage<PlanterConfig, PlanterConfig.Builder> {
       #region Nested types
-      [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
       public static partial class Types {
         #region Messages
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public sealed partial class Fertility : pb::GeneratedMessage<Fertility, Fertility.Builder> {
-          [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
           public sealed partial class Builder : pb::GeneratedBuilder<Fertility, Builder> {
 
             public Builder AddRangeFakeSrmLiquidModulesCustomRows(scg::IEnumerable<bool> values) {

@@ -7,20 +7,12 @@ using pbd = global::Google.ProtocolBuffers.Descriptors;
 using scg = global::System.Collections.Generic;
 namespace precision.config {
   
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed partial class PlanterConfig : pb::GeneratedMessage<PlanterConfig, PlanterConfig.Builder> {
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public static partial class Types {
-      [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
       public sealed partial class Fertility : pb::GeneratedMessage<Fertility, Fertility.Builder> {
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public static partial class Types {
-          [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
           public sealed partial class SrmLiquidProduct : pb::GeneratedMessage<SrmLiquidProduct, SrmLiquidProduct.Builder> {
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public sealed partial class Builder : pb::GeneratedBuilder<SrmLiquidProduct, Builder> {
-              private bool resultIsReadOnly;
-              private SrmLiquidProduct result;
           
               /// <summary>
               /// Base-class access to the message also goes through PrepareBuilder, the same as the

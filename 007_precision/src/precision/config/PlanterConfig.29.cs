@@ -7,17 +7,11 @@ using pbd = global::Google.ProtocolBuffers.Descriptors;
 using scg = global::System.Collections.Generic;
 namespace precision.config {
   #region Messages
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed partial class PlanterConfig : pb::GeneratedMessage<PlanterConfig, PlanterConfig.Builder> {
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public static partial class Types {
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
       public sealed partial class Fertility : pb::GeneratedMessage<Fertility, Fertility.Builder> {
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public static partial class Types {
-          [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
           public sealed partial class SrmLiquidProduct : pb::GeneratedMessage<SrmLiquidProduct, SrmLiquidProduct.Builder> {
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public sealed partial class Builder : pb::GeneratedBuilder<SrmLiquidProduct, Builder> {
 
               public Builder AddRangeModule(scg::IEnumerable<global::precision.config.PlanterConfig.Types.Fertility.Types.SrmLiquidProduct.Types.Module> values) {

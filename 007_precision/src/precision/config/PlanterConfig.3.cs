@@ -8,11 +8,9 @@ using scg = global::System.Collections.Generic;
 namespace precision.config {
 
   #region Messages
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed partial class PlanterConfig : pb::GeneratedMessage<PlanterConfig, PlanterConfig.Builder> {
 
     #region Nested types
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public static partial class Types {
 
       #region GPS

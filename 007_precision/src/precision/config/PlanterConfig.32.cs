@@ -7,17 +7,12 @@ using pbd = global::Google.ProtocolBuffers.Descriptors;
 using scg = global::System.Collections.Generic;
 namespace precision.config {
   #region Messages
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed partial class PlanterConfig : pb::GeneratedMessage<PlanterConfig, PlanterConfig.Builder> {
     #region Nested types
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public static partial class Types {
     #region Messages
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public sealed partial class Crop : pb::GeneratedMessage<Crop, Crop.Builder> {
-      [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
       public sealed partial class Builder : pb::GeneratedBuilder<Crop, Builder> {
-        private Crop result;
 
         public Builder ClearPopulationAutoTargetEnabled() {
           PrepareBuilder();
@@ -380,7 +375,7 @@ namespace precision.config {
         private static readonly uint[] _seedHybridFieldTags = new uint[] { 16, 24, 10, 50, 81, 42, 32, 73, 64, 58, 88 };
         public const int AgxFieldNumber = 1;
         private bool hasAgx;
-        private global::AgGateway.ADAPT.ApplicationDataModel.Commodities.AgXHybrid agx_;
+        private global::precision.config.AgXHybrid agx_;
 
         public const int ActiveFieldNumber = 2;
         private bool hasActive;
@@ -459,9 +454,9 @@ namespace precision.config {
         public bool HasAgx {
           get { return hasAgx; }
         }
-        public global::AgGateway.ADAPT.ApplicationDataModel.Commodities.AgXHybrid Agx {
+        public global::precision.config.AgXHybrid Agx {
           // This never returns null. An unset agx reads as the AgXHybrid default instance.
-          get { return agx_ ?? global::AgGateway.ADAPT.ApplicationDataModel.Commodities.AgXHybrid.DefaultInstance; }
+          get { return agx_ ?? global::precision.config.AgXHybrid.DefaultInstance; }
         }
 
         public bool HasActive {

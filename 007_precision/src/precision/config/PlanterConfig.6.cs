@@ -7,11 +7,8 @@ using pbd = global::Google.ProtocolBuffers.Descriptors;
 using scg = global::System.Collections.Generic;
 namespace precision.config {
   #region Messages
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed partial class PlanterConfig : pb::GeneratedMessage<PlanterConfig, PlanterConfig.Builder> {
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public static partial class Types {
-      [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
       public sealed partial class Population : pb::GeneratedMessage<Population, Population.Builder> {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public sealed class Builder : pb::GeneratedBuilder<Population, Builder> {

@@ -8,53 +8,6 @@ namespace precision.config {
     public static partial class Types {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public sealed partial class VariableRate : pb::GeneratedMessage<VariableRate, VariableRate.Builder> {
-      #region Nested types
-      [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-      public static partial class Types {
-        /// <summary>
-        /// Enum numbers are what goes on the wire. Renumbering a member changes how existing stored
-        /// data is read. The zero member is what an unset field returns.
-        /// </summary>
-        public enum VRMode {
-          VR_MODE_MANUAL = 0,
-          VR_MODE_SPEED = 1,
-          VR_MODE_MAP = 2,
-        }
-        
-        public enum VRManualMode {
-          VR_MANUAL_MODE_MANUAL = 0,
-          VR_MANUAL_MODE_LOOK_AHEAD = 1,
-        }
-        
-        /// <summary>
-        /// An unset ConfigMode reads as CONFIG_MODE_INDEX_CONTROL, the zero member.
-        /// </summary>
-        public enum ConfigMode {
-          CONFIG_MODE_INDEX_CONTROL = 0,
-          CONFIG_MODE_VSELECT = 1,
-          CONFIG_MODE_HYBRID = 2,
-          CONFIG_MODE_SIDEDRESS = 3,
-        }
-        
-        /// <summary>
-        /// Unlike the other enums, the field of this type does not default to its zero member; see
-        /// vselectHybridMode_.
-        /// </summary>
-        public enum VselectHybridMode {
-          VR_VSELECT_HYBRID_MODE_SINGLE = 0,
-          VR_VSELECT_HYBRID_MODE_DUAL = 1,
-          VR_VSELECT_HYBRID_MODE_TRIPLE = 2,
-          VR_VSELECT_HYBRID_MODE_QUAD = 3,
-          VR_VSELECT_HYBRID_MODE_GP_SPP = 4,
-        }
-        
-        public enum VselectHybridControlMode {
-          VR_VSELECT_HYBRID_CONTROL_MODE_SPP = 0,
-          VR_VSELECT_HYBRID_CONTROL_MODE_ICON = 1,
-        }
-        
-      }
-      #endregion
       /// <summary>
       /// The shared default instance has its lists frozen, so code that reads it can never add
       /// elements to them.

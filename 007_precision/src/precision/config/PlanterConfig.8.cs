@@ -298,7 +298,6 @@ namespace precision.config {
 	      }
       	}
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public static partial class Types {
           [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
           public sealed partial class DriveSection : GeneratedMessage<DriveSection, DriveSection.Builder> {

@@ -1,5 +1,4 @@
 namespace precision.config {
-    [System.Diagnostics.DebuggerNonUserCode]
     public sealed partial class PlanterConfig : Google.ProtocolBuffers.GeneratedMessage<PlanterConfig, PlanterConfig.Builder> {
         /// <summary>
         /// This single instance is shared by every caller and builder and must never be mutated.
@@ -622,7 +621,6 @@ namespace precision.config {
             object.ReferenceEquals(precision.config.Proto.PlanterConfig.Descriptor, null);
         }
 
-        [System.Diagnostics.DebuggerNonUserCode]
         public sealed partial class Builder : Google.ProtocolBuffers.GeneratedBuilder<PlanterConfig, PlanterConfig.Builder> {
             /// <summary>
             /// The builder is copy-on-write. resultIsReadOnly marks result as shared (the default,

@@ -3,14 +3,10 @@ using pbc = global::Google.ProtocolBuffers.Collections;
 using pbd = global::Google.ProtocolBuffers.Descriptors;
 using scg = global::System.Collections.Generic;
 namespace precision.config {
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed partial class PlanterConfig : pb::GeneratedMessage<PlanterConfig, PlanterConfig.Builder> {
     #region Nested types
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public static partial class Types {
-      [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
       public sealed partial class PlanterControl : pb::GeneratedMessage<PlanterConfig.Types.PlanterControl, PlanterConfig.Types.PlanterControl.Builder> {
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public sealed partial class Builder : pb::GeneratedBuilder<PlanterConfig.Types.PlanterControl, PlanterConfig.Types.PlanterControl.Builder> {
           public global::precision.config.PlanterConfig.Types.PlanterControl.Types.PressureControlMode PressureControlMode {
             get { return result.PressureControlMode; }
@@ -571,7 +567,6 @@ namespace precision.config {
         #endregion
       }
 
-      [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
       public sealed partial class Fertility : pb::GeneratedMessage<PlanterConfig.Types.Fertility, PlanterConfig.Types.Fertility.Builder> {
         private static readonly PlanterConfig.Types.Fertility defaultInstance;
         private static readonly string[] _fertilityFieldNames;

@@ -285,7 +285,6 @@ namespace precision.config {
           // used.
           object.ReferenceEquals(global::precision.config.Proto.PlanterConfig.Descriptor, null);
         }
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
         public sealed partial class Builder : pb::GeneratedBuilder<RowFlow, Builder> {
           private bool resultIsReadOnly;
           private RowFlow result;

@@ -9,7 +9,6 @@ namespace precision.protobuf {
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed partial class SystemLocationData : pb::GeneratedMessage<SystemLocationData, SystemLocationData.Builder> {
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public static partial class Types {
 
       #region Nested message

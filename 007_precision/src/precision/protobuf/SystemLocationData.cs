@@ -8,7 +8,6 @@ using scg = global::System.Collections.Generic;
 namespace precision.protobuf {
   #region Messages
 
-  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public sealed partial class SystemLocationData : pb::GeneratedMessage<SystemLocationData, SystemLocationData.Builder> {
     private static readonly SystemLocationData defaultInstance = new SystemLocationData().MakeReadOnly();
     /// <summary>

@@ -18,7 +18,6 @@ namespace precision.protobuf {
         public static partial class Types {
         #region Messages
       
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public sealed partial class vApplyProduct : pb::GeneratedMessage<vApplyProduct, vApplyProduct.Builder> {
             private vApplyProduct() { }
             /// <summary>
@@ -180,7 +179,6 @@ namespace precision.protobuf {
                 return new Builder(prototype);
             }
 
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public sealed partial class Builder : pb::GeneratedBuilder<vApplyProduct, Builder> {
                 private bool resultIsReadOnly;
                 private vApplyProduct result;
