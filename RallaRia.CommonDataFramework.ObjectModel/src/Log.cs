@@ -282,8 +282,15 @@ namespace RallaRia.CommonDataFramework.ObjectModel.Log
 
     public class OperationsContext
     {
+        public CropSeason CropSeason { get; set; }
         public List<ProductAllocation> ProductAllocations { get; set; }
         public Load Load { get; set; }
+    }
+
+    /// <summary>The crop a session worked on, when the session names one for its season.</summary>
+    public class CropSeason
+    {
+        public Crop Crop { get; set; }
     }
 
     /// <summary>What a working function applied or harvested, and which data logs it.</summary>

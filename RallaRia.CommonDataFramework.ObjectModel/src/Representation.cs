@@ -299,6 +299,40 @@ namespace RallaRia.Representation.UnitSystem
         }
     }
 
+    /// <summary>A unit of one kind (its UnitType, e.g. "length").</summary>
+    public class ScalarUnitOfMeasure : UnitOfMeasure
+    {
+        public ScalarUnitOfMeasure(string code, string dimension, double scale, double offset = 0) : base(code, dimension, scale, offset) { }
+
+        public string UnitType
+        {
+            get { return Dimension; }
+        }
+    }
+
+    /// <summary>A unit made of units with powers, e.g. kilograms per hectare.</summary>
+    public class CompositeUnitOfMeasure : UnitOfMeasure
+    {
+        public CompositeUnitOfMeasure(string code, string dimension, double scale, List<UnitOfMeasureComponent> components) : base(code, dimension, scale)
+        {
+            Components = components;
+        }
+
+        public List<UnitOfMeasureComponent> Components { get; private set; }
+    }
+
+    public class UnitOfMeasureComponent
+    {
+        public UnitOfMeasureComponent(UnitOfMeasure unit, int power)
+        {
+            Unit = unit;
+            Power = power;
+        }
+
+        public UnitOfMeasure Unit { get; private set; }
+        public int Power { get; private set; }
+    }
+
     /// <summary>Looks units of measure up by their code.</summary>
     public class UnitSystemManager
     {
@@ -327,6 +361,22 @@ namespace RallaRia.Representation.UnitSystem
                 new UnitOfMeasure("seeds1[m2]-1", "countperarea", 1), new UnitOfMeasure("seeds1ha-1", "countperarea", 0.0001),
                 new UnitOfMeasure("seeds1ac-1", "countperarea", 1 / 4046.8564224)
             }.ToDictionary(u => u.Code);
+            UnitOfMeasures = UnitOfMeasures.Values.ToDictionary(u => u.Code, u => Typed(u, UnitOfMeasures));
+        }
+
+        /// <summary>
+        /// A unit as a scalar unit, or as a composite one when its code is a product of unit codes
+        /// with their powers ("kg1ha-1", "seeds1[m2]-1").
+        /// </summary>
+        private static UnitOfMeasure Typed(UnitOfMeasure unit, IDictionary<string, UnitOfMeasure> units)
+        {
+            var parts = System.Text.RegularExpressions.Regex.Matches(unit.Code, @"(\[(?<u>[^\]]+)\]|(?<u>[a-z]+))(?<p>-?\d+)")
+                .Cast<System.Text.RegularExpressions.Match>().ToList();
+            if (parts.Count < 2 || string.Concat(parts.Select(p => p.Value)) != unit.Code || parts.Any(p => !units.ContainsKey(p.Groups["u"].Value)))
+                return new ScalarUnitOfMeasure(unit.Code, unit.Dimension, unit.Scale, unit.Offset);
+
+            var components = parts.Select(p => new UnitOfMeasureComponent(Typed(units[p.Groups["u"].Value], units), int.Parse(p.Groups["p"].Value))).ToList();
+            return new CompositeUnitOfMeasure(unit.Code, unit.Dimension, unit.Scale, components);
         }
 
         public static UnitSystemManager Instance

@@ -46,6 +46,7 @@ namespace RallaRia.CommonDataFramework.ObjectModel.Setup
         List<RowSense> RowSenses { get; set; }
         List<WorkDefinition> WorkDefinitions { get; set; }
         List<VarietyLocator> VarietyLocator { get; set; }
+        List<TankFillCalculatorMix> TankFillCalculatorMixes { get; set; }
         Field FindField(Guid id);
     }
 
@@ -89,6 +90,7 @@ namespace RallaRia.CommonDataFramework.ObjectModel.Setup
         public List<RowSense> RowSenses { get; set; }
         public List<WorkDefinition> WorkDefinitions { get; set; }
         public List<VarietyLocator> VarietyLocator { get; set; }
+        public List<TankFillCalculatorMix> TankFillCalculatorMixes { get; set; }
 
         public Field FindField(Guid id)
         {
@@ -141,7 +143,7 @@ namespace RallaRia.CommonDataFramework.ObjectModel.Setup
     {
         public Point() { }
 
-        public Point(double latitude, double longitude)
+        public Point(double longitude, double latitude)
         {
             Latitude = latitude;
             Longitude = longitude;
@@ -198,7 +200,8 @@ namespace RallaRia.CommonDataFramework.ObjectModel.Setup
 
     public class BoundaryAttribute
     {
-        public string Id { get; set; }
+        /// <summary>The id of the ring (shape) of the boundary this attribute describes.</summary>
+        public int Id { get; set; }
         public string Name { get; set; }
         public bool IsPassable { get; set; }
         public bool IsDrivenHeadland { get; set; }
@@ -206,7 +209,8 @@ namespace RallaRia.CommonDataFramework.ObjectModel.Setup
 
     public class HeadlandGroup : UniqueEntity
     {
-        public string ShapeLookupId { get; set; }
+        /// <summary>The id of the boundary ring (shape) the headland belongs to.</summary>
+        public int ShapeLookupId { get; set; }
         public List<Geometry> GeometryCollection { get; set; }
         public MBR Mbr { get; set; }
         public bool IsDrivenExterior { get; set; }
@@ -226,7 +230,13 @@ namespace RallaRia.CommonDataFramework.ObjectModel.Setup
         public string Code { get; set; }
     }
 
-    public class Crop : UniqueEntity { }
+    /// <summary>A crop, identified by its crop number (the number displays log it under).</summary>
+    public class Crop : Entity
+    {
+        public long Id { get; set; }
+        public DateTime LastModified { get; set; }
+        public bool Active { get; set; }
+    }
 
     public class ProductType : UniqueEntity { }
 
@@ -299,7 +309,13 @@ namespace RallaRia.CommonDataFramework.ObjectModel.Setup
 
     public class Operator : UniqueEntity { }
 
-    public class Task : UniqueEntity { }
+    /// <summary>A task (an operation), with the machine, operator and implements doing it when known.</summary>
+    public class Task : UniqueEntity
+    {
+        public Machine Machine { get; set; }
+        public Operator Operator { get; set; }
+        public List<Implement> Implements { get; set; }
+    }
 
     public class Job : UniqueEntity
     {
@@ -414,12 +430,83 @@ namespace RallaRia.CommonDataFramework.ObjectModel.Setup
         public UniqueEntity TaggedEntity { get; set; }
     }
 
+    /// <summary>Where each variety was planted in a field: one ring of the geometry per variety.</summary>
     public class VarietyLocator : UniqueEntity
     {
         public UniqueEntity TaggedEntity { get; set; }
+        public List<Geometry> GeometryCollection { get; set; }
+        public MBR Mbr { get; set; }
+        public List<VarietyLocatorVariety> Varieties { get; set; }
+    }
+
+    /// <summary>The variety of one ring of a variety locator (the exterior ring whose Id is ShapeLookupId).</summary>
+    public class VarietyLocatorVariety
+    {
+        public Guid ShapeLookupId { get; set; }
+        public CropVariety Variety { get; set; }
     }
 
     public class SequenceDefinition : UniqueEntity { }
 
     public class SurfaceWaterManagement : UniqueEntity { }
+
+    /// <summary>A tank mix planned with the tank-fill calculator: the mix, the area, the rate and the tank size.</summary>
+    public class TankFillCalculatorMix : UniqueEntity
+    {
+        public ProductMix ProductMix { get; set; }
+        public VariableNumber PlannedArea { get; set; }
+        public VariableNumber PlannedTargetRate { get; set; }
+        public VariableNumber PlannedTankSize { get; set; }
+    }
+
+    /// <summary>An operation of a job (numbered within the job).</summary>
+    public class Operation
+    {
+        public int Id { get; set; }
+    }
+
+    public class JobPrescriptionLayer
+    {
+        public Operation Operation { get; set; }
+    }
+
+    public enum JobStatus { NotStarted, InProgress, Completed }
+
+    /// <summary>One field of a job: its place in the job's order, its state, notes and planned area.</summary>
+    public class FieldDefinition
+    {
+        public int Sequence { get; set; }
+        public JobStatus Status { get; set; }
+        public string Notes { get; set; }
+        public VariableNumber PlannedFieldArea { get; set; }
+        public Field Field { get; set; }
+        public List<JobPrescriptionLayer> JobPrescriptionLayer { get; set; }
+    }
+
+    public class JobNote : UniqueEntity
+    {
+        public string Content { get; set; }
+        public Operator Operator { get; set; }
+        public DateTime TimeStamp { get; set; }
+    }
+
+    /// <summary>A task of a job, with the task it was made from.</summary>
+    public class JobTask : UniqueEntity
+    {
+        public Task RelatedTask { get; set; }
+        public Operator Operator { get; set; }
+        public Machine Machine { get; set; }
+        public List<Implement> Implements { get; set; }
+    }
+}
+
+namespace RallaRia.CommonDataFramework.ObjectModel.Setup.Extensions
+{
+    public static class StringExtensions
+    {
+        public static bool IsNullOrEmpty(this string value)
+        {
+            return string.IsNullOrEmpty(value);
+        }
+    }
 }

@@ -146,8 +146,8 @@ namespace GS4_4600Plugin.Tests
       <Geometry><FilenameWithExtension>Boundary1.gjson</FilenameWithExtension></Geometry>
       <HeadlandOffset OffsetId=""h1""><Offset Representation=""vrEquipmentWidth"" Value=""12"" UnitOfMeasure=""m"" /></HeadlandOffset>
     </OperationalBoundary>
-    <Crop Name=""Corn""><StringGuid>6f1c2a3b-0000-4000-8000-0000000000c1</StringGuid></Crop>
-    <Inputs><Variety Name=""P1197"" Crop=""6f1c2a3b-0000-4000-8000-0000000000c1""><StringGuid>6f1c2a3b-0000-4000-8000-0000000000d1</StringGuid></Variety></Inputs>
+    <Crop Name=""Corn"" CropId=""7""><StringGuid>6f1c2a3b-0000-4000-8000-0000000000c1</StringGuid></Crop>
+    <Inputs><Variety Name=""P1197"" Crop=""7""><StringGuid>6f1c2a3b-0000-4000-8000-0000000000d1</StringGuid></Variety></Inputs>
     <MachineType Name=""Combine""><StringGuid>6f1c2a3b-0000-4000-8000-0000000000e1</StringGuid></MachineType>
     <Machine Name=""S780"" SerialNumber=""TRACTOR-01"" Type=""6f1c2a3b-0000-4000-8000-0000000000e1""><StringGuid>6f1c2a3b-0000-4000-8000-0000000000e2</StringGuid></Machine>
     <Operator Name=""Pat""><StringGuid>6f1c2a3b-0000-4000-8000-0000000000a1</StringGuid></Operator>
@@ -155,10 +155,10 @@ namespace GS4_4600Plugin.Tests
 </SetupFile>";
 
         private const string BoundaryJson = @"{""type"":""FeatureCollection"",""features"":[
- {""id"":""ring"",""type"":""Feature"",""IsExterior"":true,""IsHeadLand"":false,""IsDrivenHeadLand"":false,
+ {""id"":1,""type"":""Feature"",""IsExterior"":true,""IsHeadLand"":false,""IsDrivenHeadLand"":false,
   ""properties"":{""name"":""outside"",""ispassable"":false,""offsetid"":null},
   ""geometry"":{""type"":""Polygon"",""coordinates"":[[[-93.0,45.0],[-92.99,45.0],[-92.99,45.01],[-93.0,45.01],[-93.0,45.0]]]}},
- {""id"":""hl"",""type"":""Feature"",""IsExterior"":true,""IsHeadLand"":true,""IsDrivenHeadLand"":false,
+ {""id"":2,""type"":""Feature"",""IsExterior"":true,""IsHeadLand"":true,""IsDrivenHeadLand"":false,
   ""properties"":{""name"":""headland"",""ispassable"":true,""offsetid"":""h1""},
   ""geometry"":{""type"":""Polygon"",""coordinates"":[[[-93.0,45.0],[-92.99,45.0],[-92.99,45.001],[-93.0,45.0]]]}}]}";
 

@@ -1,9 +1,9 @@
 using System.Linq;
 using RallaRia.CommonDataFramework.AdaptMapper.Extensions;
 using RallaRia.CommonDataFramework.ObjectModel;
-using RallaRia.CommonDataFramework.Plugins.RCD.ModelsImpl.Factories;
-using RallaRia.CommonDataFramework.Plugins.RCD.Models;
-using RallaRia.CommonDataFramework.Plugins.RCD.Models.RCD.Setup;
+using RallaRia.EIC.ModelsImpl.Factories;
+using RallaRia.EIC.Models;
+using RallaRia.EIC.Models.RCD.Setup;
 using RallaRia.CommonDataFramework.Plugins.RCDMapper.ExportMappers.Factories;
 using RallaRia.CommonDataFramework.Plugins.RCDMapper.ExportMappers.Setup;
 using RallaRia.CommonDataFramework.Plugins.RCDMapper.ExportMappers.Spatial;

@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using RallaRia.CommonDataFramework.Plugins.RCD.SpatialTools.Interfaces;
+using RallaRia.EIC.SpatialTools.Interfaces;
 
 namespace RallaRia.CommonDataFramework.Plugins.RCDMapper.Extensions
 {

@@ -9,8 +9,19 @@ namespace AgGateway.ADAPT.ApplicationDataModel.FieldBoundaries
 {
     public class FieldBoundary
     {
+        public FieldBoundary()
+        {
+            Id = new CompoundIdentifier();
+            Headlands = new List<Headland>();
+            InteriorBoundaryAttributes = new List<InteriorBoundaryAttribute>();
+        }
+
+        public CompoundIdentifier Id { get; private set; }
+        public string Description { get; set; }
         public int FieldId { get; set; }
         public MultiPolygon SpatialData { get; set; }
+        public List<Headland> Headlands { get; set; }
+        public List<InteriorBoundaryAttribute> InteriorBoundaryAttributes { get; set; }
     }
 
     public abstract class Headland

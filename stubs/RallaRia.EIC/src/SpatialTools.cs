@@ -169,6 +169,9 @@ namespace RallaRia.EIC.SpatialTools
         public BaseNumber East { get; set; }
         public BaseNumber South { get; set; }
         public BaseNumber West { get; set; }
+
+        /// <summary>The unit the extent's bounds are wanted in.</summary>
+        public UnitOfMeasure TargetUnitOfMeasure { get; set; }
     }
 
     /// <summary>

@@ -17,7 +17,7 @@ namespace RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.CardMode
     [DataContract]
     public class Feature
     {
-        [DataMember] public string id { get; set; }
+        [DataMember] public int id { get; set; }
         [DataMember] public string type { get; set; }
         [DataMember] public FeatureGeometry geometry { get; set; }
         [DataMember] public FeatureProperties properties { get; set; }
@@ -40,6 +40,22 @@ namespace RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.CardMode
         [DataMember] public string name { get; set; }
         [DataMember] public bool ispassable { get; set; }
         [DataMember] public string offsetid { get; set; }
+        [DataMember] public string signaltype { get; set; }
+    }
+
+    /// <summary>
+    /// One ring (or headland) of a boundary as it is written to the boundary file: its feature id,
+    /// what kind of ring it is and the attributes its properties carry.
+    /// </summary>
+    public class BoundaryFeature
+    {
+        public long Id { get; set; }
+        public string Name { get; set; }
+        public bool IsPassable { get; set; }
+        public string OffsetId { get; set; }
+        public bool IsExterior { get; set; }
+        public bool IsHeadLand { get; set; }
+        public bool IsDrivenHeadLand { get; set; }
     }
 
     /// <summary>A guidance curve feature of an AB-curve file.</summary>

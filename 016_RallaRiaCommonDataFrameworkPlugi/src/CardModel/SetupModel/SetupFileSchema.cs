@@ -6,6 +6,7 @@ namespace RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.CardMode
 {
     using System;
     using System.Collections.Generic;
+    using System.Linq;
     using System.Xml.Serialization;
 
     [XmlRoot("SetupFile", Namespace = "urn:schemas-rallaria-com:Setup")]
@@ -73,17 +74,29 @@ namespace RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.CardMode
         [XmlAttribute] public int minor { get; set; }
     }
 
+    /// <summary>The setup section as the export mappers fill it: fields already in it are found by id.</summary>
+    public interface ISetupModel
+    {
+        Field FindField(Guid id);
+    }
+
     /// <summary>The setup section: one list per kind of setup entity.</summary>
     [XmlType(Namespace = "urn:schemas-rallaria-com:Setup")]
-    public class SetupModel
+    public class SetupModel : ISetupModel
     {
+        public Field FindField(Guid id)
+        {
+            Guid fieldId;
+            return Field?.FirstOrDefault(f => f != null && Guid.TryParse(f.StringGuid, out fieldId) && fieldId == id);
+        }
+
         [XmlElement("CreatedDateTime")] public DateTime CreatedDateTime { get; set; }
         [XmlElement("SourceInformation")] public SourceApp SourceInformation { get; set; }
         [XmlElement("Client")] public List<NamedEntity> Client { get; set; }
         [XmlElement("Farm")] public List<Farm> Farm { get; set; }
         [XmlElement("Field")] public List<Field> Field { get; set; }
         [XmlElement("OperationalBoundary")] public List<Boundary> OperationalBoundary { get; set; }
-        [XmlElement("Crop")] public List<NamedEntity> Crop { get; set; }
+        [XmlElement("Crop")] public List<Crop> Crop { get; set; }
         [XmlElement("ChemicalType")] public List<NamedEntity> ChemicalType { get; set; }
         [XmlElement("FertilizerType")] public List<NamedEntity> FertilizerType { get; set; }
         [XmlElement("Inputs")] public Inputs Inputs { get; set; }
@@ -125,6 +138,13 @@ namespace RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.CardMode
     public class NamedEntity : UniqueEntity
     {
         [XmlAttribute("Name")] public string Name { get; set; }
+    }
+
+    /// <summary>A crop, known by its crop number.</summary>
+    [XmlType(Namespace = "urn:schemas-rallaria-com:Setup")]
+    public class Crop : NamedEntity
+    {
+        [XmlAttribute("CropId")] public long CropId { get; set; }
     }
 
     [XmlType(Namespace = "urn:schemas-rallaria-com:Setup")]

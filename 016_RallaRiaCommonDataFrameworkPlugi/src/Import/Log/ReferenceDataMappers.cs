@@ -138,7 +138,7 @@ namespace RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.Import.L
                 return null;
             return new Setup.Crop
             {
-                Id = _idGenerator.Generate("Crop", crop.crop_id),
+                Id = crop.crop_id.GetValueOrDefault(),
                 Name = crop.name,
                 LastModified = UnixTimeConverter.Convert(crop.last_modified)
             };

@@ -59,7 +59,7 @@ namespace RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.Import.S
 
     public interface ICropMapper
     {
-        List<Crop> Map(List<Xml.NamedEntity> crops);
+        List<Crop> Map(List<Xml.Crop> crops);
     }
 
     public interface IDisplayInformationMapper

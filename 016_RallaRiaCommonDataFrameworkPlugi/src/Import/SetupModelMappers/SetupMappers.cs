@@ -87,18 +87,32 @@ namespace RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.Import.S
     }
 
     /// <summary>
-    /// Polygons of a GeoJSON boundary: each ring is a list of [longitude, latitude] positions, the
-    /// first ring of a feature its outside and the others its holes.
+    /// The polygon of a GeoJSON boundary: each ring is a list of [longitude, latitude] positions.
+    /// The first ring of an exterior feature is an outside of the polygon; the other rings of an
+    /// exterior feature and the rings of the other features are its holes.
     /// </summary>
     public class GeometryMapper : IGeometryMapper
     {
         public List<Geometry> Map(GeoJson.GeoJsonBoundary geoJsonBoundary)
         {
-            return geoJsonBoundary?.features?
-                       .Where(x => x != null && !x.IsHeadLand)
-                       .SelectMany(MapFeature)
-                       .ToList()
-                   ?? new List<Geometry>();
+            var features = geoJsonBoundary?.features?
+                .Where(x => x != null && !x.IsHeadLand && x.geometry?.coordinates != null && x.geometry.coordinates.Any())
+                .ToList();
+            if (features == null || !features.Any())
+                return new List<Geometry>();
+
+            return new List<Geometry>
+            {
+                new Geometry
+                {
+                    GeometryType = GeometryType.Polygon,
+                    Shape = new Polygon
+                    {
+                        Exteriors = features.Where(f => f.IsExterior).Select(f => MapRing(f.geometry.coordinates[0])).ToList(),
+                        Interiors = features.SelectMany(f => f.IsExterior ? f.geometry.coordinates.Skip(1) : f.geometry.coordinates).Select(MapRing).ToList()
+                    }
+                }
+            };
         }
 
         public List<Geometry> MapHeadLand(GeoJson.Feature headlandFeature)
@@ -125,7 +139,7 @@ namespace RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.Import.S
 
         private static MultiPoint MapRing(List<List<double>> ring)
         {
-            return new MultiPoint { Id = Guid.NewGuid(), Points = ring.Select(p => new Point(p[1], p[0])).ToList() };
+            return new MultiPoint { Id = Guid.NewGuid(), Points = ring.Select(p => new Point(p[0], p[1])).ToList() };
         }
     }
 
@@ -278,9 +292,15 @@ namespace RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.Import.S
 
     public class CropMapper : ICropMapper
     {
-        public List<Crop> Map(List<Xml.NamedEntity> crops)
+        public List<Crop> Map(List<Xml.Crop> crops)
         {
-            return new UniqueEntityMapper().Map<Crop>(crops);
+            return crops?.Where(x => x != null).Select(x => new Crop
+            {
+                Id = x.CropId,
+                Name = x.Name,
+                LastModified = x.LastModifiedSpecified ? x.LastModified : default(DateTime),
+                Active = true
+            }).ToList() ?? new List<Crop>();
         }
     }
 
@@ -328,8 +348,8 @@ namespace RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.Import.S
                 {
                     var curve = new UniqueEntityMapper().Map<ABCurve>(x);
                     curve.TaggedEntity = SetupLookup.FindTagged(setupModel, x.TaggedEntity);
-                    curve.APoint = x.APoint == null ? null : new Point(x.APoint.Latitude, x.APoint.Longitude);
-                    curve.BPoint = x.BPoint == null ? null : new Point(x.BPoint.Latitude, x.BPoint.Longitude);
+                    curve.APoint = x.APoint == null ? null : new Point(x.APoint.Longitude, x.APoint.Latitude);
+                    curve.BPoint = x.BPoint == null ? null : new Point(x.BPoint.Longitude, x.BPoint.Latitude);
                     return curve;
                 }).ToList()
             };
@@ -456,7 +476,7 @@ namespace RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.Import.S
             products.AddRange((inputs.Variety ?? new List<Xml.Input>()).Select(x =>
             {
                 var variety = mapper.Map<CropVariety>(x);
-                variety.Crop = SetupLookup.Find(setupModel.Crops, x.Crop);
+                variety.Crop = setupModel.Crops?.FirstOrDefault(c => c.Id.ToString(System.Globalization.CultureInfo.InvariantCulture) == x.Crop);
                 return variety;
             }));
             products.AddRange((inputs.Fertilizer ?? new List<Xml.Input>()).Select(x =>
@@ -536,7 +556,7 @@ namespace RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.Import.S
                 IOTConnection = x.IOTConnection == null ? null : new IOTConnection { Certificate = x.IOTConnection.Certificate },
                 SurveyInformation = x.SurveyInformation?.Location == null
                     ? null
-                    : new SurveyInformation { Location = new Point(x.SurveyInformation.Location.Latitude, x.SurveyInformation.Location.Longitude) }
+                    : new SurveyInformation { Location = new Point(x.SurveyInformation.Location.Longitude, x.SurveyInformation.Location.Latitude) }
             }).ToList() ?? new List<RTKBaseStation>();
         }
     }

@@ -107,7 +107,7 @@ namespace RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.Import.S
         /// <summary>
         /// importSettingsUnitOfMeasureSystem may be null and is copied onto the result as given.
         /// </summary>
-        public ISetupModel Map(SetupFile setupFile, string setupPath, UnitSystem? importSettingsUnitOfMeasureSystem)
+        public ObjectModel.Setup.ISetupModel Map(SetupFile setupFile, string setupPath, UnitSystem? importSettingsUnitOfMeasureSystem)
         {
             // A null file gives null, not an empty model, so callers must check the result.
             if (setupFile == null) return null;

@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using RallaRia.CommonDataFramework.Plugins.RCD.Models.RCD.Setup;
+using RallaRia.EIC.Models.RCD.Setup;
 using CoreTankFillCalculatorMix = RallaRia.CommonDataFramework.ObjectModel.Setup.TankFillCalculatorMix;
 
 namespace RallaRia.CommonDataFramework.Plugins.RCDMapper.ExportMappers.Setup

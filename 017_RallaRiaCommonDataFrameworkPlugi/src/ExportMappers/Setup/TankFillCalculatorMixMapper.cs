@@ -1,9 +1,10 @@
 using System.Collections.Generic;
 using System.Linq;
 using RallaRia.CommonDataFramework.ObjectModel.Licensing;
-using RallaRia.CommonDataFramework.Plugins.RCD.ModelsImpl.DataModels.RCD.Displays.Common;
-using RallaRia.CommonDataFramework.Plugins.RCD.ModelsImpl.Factories;
-using RallaRia.CommonDataFramework.Plugins.RCD.Models.RCD.Setup;
+using RallaRia.CommonDataFramework.Plugins.RCDMapper.Converters;
+using RallaRia.EIC.ModelsImpl.DataModels.RCD.Displays.Common;
+using RallaRia.EIC.ModelsImpl.Factories;
+using RallaRia.EIC.Models.RCD.Setup;
 using Core = RallaRia.CommonDataFramework.ObjectModel.Setup;
 
 namespace RallaRia.CommonDataFramework.Plugins.RCDMapper.ExportMappers.Setup
@@ -82,11 +83,11 @@ namespace RallaRia.CommonDataFramework.Plugins.RCDMapper.ExportMappers.Setup
             {
                 impl.activeSpecified = true;
             }
-            tankFillCalculatorMix.PlannedArea = tankMix.PlannedArea;
+            tankFillCalculatorMix.PlannedArea = NumberConverter.ToRcd(tankMix.PlannedArea);
             // PlannedTargetRate is written back as PlannedRate, matching the name swap made on
             // import.
-            tankFillCalculatorMix.PlannedRate = tankMix.PlannedTargetRate;
-            tankFillCalculatorMix.PlannedTankSize = tankMix.PlannedTankSize;
+            tankFillCalculatorMix.PlannedRate = NumberConverter.ToRcd(tankMix.PlannedTargetRate);
+            tankFillCalculatorMix.PlannedTankSize = NumberConverter.ToRcd(tankMix.PlannedTankSize);
             tankFillCalculatorMix.ProductMix = _productMixMapper.Map(tankMix.ProductMix, setup);
             return tankFillCalculatorMix;
         }

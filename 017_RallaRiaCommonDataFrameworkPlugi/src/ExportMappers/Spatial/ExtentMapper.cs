@@ -1,6 +1,7 @@
 using RallaRia.CommonDataFramework.ObjectModel.Setup;
-using RallaRia.CommonDataFramework.Plugins.RCD.SpatialTools;
-using RallaRia.Representation.UnitSystem;
+using RallaRia.EIC.SpatialTools;
+using RallaRia.CommonDataFramework.Plugins.RCDMapper.Converters;
+using RallaRia.UnitSystem;
 
 namespace RallaRia.CommonDataFramework.Plugins.RCDMapper.ExportMappers.Spatial
 {
@@ -14,10 +15,10 @@ namespace RallaRia.CommonDataFramework.Plugins.RCDMapper.ExportMappers.Spatial
         {
             var spatialExtent = new DefSpatialExtent
                                     {
-                                        North = mbr.North,
-                                        South = mbr.South,
-                                        East = mbr.East,
-                                        West = mbr.West,
+                                        North = NumberConverter.ToRcdBaseNumber(mbr.North),
+                                        South = NumberConverter.ToRcdBaseNumber(mbr.South),
+                                        East = NumberConverter.ToRcdBaseNumber(mbr.East),
+                                        West = NumberConverter.ToRcdBaseNumber(mbr.West),
                                         TargetUnitOfMeasure = UnitSystemManager.Instance.UnitOfMeasures[uom]
                                     };
             return spatialExtent;

@@ -2,9 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using RallaRia.CommonDataFramework.ObjectModel.Setup;
-using RallaRia.CommonDataFramework.Plugins.RCD.ModelsImpl.Factories;
-using RallaRia.CommonDataFramework.Plugins.RCD.Models.RCD.Setup;
-using RallaRia.CommonDataFramework.Plugins.RCD.Models.RCD.Spatial;
+using RallaRia.EIC.ModelsImpl.Factories;
+using RallaRia.EIC.Models.RCD.Setup;
+using RallaRia.EIC.Models.RCD.Spatial;
 using RallaRia.CommonDataFramework.Plugins.RCDMapper.ExportMappers.Setup;
 using RallaRia.CommonDataFramework.Plugins.RCDMapper.ExportMappers.Spatial.Guidance;
 

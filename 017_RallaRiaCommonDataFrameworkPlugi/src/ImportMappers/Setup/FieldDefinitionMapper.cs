@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using RallaRia.CommonDataFramework.ObjectModel.Setup;
-using RallaRia.CommonDataFramework.Plugins.RCD.Models.RCD.Setup;
+using RallaRia.EIC.Models.RCD.Setup;
 using RallaRia.CommonDataFramework.Plugins.RCDMapper.Converters;
 using FieldDefinition = RallaRia.CommonDataFramework.ObjectModel.Setup.FieldDefinition;
 using JobPrescriptionLayer = RallaRia.CommonDataFramework.ObjectModel.Setup.JobPrescriptionLayer;

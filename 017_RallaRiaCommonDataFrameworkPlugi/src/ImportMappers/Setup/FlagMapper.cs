@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
-using RallaRia.CommonDataFramework.Plugins.RCD.Models.RCD.Setup;
+using RallaRia.EIC.Models.RCD.Setup;
 using CoreFlag = RallaRia.CommonDataFramework.ObjectModel.Setup.Flag;
 
 namespace RallaRia.CommonDataFramework.Plugins.RCDMapper.ImportMappers.Setup

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using RallaRia.CommonDataFramework.ObjectModel.Setup;
-using RallaRia.CommonDataFramework.Plugins.RCD.Models.RCD.Setup;
+using RallaRia.EIC.Models.RCD.Setup;
 
 namespace RallaRia.CommonDataFramework.Plugins.RCDMapper.ImportMappers.Setup
 {

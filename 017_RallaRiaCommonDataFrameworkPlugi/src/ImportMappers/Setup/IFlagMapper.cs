@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using RallaRia.CommonDataFramework.Plugins.RCD.Models.RCD.Setup;
+using RallaRia.EIC.Models.RCD.Setup;
 using Flag = RallaRia.CommonDataFramework.ObjectModel.Setup.Flag;
 
 namespace RallaRia.CommonDataFramework.Plugins.RCDMapper.ImportMappers.Setup

@@ -1,5 +1,5 @@
 using RallaRia.CommonDataFramework.ObjectModel.Setup;
-using RallaRia.CommonDataFramework.Plugins.RCD.Models.RCD.Setup;
+using RallaRia.EIC.Models.RCD.Setup;
 
 namespace RallaRia.CommonDataFramework.Plugins.RCDMapper.ImportMappers.Setup
 {

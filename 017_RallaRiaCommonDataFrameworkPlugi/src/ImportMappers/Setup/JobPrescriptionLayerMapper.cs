@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
-using RallaRia.CommonDataFramework.Plugins.RCD.Models.RCD.Setup;
+using RallaRia.EIC.Models.RCD.Setup;
 using CoreJobPrescriptionLayer = RallaRia.CommonDataFramework.ObjectModel.Setup.JobPrescriptionLayer;
 using Operation = RallaRia.CommonDataFramework.ObjectModel.Setup.Operation;
 

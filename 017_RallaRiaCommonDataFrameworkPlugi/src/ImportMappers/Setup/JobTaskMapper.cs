@@ -3,21 +3,21 @@ using RallaRia.CommonDataFramework.ObjectModel;
 using RallaRia.CommonDataFramework.ObjectModel.Equipment;
 using RallaRia.CommonDataFramework.ObjectModel.Setup;
 using RallaRia.CommonDataFramework.ObjectModel.Spatial;
-using RallaRia.CommonDataFramework.Plugins.RCD.ModelsImpl.Guidance;
-using RallaRia.CommonDataFramework.Plugins.RCD.ModelsImpl.RCD;
-using RallaRia.CommonDataFramework.Plugins.RCD.SpatialTools;
-using RallaRia.CommonDataFramework.Plugins.RCD.Models;
-using RallaRia.CommonDataFramework.Plugins.RCD.Models.Files;
-using RallaRia.CommonDataFramework.Plugins.RCD.Models.Guidance;
-using RallaRia.CommonDataFramework.Plugins.RCD.Models.RCD;
-using RallaRia.CommonDataFramework.Plugins.RCD.Models.RCD.Equipment;
-using RallaRia.CommonDataFramework.Plugins.RCD.Models.RCD.Guidance;
-using RallaRia.CommonDataFramework.Plugins.RCD.Models.RCD.Records;
-using RallaRia.CommonDataFramework.Plugins.RCD.Models.RCD.Setup;
+using RallaRia.EIC.ModelsImpl.Guidance;
+using RallaRia.EIC.ModelsImpl.RCD;
+using RallaRia.EIC.SpatialTools;
+using RallaRia.EIC.Models;
+using RallaRia.EIC.Models.Files;
+using RallaRia.EIC.Models.Guidance;
+using RallaRia.EIC.Models.RCD;
+using RallaRia.EIC.Models.RCD.Equipment;
+using RallaRia.EIC.Models.RCD.Guidance;
+using RallaRia.EIC.Models.RCD.Records;
+using RallaRia.EIC.Models.RCD.Setup;
 using RallaRia.CommonDataFramework.ObjectModel.Files;
 using RallaRia.CommonDataFramework.ObjectModel.Records;
 using RallaRia.CommonDataFramework.ObjectModel.Guidance;
-using ElementShape = RallaRia.CommonDataFramework.Plugins.RCD.SpatialTools.ElementShape;
+using ElementShape = RallaRia.EIC.SpatialTools.ElementShape;
 
 namespace RallaRia.CommonDataFramework.Plugins.RCDMapper.ImportMappers.Setup
 {
@@ -44,7 +44,7 @@ namespace RallaRia.CommonDataFramework.Plugins.RCDMapper.ImportMappers.Setup
 			_entityMapper = new EntityMapper();
 		}
 
-		public RallaRia.CommonDataFramework.ObjectModel.Setup.JobTask Map(RallaRia.CommonDataFramework.Plugins.RCD.Models.RCD.Setup.IJobTask jobTask, RallaRia.CommonDataFramework.ObjectModel.Setup.ISetupModel setupModel)
+		public RallaRia.CommonDataFramework.ObjectModel.Setup.JobTask Map(RallaRia.EIC.Models.RCD.Setup.IJobTask jobTask, RallaRia.CommonDataFramework.ObjectModel.Setup.ISetupModel setupModel)
 		{
 			// A null job task maps to null rather than throwing.
 			if (jobTask == null)

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using RallaRia.CommonDataFramework.ObjectModel.Licensing;
 using RallaRia.CommonDataFramework.ObjectModel.Setup;
-using RallaRia.CommonDataFramework.Plugins.RCD.Models.RCD.Setup;
+using RallaRia.EIC.Models.RCD.Setup;
 using RallaRia.CommonDataFramework.Plugins.RCDMapper.Converters;
 using CoreTankFillCalculatorMix = RallaRia.CommonDataFramework.ObjectModel.Setup.TankFillCalculatorMix;
 

@@ -88,7 +88,7 @@ namespace RallaRia.EIC.Models.RCD.Setup
         string Comment { get; set; }
     }
 
-    public interface ISetup
+    public partial interface ISetup
     {
         IList<IProductType> ChemicalTypes { get; set; }
         IList<IProductType> FertilizerTypes { get; set; }
@@ -125,7 +125,7 @@ namespace RallaRia.EIC.Models.RCD.Setup
     /// <summary>
     /// The setup of one card profile: Export writes Setup, Import reads it, Release drops it.
     /// </summary>
-    public interface ISetupStream
+    public partial interface ISetupStream
     {
         string CardPath { get; }
         ISetup Setup { get; set; }

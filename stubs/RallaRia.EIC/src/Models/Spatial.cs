@@ -15,7 +15,9 @@ namespace RallaRia.EIC.Models.RCD.Enums
 {
     public enum BoundaryType
     {
-        FieldBoundary
+        FieldBoundary,
+        DrivenHeadlandInterior,
+        DrivenHeadlandExterior
     }
 
     public enum BoundaryColumnType
@@ -75,7 +77,7 @@ namespace RallaRia.EIC.Models.RCD.Spatial
     /// A field's boundary: one shape a ring in ShapeLayer, described by the SpatialColumns
     /// values of the shape.
     /// </summary>
-    public interface IBoundary
+    public partial interface IBoundary
     {
         Guid FieldID { get; }
         GeometryType GeometryType { get; set; }
@@ -128,9 +130,9 @@ namespace RallaRia.EIC.Models.RCD.Spatial
     /// <summary>
     /// The prescription and variety-locator layers of one field; Export writes them when IsValid.
     /// </summary>
-    public interface IFieldExportStream
+    public partial interface IFieldExportStream
     {
-        IList<IPrescriptionLayer> PrescriptionLayers { get; }
+        IList<IPrescriptionLayer> PrescriptionLayers { get; set; }
         IVarietyLocatorLayer VarietyLocatorLayer { get; set; }
         bool IsValid { get; }
         void Export();

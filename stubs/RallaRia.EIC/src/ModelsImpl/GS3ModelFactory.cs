@@ -17,7 +17,7 @@ using RallaRia.UnitSystem;
 
 namespace RallaRia.EIC.ModelsImpl.Factories
 {
-    public class GS3ModelFactory
+    public partial class GS3ModelFactory
     {
         private readonly string _hostId;
         private string _profilePath;

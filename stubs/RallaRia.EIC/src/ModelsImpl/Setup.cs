@@ -108,7 +108,7 @@ namespace RallaRia.EIC.ModelsImpl.RCD
         public string Comment { get; set; }
     }
 
-    public class Setup : ISetup
+    public partial class Setup : ISetup
     {
         public IList<IProductType> ChemicalTypes { get; set; } = new List<IProductType>();
         public IList<IProductType> FertilizerTypes { get; set; } = new List<IProductType>();
@@ -145,7 +145,7 @@ namespace RallaRia.EIC.ModelsImpl.RCD
         private static T Find<T>(IEnumerable<T> items, Guid id) where T : class, INamedStateEntity<Guid> => items.FirstOrDefault(o => o?.ID == id);
     }
 
-    public class SetupStream : ISetupStream
+    public partial class SetupStream : ISetupStream
     {
         private readonly string _hostId;
 

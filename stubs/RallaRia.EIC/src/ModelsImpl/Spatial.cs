@@ -34,7 +34,7 @@ namespace RallaRia.EIC.ModelsImpl.RCD
         public bool IsPassable { get; set; }
     }
 
-    public class Boundary : IBoundary
+    public partial class Boundary : IBoundary
     {
         public BoundaryType BoundaryType { get; set; }
         public Guid FieldID { get; set; }
@@ -180,7 +180,7 @@ namespace RallaRia.EIC.ModelsImpl.RCD
         }
     }
 
-    public class FieldExportStream : IFieldExportStream
+    public partial class FieldExportStream : IFieldExportStream
     {
         private readonly string _fileName;
 
@@ -191,7 +191,7 @@ namespace RallaRia.EIC.ModelsImpl.RCD
         }
 
         public Guid FieldID { get; }
-        public IList<IPrescriptionLayer> PrescriptionLayers { get; } = new List<IPrescriptionLayer>();
+        public IList<IPrescriptionLayer> PrescriptionLayers { get; set; } = new List<IPrescriptionLayer>();
         public IVarietyLocatorLayer VarietyLocatorLayer { get; set; }
 
         /// <summary>

@@ -10,7 +10,7 @@ namespace RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.Import.L
     {
         public Point Calculate(double leftLatitude, double leftLongitude, double rightLatitude, double rightLongitude)
         {
-            return new Point((leftLatitude + rightLatitude) / 2, (leftLongitude + rightLongitude) / 2);
+            return new Point((leftLongitude + rightLongitude) / 2, (leftLatitude + rightLatitude) / 2);
         }
     }
 

@@ -1,12 +1,13 @@
 using System;
 using System.Collections.Generic;
 using RallaRia.CommonDataFramework.ObjectModel.Setup;
-using RallaRia.CommonDataFramework.Plugins.RCD.Models.RCD;
-using RallaRia.CommonDataFramework.Plugins.RCD.Models.RCD.Enums;
-using RallaRia.CommonDataFramework.Plugins.RCD.Models.RCD.Spatial;
-using RallaRia.CommonDataFramework.Plugins.RCD.SpatialTools.Interfaces;
+using RallaRia.EIC.Models.RCD;
+using RallaRia.EIC.Models.RCD.Enums;
+using RallaRia.EIC.Models.RCD.Spatial;
+using RallaRia.EIC.SpatialTools.Interfaces;
 using RallaRia.CommonDataFramework.Plugins.RCDMapper.Converters;
 using RallaRia.CommonDataFramework.Plugins.RCDMapper.ImportMappers.Setup;
+using GeometryType = RallaRia.CommonDataFramework.ObjectModel.Setup.GeometryType;
 
 
 namespace RallaRia.CommonDataFramework.Plugins.RCDMapper.ImportMappers.Spatial.Boundary
@@ -37,7 +38,7 @@ namespace RallaRia.CommonDataFramework.Plugins.RCDMapper.ImportMappers.Spatial.B
             var eicHeadlandGroup = GetHeadlandGroup(eicBoundary);
             // This ring id becomes the group's ShapeLookupId, tying the group to its boundary
             // ring.
-            var shapeId = eicBoundary.SpatialColumns[BoundaryColumnType.WL_ASSOCIATED_BOUNDARY_RING_ID].Value;
+            var shapeId = eicBoundary.SpatialColumns[BoundaryColumnType.ParentNameID].Value;
             var GroupItem =  Map(eicHeadlandGroup, setupModel, shapeId);
 
             // This overwrites the offset-based IsInterior set in the inner Map. The boundary type
@@ -78,7 +79,7 @@ namespace RallaRia.CommonDataFramework.Plugins.RCDMapper.ImportMappers.Spatial.B
 
         private IHeadlandGroup GetHeadlandGroup(IBoundary boundary)
         {
-            var drivenHeadlandId = boundary.SpatialColumns[BoundaryColumnType.WL_DRIVEN_HEADLAND_GROUP_LOOKUP_ID].Value;
+            var drivenHeadlandId = boundary.SpatialColumns[BoundaryColumnType.HeadlandLookupID].Value;
             // The driven headland column holds the key into this boundary's headland group
             // lookups.
             return boundary.DrivenHeadlandGroupLookups[drivenHeadlandId];
@@ -86,20 +87,20 @@ namespace RallaRia.CommonDataFramework.Plugins.RCDMapper.ImportMappers.Spatial.B
 
         private bool IsDrivenHeadland(IBoundary boundary)
         {
-            var boundaryType = boundary.SpatialColumns[BoundaryColumnType.WL_BOUNDARY_TYPE].Value;
+            var boundaryType = boundary.SpatialColumns[BoundaryColumnType.Type].Value;
             return boundaryType == (int)BoundaryType.DrivenHeadlandInterior || 
                 boundaryType == (int)BoundaryType.DrivenHeadlandExterior;
         }
 
         private bool IsInterior(IBoundary boundary)
         {
-            var boundaryType = boundary.SpatialColumns[BoundaryColumnType.WL_BOUNDARY_TYPE].Value;
+            var boundaryType = boundary.SpatialColumns[BoundaryColumnType.Type].Value;
             return boundaryType == (int)BoundaryType.DrivenHeadlandInterior;
         }
 
         private bool IsExterior(IBoundary boundary)
         {
-            var boundaryType = boundary.SpatialColumns[BoundaryColumnType.WL_BOUNDARY_TYPE].Value;
+            var boundaryType = boundary.SpatialColumns[BoundaryColumnType.Type].Value;
             return boundaryType == (int)BoundaryType.DrivenHeadlandExterior;
         }
 

@@ -1,5 +1,5 @@
 using RallaRia.CommonDataFramework.ObjectModel.Setup;
-using RallaRia.CommonDataFramework.Plugins.RCD.Models.RCD.Spatial;
+using RallaRia.EIC.Models.RCD.Spatial;
 using System.Collections.Generic;
 
 namespace RallaRia.CommonDataFramework.Plugins.RCDMapper.ImportMappers.Spatial.Boundary

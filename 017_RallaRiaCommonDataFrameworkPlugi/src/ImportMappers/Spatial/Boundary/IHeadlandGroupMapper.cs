@@ -1,6 +1,6 @@
 using RallaRia.CommonDataFramework.ObjectModel.Setup;
-using RallaRia.CommonDataFramework.Plugins.RCD.Models.RCD.Spatial;
-using RallaRia.CommonDataFramework.Plugins.RCD.SpatialTools.Interfaces;
+using RallaRia.EIC.Models.RCD.Spatial;
+using RallaRia.EIC.SpatialTools.Interfaces;
 
 namespace RallaRia.CommonDataFramework.Plugins.RCDMapper.ImportMappers.Spatial.Boundary
 {
