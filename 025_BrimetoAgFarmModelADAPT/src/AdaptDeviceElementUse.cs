@@ -121,7 +121,7 @@ namespace Brimeto.Ag.FarmModel.ADAPT
                     }
                     else if ((int)workingData.DomainTag == 82)
                     {
-                        Duration = ((NumericRepresentationValue)value).Value.ConvertToUnit(AdaptUnitOfMeasure.Meter);
+                        Duration = ((NumericRepresentationValue)value).Value.ConvertToUnit(AdaptUnitOfMeasure.Second);
                     }
                     else if ((int)workingData.DomainTag == 78)
                     {

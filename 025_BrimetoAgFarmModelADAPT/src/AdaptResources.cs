@@ -792,14 +792,14 @@ namespace Brimeto.Ag.FarmModel.ADAPT
         {
             // Ingredients are looked up only among products already in the summary and are never
             // created here. MapProducts runs its first pass so they exist; otherwise MixComponent
-            // stays null. TotalQuantity and each component Quantity must be non-null, or reading
-            // Value.Value throws.
+            // stays null. A mix without a TotalQuantity keeps the default recipe quantity; each
+            // component Quantity must be non-null, or reading Value.Value throws.
             TankMix fmMix = new TankMix(product.GetFarmModelKey())
             {
                 Guid = product.Id.GetFarmModelGuid(),
                 Name = product.Description ?? "Unknown Tank Mix",
                 Form = product.GetProductForm(),
-                RecipeQuantity = product.TotalQuantity.Value.Value,
+                RecipeQuantity = product.TotalQuantity?.Value.Value ?? 1,
             };
 
             foreach (ProductComponent productComponent in product.ProductComponents)

@@ -29,6 +29,8 @@ namespace Brimeto.Ag.FarmModel.ADAPT
     using Point = Brimeto.Ag.FarmModel.Spatial.Point;
     using Polygon = Brimeto.Ag.FarmModel.Spatial.Polygon;
     using Product = Brimeto.Ag.FarmModel.Product;
+    using NumericRepresentation = AgGateway.ADAPT.ApplicationDataModel.Representations.NumericRepresentation;
+    using EnumeratedRepresentation = AgGateway.ADAPT.ApplicationDataModel.Representations.EnumeratedRepresentation;
 
     /// <summary>
     /// Write FarmModel objects to ADAPT
@@ -169,8 +171,8 @@ namespace Brimeto.Ag.FarmModel.ADAPT
             // rely on this.
             this.MapClients(model);
             this.MapFarms(model);
-            this.MapFieldData(model);
             this.MapCrops(model);
+            this.MapFieldData(model);
             this.MapProducts(model);
             this.MapOperators(model);
             this.MapVehicles(model);
@@ -288,7 +290,7 @@ namespace Brimeto.Ag.FarmModel.ADAPT
                 return null;
             }
 
-            var fmFieldOrigin = fmField.GetOrCreateOrigin();
+            var fmFieldOrigin = fmField.GetOrCreateOrigin(false);
 
             // Calculate bounding box of the polygons
             Rectangle bbox = fmField.VarietyMap.Polygons.GetBoundingRect(p => p.Polygon);
@@ -1109,6 +1111,8 @@ namespace Brimeto.Ag.FarmModel.ADAPT
                 {
                     DeviceElementId = _sensorDeviceElement.Id.ReferenceId
                 };
+                model.Catalog.DeviceElements.Add(_sensorDeviceElement);
+                model.Catalog.DeviceElementConfigurations.Add(_sensorDeviceElementConfig);
             }
 
             // There is one use at depth 0, and it exposes every working data in the data set. This
@@ -1138,7 +1142,7 @@ namespace Brimeto.Ag.FarmModel.ADAPT
             // Flags are checked in a fixed priority order, so a combined task type maps to its
             // first match. For example, Planting | Fertilize gives SowingAndPlanting. No matching
             // flag gives Unknown.
-            return taskType.HasFlag(TaskType.Harvesting) ? OperationTypeEnum.Harvesting 
+            return taskType.HasFlag(TaskType.Harvest) ? OperationTypeEnum.Harvesting 
                 : taskType.HasFlag(TaskType.Planting) ? OperationTypeEnum.SowingAndPlanting
                 : taskType.HasFlag(TaskType.AgChemical) ? OperationTypeEnum.CropProtection
                 : taskType.HasFlag(TaskType.Fertilize) ? OperationTypeEnum.Fertilizing

@@ -83,7 +83,7 @@ namespace Brimeto.Ag.FarmModel.ADAPT
     }
 
     public static UniqueId AddBrimetoUniqueId(this CompoundIdentifier identifier, string key,
-      IdTypeEnum idType, string subsource)
+      IdTypeEnum idType, string subsource = null)
     {
       // The lookup matches only the exact base source, but a new id is stored under base source
       // plus subsource. With a non-empty subsource the added id is never found again, and every

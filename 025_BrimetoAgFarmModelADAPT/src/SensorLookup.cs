@@ -1,7 +1,6 @@
 namespace Brimeto.Ag.FarmModel.ADAPT
 {
     using AgGateway.ADAPT.ApplicationDataModel.Representations;
-    using Attributes;
     using System.Collections.Generic;
     using System.Linq;
 

@@ -59,8 +59,12 @@ namespace AgGateway.ADAPT.ApplicationDataModel.LoggedData
         public CompoundIdentifier Id { get; private set; }
         public string Description { get; set; }
         public OperationTypeEnum OperationType { get; set; }
-        /// <summary>The one product of the operation (older API).</summary>
-        public int? ProductId { get; set; }
+        /// <summary>The one product of the operation (older API): the first of ProductIds.</summary>
+        public int? ProductId
+        {
+            get { return ProductIds.Count > 0 ? ProductIds[0] : (int?)null; }
+            set { ProductIds = value.HasValue ? new List<int> { value.Value } : new List<int>(); }
+        }
         /// <summary>The products of the operation (newer API).</summary>
         public List<int> ProductIds { get; set; }
         public int? LoadId { get; set; }
