@@ -11,13 +11,13 @@ using log4net;
 using AgGateway.ADAPT.PluginManager;
 using AgGateway.ADAPT.ApplicationDataModel.LoggedData;
 
-namespace TorraNor.LandeFen.CardManagers.ADAPT
+namespace TorraNor.LandeFen.CardManager
 {
     /// <summary>
     /// Card manager for one ADAPT plugin, identified by a key, a display name and the plugin name
     /// that is loaded.
     /// </summary>
-    public class ADAPTCardManager : mpnFieldOpsCardManager
+    public partial class ADAPTCardManager : mpnFieldOpsCardManager
     {
         protected Guid _key;
         protected string _name;
@@ -57,7 +57,7 @@ namespace TorraNor.LandeFen.CardManagers.ADAPT
         /// Plugins are looked up in an "ADAPTPlugins" folder two levels above this assembly's
         /// directory. The result is passed through InitializePlugin before it is returned.
         /// </summary>
-        public IPlugin GetPlugin()
+        public virtual IPlugin GetPlugin()
         {
             string adaptPluginsPath = Path.Combine(Directory.GetParent(Directory.GetParent(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location)).FullName).FullName, @"ADAPTPlugins");
 

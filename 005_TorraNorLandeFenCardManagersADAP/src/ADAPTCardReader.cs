@@ -9,7 +9,6 @@ using TorraNor.LandeFen.Data;
 using TorraNor.FieldOps;
 using TorraNor.FieldOps.Editors;
 using TorraNor.FieldOps.Enumerations;
-using TorraNor.Resource.ObjectModel.Enumerations;
 using TorraNor.Utilities.IO;
 using TorraNor.Utilities.UI;
 using System;
@@ -18,10 +17,9 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using mpnCardFile = TorraNor.LandeFen.CardManager.mpnCardFile;
-using mpnCropManager = TorraNor.Resource.ObjectModel.Managers.mpnCropManager;
 using Product = AgGateway.ADAPT.ApplicationDataModel.Products.Product;
 
-namespace TorraNor.LandeFen.CardManagers.ADAPT
+namespace TorraNor.LandeFen.CardManager
 {
     public partial class ADAPTCardReader : mpnFieldOpsCardReader
     {
@@ -37,7 +35,7 @@ namespace TorraNor.LandeFen.CardManagers.ADAPT
         internal const string MachinePropertyName = "Machine";
 
         mpnCardFiles _files;
-        private IPlugin _plugin;
+        protected IPlugin _plugin;
 
         private Farm _lastFarm;
         private Field _lastField;
@@ -73,7 +71,7 @@ namespace TorraNor.LandeFen.CardManagers.ADAPT
             }
         }
 
-        protected mpnCardFiles GetFileList(string baseFolder, bool breakOnAny)
+        protected virtual mpnCardFiles GetFileList(string baseFolder, bool breakOnAny)
         {
             mpnCardFiles files = new mpnCardFiles();
             files.PropertyDefinitions.AddPropertyDefinition(DatePropertyName, typeof(string), 25, 0);
@@ -110,7 +108,7 @@ namespace TorraNor.LandeFen.CardManagers.ADAPT
                                 throw new ApplicationException("Unable to determine a static key to identify file.");
                             }
 
-                            ADAPTFile file = new ADAPTFile(id, baseFolder, loggedData, model);
+                            ADAPTCardFile file = new ADAPTCardFile(id, baseFolder, loggedData, model);
 
                             files.Add(file);
 
@@ -147,7 +145,7 @@ namespace TorraNor.LandeFen.CardManagers.ADAPT
                 List<DateTime> fileDates = new List<DateTime>();
                 List<string> growers = new List<string>();
 
-                foreach (ADAPTFile file in Files)
+                foreach (ADAPTCardFile file in Files)
                 {
                     if (file.Date < minDate)
                         minDate = file.Date.Value;
@@ -234,7 +232,7 @@ namespace TorraNor.LandeFen.CardManagers.ADAPT
                 {
                     string season = file.Season;
 
-                    string task = ((ADAPTFile)file).Task;
+                    string task = ((ADAPTCardFile)file).Task;
 
                     try
                     {
@@ -305,7 +303,7 @@ namespace TorraNor.LandeFen.CardManagers.ADAPT
                 cb = new mpnCallbackForwarder(null);
 
             int counter = 0;
-            foreach (ADAPTFile file in Files)
+            foreach (ADAPTCardFile file in Files)
             {
                 counter++;
                 if (!cb.Increment())
@@ -355,7 +353,7 @@ namespace TorraNor.LandeFen.CardManagers.ADAPT
         /// previous file's. Farm and Field are compared with != on the object types, so this
         /// compares references unless those types define the operator.
         /// </summary>
-        private bool ShouldFlushFieldOps(ADAPTFile file, mpnFieldOps FieldOps)
+        private bool ShouldFlushFieldOps(ADAPTCardFile file, mpnFieldOps FieldOps)
         {
             return FieldOps.Count > 0 &&
                     (file.Farm != _lastFarm ||
@@ -371,11 +369,11 @@ namespace TorraNor.LandeFen.CardManagers.ADAPT
             // flush.
             string folder = Path.Combine(destinationFolder, flushCounter.ToString());
             numOpRegions += FinalizeFieldOps(fieldOps, folder);
-            fieldOps = new mpnFieldOps();
+            fieldOps.Clear();
             flushCounter++;
         }
 
-        private mpnFieldOpRow GetFieldOp(ADAPTFile file, mpnFieldOps fieldOps)
+        private mpnFieldOpRow GetFieldOp(ADAPTCardFile file, mpnFieldOps fieldOps)
         {
             // Defaults describe an unknown task in the tillage-prep category. Branches below
             // change the category or task, and Tillage keeps the default category.

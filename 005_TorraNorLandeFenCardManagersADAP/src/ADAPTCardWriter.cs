@@ -17,8 +17,9 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
-using UOM = TorraNor.UOM.mpnUOM;
+using UOM = TorraNor.Core.UOM.mpnUOM;
 using FieldOpsEnums = TorraNor.FieldOps.Enumerations;
+using TorraNor.FieldOps.Enumerations;
 using static TorraNor.Resource.Data.mpnResourceDataSet;
 using System.Data;
 

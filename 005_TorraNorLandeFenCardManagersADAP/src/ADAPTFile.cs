@@ -13,22 +13,22 @@ using System.Linq;
 using System.Text;
 using AgGateway.ADAPT.ApplicationDataModel.Logistics;
 using AgGateway.ADAPT.ApplicationDataModel.Zones;
-using TorraNor.UOM;
+using TorraNor.Core.UOM;
 using AgGateway.ADAPT.ApplicationDataModel.Products;
 using TorraNor.FieldOps.FCD;
 using System.Reflection;
 using log4net;
 
-namespace TorraNor.LandeFen.CardManagers.ADAPT
+namespace TorraNor.LandeFen.CardManager
 {
     /// <summary>
     /// Card file for one logged-data record of an ADAPT model. The constructor resolves its task,
     /// date, season, crop, machine, grower, farm and field up front, so callers can read those
     /// properties before ReadDetails parses any spatial records.
     /// </summary>
-    public class ADAPTFile : mpnCardFile
+    public partial class ADAPTCardFile : mpnCardFile
     {
-        public ADAPTFile(string key, string baseFolder, LoggedData data, ApplicationDataModel model)
+        public ADAPTCardFile(string key, string baseFolder, LoggedData data, ApplicationDataModel model)
             : base(key)
         {
             Model = model;
@@ -54,7 +54,7 @@ namespace TorraNor.LandeFen.CardManagers.ADAPT
         protected List<OperationData> OperationData { get; set; }
         protected ApplicationDataModel Model { get; set; }
 
-        public ADAPTMachineData Machine { get; set; }
+        public ADAPTImplement Machine { get; set; }
 
         public Grower Grower { get; set; }
         public Farm Farm { get; set; }
@@ -127,7 +127,7 @@ namespace TorraNor.LandeFen.CardManagers.ADAPT
                 {
                     if (data.ProductId != 0)
                     {
-                        var adaptProduct = ResourceFactory.GetAdaptProduct(Model.Catalog, (int)data.ProductId);
+                        var adaptProduct = ADAPTResourceFactory.GetAdaptProduct(Model.Catalog, (int)data.ProductId);
 
                         if (adaptProduct is CropVariety)
                         {
@@ -160,7 +160,7 @@ namespace TorraNor.LandeFen.CardManagers.ADAPT
                 Person = Model.Catalog.Persons.FirstOrDefault(p => p.Id.ReferenceId == PersonRoles[0].PersonId);
             }
 
-            Machine = new ADAPTMachineData(LoggedData.EquipmentConfigurationGroup, Model.Catalog);
+            Machine = new ADAPTImplement(LoggedData.EquipmentConfigurationGroup, Model.Catalog);
 
             Properties.Set("Machine", Machine.Name);
 
@@ -273,7 +273,7 @@ namespace TorraNor.LandeFen.CardManagers.ADAPT
 
             mpnCardRegions regions = new mpnCardRegions(fieldOp);
 
-            bool harvesterOp = fieldOp.TaskType.HasFlag(Enumerations.mpnFieldOpTaskTypes.Harvesting);
+            bool harvesterOp = fieldOp.TaskType.HasFlag(TorraNor.FieldOps.Enumerations.mpnFieldOpTaskTypes.Harvesting);
 
             try
             {
@@ -320,17 +320,17 @@ namespace TorraNor.LandeFen.CardManagers.ADAPT
 
                     if (harvesterOp)
                     {
-                        lastMachine = ResourceFactory.GetHarvester(Model, Machine, lastMachine, products, operation, Person);
+                        lastMachine = ADAPTResourceFactory.GetHarvester(Model, Machine, lastMachine, products, operation, Person);
                     }
                     else
                     {
-                        lastMachine = ResourceFactory.GetApplicationMachine(Model, Machine, lastMachine, products, operation, Person);
+                        lastMachine = ADAPTResourceFactory.GetApplicationMachine(Model, Machine, lastMachine, products, operation, Person);
                     }
 
                     Product adaptProduct = null;
                     if (operation.ProductId != null)
                     {
-                        adaptProduct = ResourceFactory.GetAdaptProduct(Model.Catalog, (int)operation.ProductId);
+                        adaptProduct = ADAPTResourceFactory.GetAdaptProduct(Model.Catalog, (int)operation.ProductId);
 
                         if (adaptProduct is CropVariety)
                         {
@@ -483,10 +483,10 @@ namespace TorraNor.LandeFen.CardManagers.ADAPT
                             // are stored before the conversion.
                             timeStamp = timeStamp.ToLocalTime();
 
-                            if (opRegionRow.StartTime > timeStamp)
+                            if (opRegionRow.SafeStartTime > timeStamp)
                                 opRegionRow.StartTime = timeStamp;
 
-                            if (opRegionRow.EndTime < timeStamp)
+                            if (opRegionRow.SafeEndTime < timeStamp)
                                 opRegionRow.EndTime = timeStamp;
 
                             double duration = 1; //Start with 1 second interval. 
@@ -499,23 +499,6 @@ namespace TorraNor.LandeFen.CardManagers.ADAPT
                             lastDate = timeStamp;
 
                             fcdSite.Duration = duration;
-
-                            var disResult = Machine.GetDistance(record);
-
-                            // The previous-site fallbacks read Latitude and Longitude before the
-                            // point geometry below sets them, so they see this new site's values
-                            // before they are filled in.
-                            if (disResult == null)
-                                disResult = region.GetDistanceFromPreviousSite(fcdSite.Latitude, fcdSite.Longitude);
-
-                            fcdSite.Distance = disResult.Value;
-
-                            var headingResult = Machine.GetHeading(record);
-
-                            if (headingResult == null)
-                                headingResult = region.GetHeadingFromPreviousSite(fcdSite.Latitude, fcdSite.Longitude);
-
-                            fcdSite.Heading = headingResult.Value;
 
                             if (record.Geometry is AgGateway.ADAPT.ApplicationDataModel.Shapes.Point)
                             {
@@ -531,6 +514,22 @@ namespace TorraNor.LandeFen.CardManagers.ADAPT
                                 // catch.
                                 throw new NotSupportedException("ADAPT data in non-point geometries is not supported.");
                             }
+
+                            var disResult = Machine.GetDistance(record);
+
+                            // Without distance or heading data, they are worked out from the
+                            // region's previous site to this one.
+                            if (disResult == null)
+                                disResult = region.GetDistanceFromPreviousSite(fcdSite.Latitude, fcdSite.Longitude);
+
+                            fcdSite.Distance = disResult.Value;
+
+                            var headingResult = Machine.GetHeading(record);
+
+                            if (headingResult == null)
+                                headingResult = region.GetHeadingFromPreviousSite(fcdSite.Latitude, fcdSite.Longitude);
+
+                            fcdSite.Heading = headingResult.Value;
                         }
 
                         double maxWidth = 0;
@@ -538,7 +537,7 @@ namespace TorraNor.LandeFen.CardManagers.ADAPT
                         // Set the data value associated with each matching component
                         foreach (mpnComponentUseRow componentUse in opRegionRow.ComponentUses)
                         {
-                            Section section = ((componentUse.ResourceObject as mpnCardComponent).SrcObject as Section);
+                            ADAPTSection section = ((componentUse.ResourceObject as mpnCardComponent).SrcObject as ADAPTSection);
 
                             bool engaged = section.GetIsEngaged(record);
 
@@ -548,13 +547,13 @@ namespace TorraNor.LandeFen.CardManagers.ADAPT
                             {
                                 if (componentUse.Parent == null)
                                 {
-                                    // Only a top-level component sets the site width, converted to
-                                    // hundredths of the section unit. If several top-level
-                                    // components are engaged, the last one wins.
-                                    maxWidth = section.GetEngagedWidth(record) * 100;
+                                    // Only a top-level component sets the site width, converted
+                                    // from the offset unit to the site's unit (cm). If several
+                                    // top-level components are engaged, the last one wins.
+                                    maxWidth = mpnUOMConverter.ConvertUnits(section.GetEngagedWidth(record), ADAPTResourceFactory.OffsetUnit, mpnUnits.Distance);
                                 }
 
-                                double secWidthCm = componentUse.Width * 100;
+                                double secWidthCm = mpnUOMConverter.ConvertUnits(componentUse.Width, ADAPTResourceFactory.OffsetUnit, mpnUnits.Distance);
 
                                 // Add values 
                                 foreach (mpnSensorUseRow sensorUse in componentUse.GetSensorUses())
@@ -609,9 +608,9 @@ namespace TorraNor.LandeFen.CardManagers.ADAPT
 
                     opRegionRow.MergeSignature = mpnCardRegion.GetMergeSignature(opRegionRow, field, Task);
 
-                    // Acres are converted from the accumulated width × distance, treating the sum
-                    // as square feet.
-                    opRegionRow.Acres = mpnUOMConverter.ConvertUnits(totalWidth, mpnUnits.Feet, mpnUnits.Acres);
+                    // Acres are converted from the accumulated width × distance, square
+                    // centimetres.
+                    opRegionRow.Acres = mpnUOMConverter.ConvertUnits(totalWidth, mpnUnits.cm2, mpnUnits.Acres);
 
                     opRegionRow.DateCreated = opRegionRow.StartTime ?? DateTimeOffset.MinValue;
 

@@ -5,21 +5,22 @@ using AgGateway.ADAPT.ApplicationDataModel.Common;
 using AgGateway.ADAPT.ApplicationDataModel.Equipment;
 using AgGateway.ADAPT.ApplicationDataModel.LoggedData;
 using AgGateway.ADAPT.ApplicationDataModel.Representations;
-using TorraNor.UOM;
+using TorraNor.Core.UOM;
+using TorraNor.Utilities;
 
-namespace TorraNor.LandeFen.CardManagers.ADAPT
+namespace TorraNor.LandeFen.CardManager
 {
     /// <summary>
     /// Wraps one equipment configuration group as a single machine record.
     /// DeviceElementConfigurations, DeviceElements and DeviceModels are parallel lists: index i in
     /// each describes the same equipment configuration.
     /// </summary>
-    public class ADAPTMachineData
+    public partial class ADAPTImplement
     {
         private double _distanceConversion;
         private string _name;
 
-        public ADAPTMachineData(EquipmentConfigurationGroup equipConfigGroup, AgGateway.ADAPT.ApplicationDataModel.MITEVEX.Catalog catalog)
+        public ADAPTImplement(EquipmentConfigurationGroup equipConfigGroup, AgGateway.ADAPT.ApplicationDataModel.MITEVEX.Catalog catalog)
         {
             DeviceElementConfigurations = new List<DeviceElementConfiguration>();
             DeviceElements = new List<DeviceElement>();
@@ -71,18 +72,18 @@ namespace TorraNor.LandeFen.CardManagers.ADAPT
                 {
                     // PhysicalWidth takes precedence over Width; both are converted from their own
                     // unit code into the offset unit.
-                    Width = mpnUOMConverter.ConvertUnits(implementConfig.PhysicalWidth.Value.Value, implementConfig.PhysicalWidth.UserProvidedUnitOfMeasure.Code, ResourceFactory.OffsetUnit.ToString());
+                    Width = mpnUOMConverter.ConvertUnits(implementConfig.PhysicalWidth.Value.Value, implementConfig.PhysicalWidth.UserProvidedUnitOfMeasure.Code, ADAPTResourceFactory.OffsetUnit.ToString());
                 }
                 else if (implementConfig.Width != null)
                 {
-                    Width = mpnUOMConverter.ConvertUnits(implementConfig.Width.Value.Value, implementConfig.Width.UserProvidedUnitOfMeasure.Code, ResourceFactory.OffsetUnit.ToString());
+                    Width = mpnUOMConverter.ConvertUnits(implementConfig.Width.Value.Value, implementConfig.Width.UserProvidedUnitOfMeasure.Code, ADAPTResourceFactory.OffsetUnit.ToString());
                 }
                 if (implementConfig.ControlPoint != null)
                 {
                     // The control point's Y offset becomes the lateral center offset and its X
                     // offset the inline offset.
-                    CenterOffset = mpnUOMConverter.ConvertUnits(implementConfig.ControlPoint.YOffset.Value.Value, implementConfig.ControlPoint.YOffset.UserProvidedUnitOfMeasure.Code, ResourceFactory.OffsetUnit.ToString());
-                    InlineOffset = mpnUOMConverter.ConvertUnits(implementConfig.ControlPoint.XOffset.Value.Value, implementConfig.ControlPoint.XOffset.UserProvidedUnitOfMeasure.Code, ResourceFactory.OffsetUnit.ToString());
+                    CenterOffset = mpnUOMConverter.ConvertUnits(implementConfig.ControlPoint.YOffset.Value.Value, implementConfig.ControlPoint.YOffset.UserProvidedUnitOfMeasure.Code, ADAPTResourceFactory.OffsetUnit.ToString());
+                    InlineOffset = mpnUOMConverter.ConvertUnits(implementConfig.ControlPoint.XOffset.Value.Value, implementConfig.ControlPoint.XOffset.UserProvidedUnitOfMeasure.Code, ADAPTResourceFactory.OffsetUnit.ToString());
                 }
                 var implementElement = catalog.DeviceElements.FirstOrDefault(det => det.Id.ReferenceId == implementConfig.DeviceElementId);
                 SrcImplementKey = GetDeviceElementKey(implementElement);
@@ -170,6 +171,7 @@ namespace TorraNor.LandeFen.CardManagers.ADAPT
                 }
                 return _name;
             }
+            set { _name = value; }
         }
 
         /// <summary>
@@ -187,7 +189,7 @@ namespace TorraNor.LandeFen.CardManagers.ADAPT
             }
         }
 
-        internal List<Section> Sections { get; set; }
+        public List<ADAPTSection> Sections { get; set; }
 
         /// <summary>
         /// Uses the first section that carries distance data. Returns null when no such section
@@ -219,7 +221,7 @@ namespace TorraNor.LandeFen.CardManagers.ADAPT
         /// Heading is returned as logged, with no unit conversion, from the first section that
         /// carries heading data.
         /// </summary>
-        public double? GetHeading(SpatialRecord record)
+        public virtual double? GetHeading(SpatialRecord record)
         {
             NumericRepresentationValue meterValue = null;
             var section = Sections.FirstOrDefault(s => s.HeadingData != null);

@@ -89,7 +89,7 @@ namespace TorraNor.LandeFen.CardManagers.ADAPT
                 if (cardFile.Selected)
                 {
                     string season = cardFile.Season;
-                    string task = (cardFile as ADAPTFile).Task;
+                    string task = (cardFile as ADAPTCardFile).Task;
                     // Throws if a selected card file has no entry from the scan above; this
                     // happens outside the try, so it ends the whole archive.
                     string folder = eachFileAndFoldersMap[cardFile.Key];

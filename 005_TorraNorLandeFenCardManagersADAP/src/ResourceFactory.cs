@@ -6,14 +6,14 @@ using AgGateway.ADAPT.ApplicationDataModel.Logistics;
 using AgGateway.ADAPT.ApplicationDataModel.Products;
 using TorraNor.LandeFen.CardManager;
 using TorraNor.FieldOps.Enumerations;
-using TorraNor.UOM;
+using TorraNor.Core.UOM;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 
-namespace TorraNor.LandeFen.CardManagers.ADAPT
+namespace TorraNor.LandeFen.CardManager
 {
-  public class ResourceFactory
+  public partial class ADAPTResourceFactory
   {
     /// <summary>
     /// Builds a TorraNor card machine from ADAPT objects.
@@ -26,9 +26,9 @@ namespace TorraNor.LandeFen.CardManagers.ADAPT
     /// <param name="operation">The operation the ADAPT machine data is being loaded from.</param>
     /// <param name="person">The person (from ADAPT) to load as card operator.</param>
     /// <returns>An mpnCardMachine.</returns>
-    internal static TorraNor.LandeFen.CardManager.mpnCardMachine GetApplicationMachine( ApplicationDataModel model, ADAPTMachineData adaptMachine, TorraNor.LandeFen.CardManager.mpnCardMachine existingMachine, TorraNor.LandeFen.CardManager.mpnCardProducts cardProducts, OperationData operation, Person person )
+    internal static TorraNor.LandeFen.CardManager.mpnCardMachine GetApplicationMachine( ApplicationDataModel model, ADAPTImplement adaptMachine, TorraNor.LandeFen.CardManager.mpnCardMachine existingMachine, TorraNor.LandeFen.CardManager.mpnCardProducts cardProducts, OperationData operation, Person person )
     {
-      ADAPTMachineData machineData = adaptMachine;
+      ADAPTImplement machineData = adaptMachine;
       // Sections, widths and offsets must be loaded before the components that read them are
       // built.
       LoadMachineData( machineData, operation, model );
@@ -56,7 +56,7 @@ namespace TorraNor.LandeFen.CardManagers.ADAPT
       // would throw.
       for ( int depth = 0; depth <= operation.MaxDepth; depth++ )
       {
-        foreach ( Section section in machineData.Sections.Where( s => s.Depth == depth ).OrderBy( s => s.Order ) )
+        foreach ( ADAPTSection section in machineData.Sections.Where( s => s.Depth == depth ).OrderBy( s => s.Order ) )
         {
           // The component name is built from the product type and, for deeper sections, the
           // section order. Example: a Variety product at depth 1 with order 3 gives "Seeding:3",
@@ -132,7 +132,7 @@ namespace TorraNor.LandeFen.CardManagers.ADAPT
     /// <param name="operation">The operation the ADAPT machine data is being loaded from.</param>
     /// <param name="person">The person (from ADAPT) to load as card operator.</param>
     /// <returns>An mpnCardMachine.</returns>
-    internal static TorraNor.LandeFen.CardManager.mpnCardMachine GetHarvester( ApplicationDataModel model, ADAPTMachineData adaptMachine, TorraNor.LandeFen.CardManager.mpnCardMachine existingMachine, TorraNor.LandeFen.CardManager.mpnCardProducts cardProducts, OperationData operation, Person person )
+    internal static TorraNor.LandeFen.CardManager.mpnCardMachine GetHarvester( ApplicationDataModel model, ADAPTImplement adaptMachine, TorraNor.LandeFen.CardManager.mpnCardMachine existingMachine, TorraNor.LandeFen.CardManager.mpnCardProducts cardProducts, OperationData operation, Person person )
     {
       TorraNor.LandeFen.CardManager.mpnCardMachine machine = existingMachine;
       if ( machine == null )
@@ -148,7 +148,7 @@ namespace TorraNor.LandeFen.CardManagers.ADAPT
         adaptProduct = GetAdaptProduct( model.Catalog, operation.ProductId.Value );
       }
 
-      ADAPTMachineData machineData = adaptMachine;
+      ADAPTImplement machineData = adaptMachine;
       // Here the product is looked up before LoadMachineData runs, and neither step depends on the
       // other, so the two can be done in either order.
       LoadMachineData( machineData, operation, model );
@@ -158,7 +158,7 @@ namespace TorraNor.LandeFen.CardManagers.ADAPT
 
       for ( int depth = 0; depth <= operation.MaxDepth; depth++ )
       {
-        foreach ( Section section in machineData.Sections.Where( s => s.Depth == depth ).OrderBy( s => s.Order ) )
+        foreach ( ADAPTSection section in machineData.Sections.Where( s => s.Depth == depth ).OrderBy( s => s.Order ) )
         {
           string componentName = "Separator";
           if ( depth > 0 )
@@ -218,7 +218,7 @@ namespace TorraNor.LandeFen.CardManagers.ADAPT
     /// Section widths and offsets are all converted to this unit so they can be summed and compared
     /// against machine width.
     /// </summary>
-    internal static mpnUnits OffsetUnit = mpnUnits.Inch;
+    public static mpnUnits OffsetUnit = mpnUnits.Inch;
 
     /// <summary>
     /// Loads ADAPT information for a machine data object.
@@ -226,11 +226,11 @@ namespace TorraNor.LandeFen.CardManagers.ADAPT
     /// <param name="machineData">Machine data object to load.</param>
     /// <param name="operation">ADAPT machine's associated operation.</param>
     /// <param name="model">Source ADAPT application data model.</param>
-    private static void LoadMachineData( ADAPTMachineData machineData, OperationData operation, ApplicationDataModel model )
+    private static void LoadMachineData( ADAPTImplement machineData, OperationData operation, ApplicationDataModel model )
     {
       machineData.LoadReferenceWidthsAndOffsets( model.Catalog );
 
-      machineData.Sections = new List<Section>();
+      machineData.Sections = new List<ADAPTSection>();
 
       // Depths are processed in ascending order, so every parent section already has its edges and
       // data set before its children are placed. Both the parent search and IncludeDataOnSection
@@ -238,11 +238,11 @@ namespace TorraNor.LandeFen.CardManagers.ADAPT
       for ( int depth = 0; depth <= operation.MaxDepth; depth++ )
       {
         double totalWidth = 0;
-        List<Section> depthSections = new List<Section>();
+        List<ADAPTSection> depthSections = new List<ADAPTSection>();
 
         foreach ( DeviceElementUse deviceElementUse in operation.GetDeviceElementUses( depth ).OrderBy( s => s.Order ) )
         {
-          Section section = new Section( deviceElementUse );
+          ADAPTSection section = new ADAPTSection( deviceElementUse );
 
           DeviceElementConfiguration config = model.Catalog.DeviceElementConfigurations.FirstOrDefault( c => c.Id.ReferenceId == deviceElementUse.DeviceConfigurationId );
 
@@ -286,7 +286,7 @@ namespace TorraNor.LandeFen.CardManagers.ADAPT
         // Example: with a centre offset of 0 and two 60-inch sections, the edges start at -60, the
         // first section spans -60..0 with centre -30, and the second spans 0..60 with centre 30.
         double edge = machineData.CenterOffset - totalWidth / 2;
-        foreach ( Section section in depthSections )
+        foreach ( ADAPTSection section in depthSections )
         {
           section.LeftEdge = edge;
           section.CenterOffset = edge + section.Width / 2;
@@ -338,7 +338,7 @@ namespace TorraNor.LandeFen.CardManagers.ADAPT
         machineData.Sections.AddRange( depthSections );
       }
 
-      foreach ( Section section in machineData.Sections )
+      foreach ( ADAPTSection section in machineData.Sections )
       {
         // Child lists are filled only after all depths exist. A section with no children gets
         // nothing added.
@@ -352,7 +352,7 @@ namespace TorraNor.LandeFen.CardManagers.ADAPT
     /// <param name="workingData">Working data to examine.</param>
     /// <param name="section">Source card section that provided the working data.</param>
     /// <returns>True to associat the working data with the card section, false to associate it with a parent card section.</returns>
-    private static bool IncludeDataOnSection( WorkingData workingData, Section section )
+    public static bool IncludeDataOnSection( WorkingData workingData, ADAPTSection section )
     {
       // Working data with no representation is never attached. This also protects the
       // representation-code reads further down.
@@ -375,7 +375,7 @@ namespace TorraNor.LandeFen.CardManagers.ADAPT
       }
 
       // exclude if data is provided by a parent of this section
-      Section parent = section.ParentSection;
+      ADAPTSection parent = section.ParentSection;
       // The whole ancestor chain is walked, not only the direct parent. Data reported at any
       // higher level is therefore left off every descendant.
       while ( parent != null )
@@ -403,7 +403,7 @@ namespace TorraNor.LandeFen.CardManagers.ADAPT
     /// <param name="cardProducts">Collection of TorraNor card products used to look up container products. New products are added automatically added to the collection.</param>
     /// <param name="rateSensors">List of ADAPT Representation codes that are deemed rate sensors.</param>
     /// <returns>An mpnCardComponent.</returns>
-    private static TorraNor.LandeFen.CardManager.mpnCardComponent GetComponent( TorraNor.LandeFen.CardManager.mpnCardMachine machine, string componentName, Section section, TorraNor.LandeFen.CardManager.mpnCardComponent masterComponent, ADAPTMachineData machineData, int depth, Product adaptProduct, TorraNor.LandeFen.CardManager.mpnCardProducts cardProducts, ApplicationDataModel model, List<string> rateSensors, bool isHarvest )
+    private static TorraNor.LandeFen.CardManager.mpnCardComponent GetComponent( TorraNor.LandeFen.CardManager.mpnCardMachine machine, string componentName, ADAPTSection section, TorraNor.LandeFen.CardManager.mpnCardComponent masterComponent, ADAPTImplement machineData, int depth, Product adaptProduct, TorraNor.LandeFen.CardManager.mpnCardProducts cardProducts, ApplicationDataModel model, List<string> rateSensors, bool isHarvest )
     {
       string componentObjectId = section.DeviceElementUse.Id.ReferenceId.ToString();
 
@@ -495,7 +495,7 @@ namespace TorraNor.LandeFen.CardManagers.ADAPT
     /// <param name="catalog">The ADAPT catalog object containing product information.</param>
     /// <param name="adaptProduct">The ADAPT product running during this section.</param>
     /// <param name="rateSensors">List of ADAPT Representation codes that are deemed rate sensors.</param>
-    private static void AddSensors( Section section, TorraNor.LandeFen.CardManager.mpnCardComponent component, TorraNor.LandeFen.CardManager.mpnCardProducts cardProducts, TorraNor.LandeFen.CardManager.mpnCardMachine machine, Catalog catalog, Product adaptProduct, List<string> rateSensors, bool isHarvest )
+    private static void AddSensors( ADAPTSection section, TorraNor.LandeFen.CardManager.mpnCardComponent component, TorraNor.LandeFen.CardManager.mpnCardProducts cardProducts, TorraNor.LandeFen.CardManager.mpnCardMachine machine, Catalog catalog, Product adaptProduct, List<string> rateSensors, bool isHarvest )
     {
       TorraNor.LandeFen.CardManager.mpnCardContainer container = null;
       List<WorkingData> targetMeters = new List<WorkingData>();
@@ -621,7 +621,7 @@ namespace TorraNor.LandeFen.CardManagers.ADAPT
     /// <param name="machine">Parent card machine.</param>
     /// <param name="cardProduct">Product being applied.</param>
     /// <returns>An mpnCardContainer.</returns>
-    private static TorraNor.LandeFen.CardManager.mpnCardContainer GetContainer( TorraNor.LandeFen.CardManager.mpnCardMachine machine, TorraNor.LandeFen.CardManager.mpnCardProduct cardProduct )
+    public static TorraNor.LandeFen.CardManager.mpnCardContainer GetContainer( TorraNor.LandeFen.CardManager.mpnCardMachine machine, TorraNor.LandeFen.CardManager.mpnCardProduct cardProduct )
     {
       if ( cardProduct != null )
       {
@@ -650,7 +650,7 @@ namespace TorraNor.LandeFen.CardManagers.ADAPT
     /// <param name="catalog">Source ADAPT catalog object containing products.</param>
     /// <param name="unit">Preferred display unit for the product (from source sensors).</param>
     /// <returns>An mpnCardProduct.</returns>
-    internal static TorraNor.LandeFen.CardManager.mpnCardProduct GetCardProduct( TorraNor.LandeFen.CardManager.mpnCardProducts cardProducts, Product product, Catalog catalog, mpnUnits unit, bool isHarvest )
+    public static TorraNor.LandeFen.CardManager.mpnCardProduct GetCardProduct( TorraNor.LandeFen.CardManager.mpnCardProducts cardProducts, Product product, Catalog catalog, mpnUnits unit, bool isHarvest )
     {
       if ( product != null )
       {
@@ -744,7 +744,7 @@ namespace TorraNor.LandeFen.CardManagers.ADAPT
                 TorraNor.LandeFen.CardManager.mpnCardProductMixElement ingredirentElement = new TorraNor.LandeFen.CardManager.mpnCardProductMixElement();
                 ingredirentElement.MixElementProduct = GetCardProduct( cardProducts, ingredient, catalog, unit, false );
                 ingredirentElement.SolutionRate = item.Quantity.Value.Value;
-                mpnUnits ingredientUnit = mpnUnits.None;
+                mpnUnits ingredientUnit = mpnUnits.none;
                 if ( item.Quantity.UserProvidedUnitOfMeasure != null )
                 {
                   ingredientUnit = mpnUOM.GetUnit( item.Quantity.UserProvidedUnitOfMeasure.Code );

@@ -3,12 +3,13 @@ using AgGateway.ADAPT.ApplicationDataModel.LoggedData;
 using AgGateway.ADAPT.ApplicationDataModel.Representations;
 using TorraNor.LandeFen.CardManager;
 using TorraNor.FieldOps;
+using TorraNor.FieldOps.Resources;
 using System;
 using System.Collections.Generic;
 
-namespace TorraNor.LandeFen.CardManagers.WelveliaADAPT
+namespace TorraNor.LandeFen.CardManager
 {
-    internal class Section
+    public partial class ADAPTSection
     {
         public const string EngagedWorkingDataCode = "dtRecordingStatus";
         public const string Engaged = "On";
@@ -16,12 +17,12 @@ namespace TorraNor.LandeFen.CardManagers.WelveliaADAPT
         public const string HeadingWorkingDataCode = "vrHeading";
         public const string ProductIndexWorkingDataCode = "vrProductIndex";
 
-        public Section(DeviceElementUse deviceElementUse)
+        public ADAPTSection(DeviceElementUse deviceElementUse)
         {
             DeviceElementUse = deviceElementUse;
             FCDData = new Dictionary<string, WorkingData>();
             NonFCDData = new Dictionary<string, WorkingData>();
-            ChildSections = new List<Section>();
+            ChildSections = new List<ADAPTSection>();
         }
 
         public Int32 Depth { get { return DeviceElementUse.Depth; } }
@@ -36,9 +37,9 @@ namespace TorraNor.LandeFen.CardManagers.WelveliaADAPT
 
         public double Width { get; set; }
 
-        public Section ParentSection { get; set; }
+        public ADAPTSection ParentSection { get; set; }
 
-        public List<Section> ChildSections { get; set; }
+        public List<ADAPTSection> ChildSections { get; set; }
 
         public DeviceElementUse DeviceElementUse { get; set; }
 
@@ -58,7 +59,7 @@ namespace TorraNor.LandeFen.CardManagers.WelveliaADAPT
         public static Boolean IsApplyingDefinedProduct(SpatialRecord record, mpnSensorUseRow rateSensor)
         {
             String cardCode = ((mpnFieldOpResource)rateSensor.ContainerUse.CardContainer().Product).Code;
-            Section section = ((mpnFieldOpResource)rateSensor.ComponentUse.CardComponent()).SrcObject as Section;
+            ADAPTSection section = ((mpnFieldOpResource)rateSensor.ComponentUse.CardComponent()).SrcObject as ADAPTSection;
             if (section?.ProductIndexWorkingData != null)
             {
                 if (record.GetMeterValue(section.ProductIndexWorkingData) is NumericRepresentationValue productIndexNumberValue)
@@ -86,7 +87,7 @@ namespace TorraNor.LandeFen.CardManagers.WelveliaADAPT
                 }
                 else
                 {
-                    foreach (Section child in ChildSections)
+                    foreach (ADAPTSection child in ChildSections)
                     {
                         EngagedWidth += child.GetEngagedWidth(record);
                     }
@@ -110,7 +111,7 @@ namespace TorraNor.LandeFen.CardManagers.WelveliaADAPT
                 }
                 else
                 {
-                    foreach (Section child in ChildSections)
+                    foreach (ADAPTSection child in ChildSections)
                     {
                         if (child.GetIsEngaged(record))
                         {

@@ -9,7 +9,7 @@ namespace TorraNor.Core.UOM {
 
 	//this marks the class type for referencing by VB6 applications that might not be able to otherwise use .Net
     [System.Runtime.InteropServices.Guid("59918327-D23A-4246-8A65-C46A8685395A"), System.Runtime.InteropServices.ProgId("TorraNor_Core_UOM.mpnUOM"), System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.AutoDispatch)]
-    public class mpnUOM
+    public partial class mpnUOM
     {
 		private double _factor;
         private static mpnUOMs m_uomList;
@@ -270,6 +270,10 @@ namespace TorraNor.Core.UOM {
 					return GetUOM(named);
 				if(uomText.Equals("mph", StringComparison.OrdinalIgnoreCase))
 					return GetUOM("miles/hour");
+
+				mpnUOM welvelia = GetUOMFromWelveliaString(uomText);
+				if(welvelia != null)
+					return welvelia;
 
 				//check for composite UOM as second pass
 				string[] numDenoms = uomText.Split('/');

@@ -15,8 +15,8 @@ namespace TorraNor.FieldOps
 
         public mpnFCD FCD { get; private set; }
         public mpnTaskState State { get; private set; }
-        public mpnTaskCategory Category { get; private set; }
-        public mpnTask Task { get; private set; }
+        public mpnTaskCategory Category { get; set; }
+        public mpnTask Task { get; set; }
 
         public mpnFieldOpTaskTypes TaskType
         {

@@ -56,15 +56,19 @@ namespace TorraNor.FieldOps.FCD
             get { return Rows.Cast<FCDSite>(); }
         }
 
-        /// <summary>A new site with the default values; it belongs to the region once added.</summary>
+        /// <summary>A new site with the default values, added after the last one.</summary>
         public FCDSite NewSite()
         {
-            return (FCDSite)NewRow();
+            FCDSite site = (FCDSite)NewRow();
+            Rows.Add(site);
+            return site;
         }
 
+        /// <summary>Adds a site made elsewhere; one NewSite made is already added.</summary>
         public void Add(FCDSite site)
         {
-            Rows.Add(site);
+            if (site.RowState == DataRowState.Detached)
+                Rows.Add(site);
         }
 
         protected override Type GetRowType()

@@ -13,7 +13,7 @@ namespace TorraNor.FieldOps.Resources
         public string Code { get; set; }
         public mpnFieldOpResource Parent { get; set; }
         public object SrcObject { get; set; }
-        public string SrcKey { get; set; }
+        public Guid? SrcKey { get; set; }
 
         public override string ToString()
         {

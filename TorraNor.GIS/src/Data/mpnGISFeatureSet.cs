@@ -5,7 +5,7 @@ using NetTopologySuite.Geometries;
 namespace TorraNor.GIS.Data
 {
     /// <summary>One attribute (column) of a feature set.</summary>
-    public class mpnGISFeatureAttribute
+    public partial class mpnGISFeatureAttribute
     {
         public mpnGISFeatureAttribute(string name, bool isNumeric, int length)
         {

@@ -9,7 +9,7 @@ using NetTopologySuite.Operation.Union;
 namespace TorraNor.GIS.Data
 {
     /// <summary>One vector feature: its shape and its attribute values by attribute name.</summary>
-    public class mpnGISVectorFeature
+    public partial class mpnGISVectorFeature
     {
         private readonly Dictionary<string, object> _values = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
 

@@ -72,7 +72,7 @@ namespace TorraNor.Resource.Data
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new BusinessRow(builder); }
         }
 
-        public class BusinessRow : DataRow
+        public partial class BusinessRow : DataRow
         {
             internal BusinessRow(DataRowBuilder builder) : base(builder) { }
 
@@ -144,7 +144,7 @@ namespace TorraNor.Resource.Data
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new FarmRow(builder); }
         }
 
-        public class FarmRow : DataRow
+        public partial class FarmRow : DataRow
         {
             internal FarmRow(DataRowBuilder builder) : base(builder) { }
 
@@ -180,7 +180,7 @@ namespace TorraNor.Resource.Data
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new FieldRow(builder); }
         }
 
-        public class FieldRow : DataRow
+        public partial class FieldRow : DataRow
         {
             internal FieldRow(DataRowBuilder builder) : base(builder) { }
 
@@ -238,7 +238,7 @@ namespace TorraNor.Resource.Data
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new LayerRow(builder); }
         }
 
-        public class LayerRow : DataRow
+        public partial class LayerRow : DataRow
         {
             internal LayerRow(DataRowBuilder builder) : base(builder) { }
 

@@ -5,7 +5,8 @@ namespace TorraNor.Resource.Data
         SoilSample,
         FertilizerRec,
         NutrientRec,
-        GeneralSoil
+        GeneralSoil,
+        Variety
     }
 
     public enum mpnSpatialType

@@ -2,7 +2,7 @@ using System.IO;
 
 namespace TorraNor.Utilities.IO
 {
-    public static class mpnTempPath
+    public static partial class mpnTempPath
     {
         /// <summary>The program's folder under the user's temp folder (made when missing).</summary>
         public static string TorraNorTempPath
