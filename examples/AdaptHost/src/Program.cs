@@ -80,8 +80,7 @@ namespace AdaptHost
                 Console.WriteLine("  Logged data {0} ({1})", loggedData.Id.ReferenceId, loggedData.Description);
                 foreach (var operation in loggedData.OperationData)
                 {
-                    var products = operation.ProductIds.Concat(operation.ProductId.HasValue ? new[] { operation.ProductId.Value } : new int[0])
-                        .Select(id => catalog.Products.FirstOrDefault(p => p.Id.ReferenceId == id)?.Description ?? id.ToString());
+                    var products = operation.ProductIds.Select(id => catalog.Products.FirstOrDefault(p => p.Id.ReferenceId == id)?.Description ?? id.ToString());
                     var workingDatas = Enumerable.Range(0, operation.MaxDepth + 1)
                         .SelectMany(depth => operation.GetDeviceElementUses(depth))
                         .Sum(use => use.GetWorkingDatas().Count());
