@@ -71,7 +71,8 @@ namespace TorraNor.LandeFen.CardManager
             }
         }
 
-        protected virtual mpnCardFiles GetFileList(string baseFolder, bool breakOnAny)
+        /// <summary>An empty file list with the columns of the ADAPT card files.</summary>
+        public static mpnCardFiles CreateCardFiles()
         {
             mpnCardFiles files = new mpnCardFiles();
             files.PropertyDefinitions.AddPropertyDefinition(DatePropertyName, typeof(string), 25, 0);
@@ -82,6 +83,15 @@ namespace TorraNor.LandeFen.CardManager
             files.PropertyDefinitions.AddPropertyDefinition(FieldPropertyName, typeof(string), 25, 0);
             files.PropertyDefinitions.AddPropertyDefinition(CropZonePropertyName, typeof(string), 25, 0);
             files.PropertyDefinitions.AddPropertyDefinition(MachinePropertyName, typeof(string), 25, 0);
+            return files;
+        }
+
+        protected virtual mpnCardFiles GetFileList(string baseFolder, bool breakOnAny)
+        {
+            mpnCardFiles files = CreateCardFiles();
+            // A reader made with a resource factory (the newer readers) lists its files through it.
+            if (ResourceFactory != null)
+                return GetADAPTCardFiles(files, baseFolder, breakOnAny);
 
             try
             {

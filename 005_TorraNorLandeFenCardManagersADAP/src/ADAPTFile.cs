@@ -129,9 +129,10 @@ namespace TorraNor.LandeFen.CardManager
                     {
                         var adaptProduct = ADAPTResourceFactory.GetAdaptProduct(Model.Catalog, (int)data.ProductId);
 
-                        if (adaptProduct is CropVariety)
+                        if (adaptProduct is CropVariety || adaptProduct is CropVarietyProduct)
                         {
-                            Crop = Model.Catalog.Crops.FirstOrDefault(g => g.Id.ReferenceId == (adaptProduct as CropVariety).CropId);
+                            int cropId = adaptProduct is CropVariety ? ((CropVariety)adaptProduct).CropId : ((CropVarietyProduct)adaptProduct).CropId;
+                            Crop = Model.Catalog.Crops.FirstOrDefault(g => g.Id.ReferenceId == cropId);
 
                             if (Crop != null)
                             {

@@ -25,7 +25,7 @@ namespace TorraNor.LandeFen.CardManager
             DeviceElementConfigurations = new List<DeviceElementConfiguration>();
             DeviceElements = new List<DeviceElement>();
             DeviceModels = new List<DeviceModel>();
-            foreach (var equipConfig in equipConfigGroup.EquipmentConfigurations)
+            foreach (var equipConfig in equipConfigGroup?.EquipmentConfigurations ?? new List<EquipmentConfiguration>())
             {
                 var connector = catalog.Connectors.FirstOrDefault(c => c.Id.ReferenceId == equipConfig.Connector1Id);
                 // A configuration with no matching connector is skipped entirely, so no list gets

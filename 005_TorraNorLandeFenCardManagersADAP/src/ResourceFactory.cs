@@ -49,7 +49,7 @@ namespace TorraNor.LandeFen.CardManager
       }
 
       TorraNor.LandeFen.CardManager.mpnCardComponent masterComponent = null;
-      List<string> rateSensors = GetRateSensorCodes();
+      List<string> rateSensors = new ADAPTResourceFactory().GetRateSensorCodes();
 
       // Depth 0 must be handled first because it sets masterComponent. If a depth above 0 had
       // sections but depth 0 had none, masterComponent would still be null and dereferencing it
@@ -154,7 +154,7 @@ namespace TorraNor.LandeFen.CardManager
       LoadMachineData( machineData, operation, model );
 
       TorraNor.LandeFen.CardManager.mpnCardComponent masterComponent = null;
-      List<string> rateSensors = GetRateSensorCodes();
+      List<string> rateSensors = new ADAPTResourceFactory().GetRateSensorCodes();
 
       for ( int depth = 0; depth <= operation.MaxDepth; depth++ )
       {
@@ -468,7 +468,7 @@ namespace TorraNor.LandeFen.CardManager
     /// Gets the list of ADAPT Representation codes which should be considered rate sensors.
     /// </summary>
     /// <returns>List of ADAPT Representation codes that are deemed rate sensors.</returns>
-    private static List<string> GetRateSensorCodes()
+    public virtual List<string> GetRateSensorCodes()
     {
       // A new list is built on each call, so callers may change it without affecting others.
       List<string> rateSensors = new List<string>();
@@ -482,6 +482,8 @@ namespace TorraNor.LandeFen.CardManager
       rateSensors.Add( "vrYieldWetMass" );
       rateSensors.Add( "vrYieldMass" );
       rateSensors.Add( "vrYieldWetMassForage" );
+      rateSensors.Add( "vrYieldWetMassFlow" );
+      rateSensors.Add( "vrForageWetMassFlow" );
       return rateSensors;
     }
 
@@ -678,19 +680,18 @@ namespace TorraNor.LandeFen.CardManager
             // In application mode, mixes and products without a description are named generically.
             // In harvest mode, the crop name replaces a variety's description when the crop can be
             // found.
-            if ( product.Description == null || product is ProductMix )
+            if ( product.Description == null || product is ProductMix || product is MixProduct )
             {
               productName = "Product Mix";
             }
           }
 
-          cardProduct = new TorraNor.LandeFen.CardManager.mpnCardProduct();
-          cardProduct.Code = product.Id.ReferenceId.ToString();
-          cardProduct.Name = productName;
+          cardProduct = new TorraNor.LandeFen.CardManager.mpnCardProduct( productName, product.Id.ReferenceId.ToString() );
           cardProduct.Type = isHarvest ? mpnProductType.Harvest : GetProductType( product );
           cardProduct.Form = GetProductForm( product, cardProduct.Type );
           cardProduct.AppUnit = unit;
           cardProduct.AppUnitFactor = 1;
+          cardProduct.SrcObject = product;
 
           // Only the first unique id is checked. An empty Guid is never used as a key.
           if ( product.Id.UniqueIds.Count > 0 && product.Id.UniqueIds[0].IdType == AgGateway.ADAPT.ApplicationDataModel.Common.IdTypeEnum.UUID )
@@ -706,7 +707,10 @@ namespace TorraNor.LandeFen.CardManager
           {
             // create mixes recursively and add to card products
             TorraNor.LandeFen.CardManager.mpnCardProduct cardMix = cardProduct;
-            ProductMix adaptMix = product as ProductMix;
+            // A mix of the newer API may give no total: its carrier's quantity is then the solution rate.
+            AgGateway.ADAPT.ApplicationDataModel.Representations.NumericRepresentationValue totalQuantity = product is MixProduct
+              ? ((MixProduct)product).TotalQuantity ?? product.ProductComponents.Where( item => item.IsCarrier ).Select( item => item.Quantity ).FirstOrDefault()
+              : ((ProductMix)product).TotalQuantity;
             // A mix needs exactly one carrier. None throws an ApplicationException, and more than
             // one makes SingleOrDefault throw.
             ProductComponent carrierComponent = product.ProductComponents.SingleOrDefault( item => item.IsCarrier );
@@ -720,12 +724,12 @@ namespace TorraNor.LandeFen.CardManager
               // added to cardProducts before the mix itself, on line 691.
               mixElement.MixElementProduct = GetCardProduct( cardProducts, carrier, catalog, unit,false );
               mixElement.MixCompositionFactor = 1;
-              // This cast assumes any product typed Mix is a ProductMix. If it is not, adaptMix is
-              // null and this line throws.
-              mixElement.SolutionRate = adaptMix.TotalQuantity.Value.Value;
-              if ( adaptMix.TotalQuantity.UserProvidedUnitOfMeasure != null )
+              // A product typed Mix is a ProductMix (older API) or a MixProduct (newer API); any
+              // other class fails the cast above.
+              mixElement.SolutionRate = totalQuantity.Value.Value;
+              if ( totalQuantity.UserProvidedUnitOfMeasure != null )
               {
-                elementUnit = mpnUOM.GetUnit( adaptMix.TotalQuantity.UserProvidedUnitOfMeasure.Code );
+                elementUnit = mpnUOM.GetUnit( totalQuantity.UserProvidedUnitOfMeasure.Code );
               }
               mixElement.SolutionRateUnit = elementUnit;
               mixElement.CarrierRateUnit = elementUnit;

@@ -11,7 +11,8 @@ using AgGateway.ADAPT.ApplicationDataModel.Products;
 using AgGateway.ADAPT.ApplicationDataModel.Representations;
 using TorraNor.LandeFen.CardManager;
 using TorraNor.FieldOps.Enumerations;
-using TorraNor.Utilities.UOM;
+using TorraNor.FieldOps.Resources;
+using TorraNor.Core.UOM;
 using TorraNor.Resource.Data;
 
 namespace TorraNor.LandeFen.CardManagers._2020
@@ -110,7 +111,7 @@ namespace TorraNor.LandeFen.CardManagers._2020
                             // The meter value is cast to int to match a catalog reference id.
                             int productID = (int)value.Value.Value;
                             Product product = model.Catalog.Products.FirstOrDefault(p => p.Id.ReferenceId == productID);
-                            mpnCardProduct cardProduct = ADAPTResourceFactory.GetCardProduct(cardProducts, product, model.Catalog, mpnUnits.None, isHarvest);
+                            mpnCardProduct cardProduct = ADAPTResourceFactory.GetCardProduct(cardProducts, product, model.Catalog, mpnUnits.none, isHarvest);
 
                             section.Container = ADAPTResourceFactory.GetContainer(machine, cardProduct);
                         }

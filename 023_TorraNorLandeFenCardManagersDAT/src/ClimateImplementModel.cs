@@ -7,8 +7,7 @@ using AgGateway.ADAPT.ApplicationDataModel.Common;
 using AgGateway.ADAPT.ApplicationDataModel.Representations;
 using TorraNor.LandeFen.CardManager;
 using AgGateway.ADAPT.ApplicationDataModel.LoggedData;
-using TorraNor.LandeFen.CardManagers.TorraNor;
-using TorraNor.Utilities.UOM;
+using TorraNor.Core.UOM;
 
 using static TorraNor.LandeFen.CardManager.ADAPTResourceFactory;
 

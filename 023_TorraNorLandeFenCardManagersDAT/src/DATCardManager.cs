@@ -4,7 +4,6 @@ using System.ComponentModel.Composition;
 using TorraNor.LandeFen.CardManager.Exporter;
 using TorraNor.FieldOps;
 using CyviTor;
-using TorraNor.LandeFen.CardManagers.TorraNor;
 
 namespace TorraNor.LandeFen.CardManagers.DAT
 {

@@ -2,13 +2,10 @@ using AgGateway.ADAPT.ApplicationDataModel.MITEVEX;
 using AgGateway.ADAPT.ApplicationDataModel.Common;
 using log4net;
 using TorraNor.LandeFen.CardManager;
-using TorraNor.LandeFen.Common;
 using TorraNor.LandeFen.Data;
 using TorraNor.LandeFen.Manager;
 using TorraNor.COM.FODM;
 using TorraNor.FieldOps;
-using TorraNor.Geometry.mpnFCD;
-using TorraNor.Geometry.mpnSpatialit.XmlStorage;
 using TorraNor.Resource.CRM.Interfaces;
 using TorraNor.Resource.Data;
 using TorraNor.Utilities;
@@ -140,8 +137,8 @@ namespace TorraNor.LandeFen.CardManagers.DAT
             var files = ADAPTCardReader.CreateCardFiles();
             try
             {
-                var foddReader = (IfoFODD)Activator.CreateInstance(Type.GetTypeFromProgID(FODDProgID));
-                var device = (IfoDevice)Activator.CreateInstance(Type.GetTypeFromProgID("FODM.foDevice"));
+                var foddReader = (IfoFODD)Globals.CreateObject(FODDProgID);
+                var device = (IfoDevice)Globals.CreateObject("FODM.foDevice");
                 try
                 {
                     device.LoadDriver(foddReader);
@@ -458,7 +455,7 @@ namespace TorraNor.LandeFen.CardManagers.DAT
                 }
                 if (lastGrower == null || lastGrower.Name != f.Grower)
                 {
-                    lastGrower = GetEntity(res.OperationalRegion, lastGrower, new List<mpnTaskPropertyUseRow>() { { GetFarmProperty(f) } });
+                    lastGrower = GetEntity(res.OperationalRegion, lastGrower, new List<mpnTaskPropertyUseRow>() { { GetGrowerProperty(f) } });
                     if (f.Partner == "ACCESS")
                     {
                         lastGrower.Attributes.Add(new mpnAttributeRow("LHIDCode", f.PartnerFarmKey));
@@ -508,7 +505,6 @@ namespace TorraNor.LandeFen.CardManagers.DAT
                 if (FODDataReaderTask.CreateTask(this, res.OperationalRegion, period, lastField, lastGrower, TaskIsHarvest(f.Task), f) != null)
                 {
                     res.OperationalRegion.ProgressFile = f.FullPath;
-                    yield return res;
                 }
                 else
                 {

@@ -325,9 +325,8 @@ namespace TorraNor.LandeFen.CardManagers.DAT
                     feature[FIELD_NAME] = field.Name;
 
                     mpnShapefileWriter.Write(pathbase + ".shp", set);
+                    exportedShapes = true;
 
-                    // exportedShapes is never set to true, so the boundary file name column is
-                    // always empty.
                     _fields.Add(new Field(field.Key, fieldName, fieldNumber, field.FarmRow.BusinessRow.Name, field.FarmRow.Name,
                         (double)field.ReportedArea, exportedShapes ? shapefileName.Length > 61 ? shapefileName.Substring(0, 61) : shapefileName : ""));
                     AddFieldViewDomain(field);
@@ -359,6 +358,7 @@ namespace TorraNor.LandeFen.CardManagers.DAT
                                 feature[FIELD_NAME] = cropzone.FieldRow.Name + "_" + cropzone.Name;
                                 
                                 mpnShapefileWriter.Write(pathbase + ".shp", set);
+                                exportedShapes = true;
 
                                 _fields.Add(new Field(cropzone.Key, fieldName_cz, fieldNumber, cropzone.FieldRow.FarmRow.BusinessRow.Name, cropzone.FieldRow.FarmRow.Name,
                         (double)cropzone.ReportedArea, exportedShapes ? shapefileName.Length > 61 ? shapefileName.Substring(0, 61) : shapefileName : ""));

@@ -6,7 +6,7 @@ using NetTopologySuite.IO;
 namespace TorraNor.Resource
 {
     /// <summary>The boundary of a domain row, kept in the row as well-known text.</summary>
-    public class mpnDomainBoundary
+    public partial class mpnDomainBoundary
     {
         private readonly DataRow _row;
         private readonly string _column;

@@ -68,7 +68,7 @@ namespace TorraNor.LandeFen.CardManager
             return item == null ? string.Empty : string.Join("/", new[] { item.GrowerName, item.FarmName, item.FieldName }.Where(n => n.IsNotNullOrEmpty()));
         }
 
-        protected mpnProductDataSet.ProductsRow GetProductsRowFromPrescribedProduct(mpnVRAPrescribedProduct product)
+        public mpnProductDataSet.ProductsRow GetProductsRowFromPrescribedProduct(mpnVRAPrescribedProduct product)
         {
             return ProductDataSet.Products.FindByProductKey(product.ProductKey);
         }

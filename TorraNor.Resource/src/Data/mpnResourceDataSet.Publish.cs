@@ -68,7 +68,7 @@ namespace TorraNor.Resource.Data
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new CropZoneRow(builder); }
         }
 
-        public class CropZoneRow : DataRow, ImpnCropZone
+        public partial class CropZoneRow : DataRow, ImpnCropZone
         {
             internal CropZoneRow(DataRowBuilder builder) : base(builder) { }
 

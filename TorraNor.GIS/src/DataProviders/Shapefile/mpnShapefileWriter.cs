@@ -25,6 +25,7 @@ namespace TorraNor.GIS.DataProviders.Shapefile
                 ? (DbfField)new DbfNumericDoubleField(a.Name)
                 : new DbfCharacterField(a.Name, a.Length > 0 ? a.Length : 254)).ToArray();
 
+            System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(System.IO.Path.GetFullPath(shapefile)));
             using (var writer = NetTopologySuite.IO.Esri.Shapefile.OpenWrite(shapefile, new ShapefileWriterOptions(shapeType, fields)))
             {
                 foreach (var feature in featureSet)
