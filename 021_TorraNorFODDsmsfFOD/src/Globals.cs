@@ -1,6 +1,5 @@
 using System;
-using System.Reflection;
-using System.Runtime.InteropServices;
+using TorraNor.COM;
 
 namespace TorraNor.FODDs.msfFOD
 {
@@ -24,42 +23,7 @@ namespace TorraNor.FODDs.msfFOD
 
         public object CreateObject(string progID)
         {
-            Type type = FindProgID(progID, AppDomain.CurrentDomain.GetAssemblies());
-            if (type == null)
-            {
-                // Not loaded yet: look in what the loaded assemblies refer to.
-                foreach (Assembly assembly in AppDomain.CurrentDomain.GetAssemblies())
-                {
-                    foreach (AssemblyName name in assembly.GetReferencedAssemblies())
-                    {
-                        try { type = FindProgID(progID, new Assembly[] { Assembly.Load(name) }); }
-                        catch (Exception) { }
-                        if (type != null)
-                            return Activator.CreateInstance(type);
-                    }
-                }
-                throw new COMException("Cannot create object '" + progID + "'.");
-            }
-            return Activator.CreateInstance(type);
-        }
-
-        private static Type FindProgID(string progID, Assembly[] assemblies)
-        {
-            foreach (Assembly assembly in assemblies)
-            {
-                if (assembly.IsDynamic)
-                    continue;
-                Type[] types;
-                try { types = assembly.GetExportedTypes(); }
-                catch (Exception) { continue; }
-                foreach (Type type in types)
-                {
-                    ProgIdAttribute attribute = (ProgIdAttribute)Attribute.GetCustomAttribute(type, typeof(ProgIdAttribute), false);
-                    if (attribute != null && attribute.Value == progID)
-                        return type;
-                }
-            }
-            return null;
+            return ComActivator.CreateObject(progID);
         }
     }
 

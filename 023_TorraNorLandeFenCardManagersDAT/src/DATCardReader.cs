@@ -5,6 +5,7 @@ using TorraNor.LandeFen.CardManager;
 using TorraNor.LandeFen.Data;
 using TorraNor.LandeFen.Manager;
 using TorraNor.COM.FODM;
+using TorraNor.COM;
 using TorraNor.FieldOps;
 using TorraNor.Resource.CRM.Interfaces;
 using TorraNor.Resource.Data;
@@ -137,8 +138,8 @@ namespace TorraNor.LandeFen.CardManagers.DAT
             var files = ADAPTCardReader.CreateCardFiles();
             try
             {
-                var foddReader = (IfoFODD)Globals.CreateObject(FODDProgID);
-                var device = (IfoDevice)Globals.CreateObject("FODM.foDevice");
+                var foddReader = (IfoFODD)ComActivator.CreateObject(FODDProgID);
+                var device = (IfoDevice)ComActivator.CreateObject("FODM.foDevice");
                 try
                 {
                     device.LoadDriver(foddReader);

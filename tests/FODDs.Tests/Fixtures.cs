@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
-using System.Runtime.InteropServices;
 using Microsoft.Win32;
 using TorraNor.COM.FODM;
 using Xunit;
@@ -59,21 +57,9 @@ namespace FODDs.Tests
             return path;
         }
 
-        /// <summary>
-        /// The host's COM creation: the class whose ProgId attribute fits, in the drivers beside the tests.
-        /// </summary>
         protected static object Create(string progID)
         {
-            foreach (string path in Directory.GetFiles(Path.GetDirectoryName(new Uri(typeof(HostTest).Assembly.CodeBase).LocalPath), "*.dll"))
-            {
-                Type[] types;
-                try { types = Assembly.LoadFrom(path).GetExportedTypes(); }
-                catch (Exception) { continue; }
-                Type type = types.FirstOrDefault(t => ((ProgIdAttribute)Attribute.GetCustomAttribute(t, typeof(ProgIdAttribute), false))?.Value == progID);
-                if (type != null)
-                    return Activator.CreateInstance(type);
-            }
-            throw new COMException("Cannot create object '" + progID + "'.");
+            return TorraNor.COM.ComActivator.CreateObject(progID);
         }
 
         protected static foDevice Load(IfoFODD reader, string folder)

@@ -7,8 +7,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
-using System.Runtime.InteropServices;
 using TorraNor.COM.FODM;
 using TorraNor.COM.GIS;
 
@@ -117,25 +115,9 @@ namespace FodmHost
                 "POLYGON (({0} {1},{2} {1},{2} {3},{0} {3},{0} {1}))", w, s, e, n);
         }
 
-        /// <summary>
-        /// The host's COM creation: the class whose ProgId attribute fits, in the host or its drivers.
-        /// </summary>
         static object CreateObject(string progID)
         {
-            string folder = Path.GetDirectoryName(typeof(Program).Assembly.Location);
-            foreach (string path in Directory.GetFiles(folder, "*.dll").Concat(new[] { typeof(Program).Assembly.Location }))
-            {
-                Type[] types;
-                try { types = Assembly.LoadFrom(path).GetExportedTypes(); }
-                catch (Exception) { continue; }
-                foreach (Type type in types)
-                {
-                    ProgIdAttribute attribute = (ProgIdAttribute)Attribute.GetCustomAttribute(type, typeof(ProgIdAttribute), false);
-                    if (attribute != null && attribute.Value == progID)
-                        return Activator.CreateInstance(type);
-                }
-            }
-            throw new COMException("Cannot create object '" + progID + "'.");
+            return TorraNor.COM.ComActivator.CreateObject(progID);
         }
     }
 }
