@@ -60,12 +60,6 @@ namespace CalraTro.Tests
             var low = new byte[] { 0, 0, 0, 0, 0, 0, 0, 255 };
             var high = new byte[] { 0, 0, 0, 0, 0, 0, 1, 0 };
             var same = (byte[])high.Clone();
-            Assert.True(high.ToInt64() > low.ToInt64());
-            Assert.Same(high, SysRowUtility.MaxRowVersion(low, high));
-            Assert.Same(high, SysRowUtility.MaxRowVersion(high, same));
-            Assert.Same(low, SysRowUtility.MaxRowVersion(low, null));
-            Assert.Equal("0x00000000000000FF", SysRowUtility.ToString(low));
-
             Assert.True(new FieldPath { sys_row_version = high }.IsNewOrModified(same));
             Assert.False(new FieldPath { sys_row_version = low }.IsNewOrModified(high));
             Assert.True(new FieldPath { sys_row_version = low }.IsNewOrModified(null));

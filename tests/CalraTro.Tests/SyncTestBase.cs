@@ -9,9 +9,6 @@ using CalraTroSyncServer;
 using Mitevex.Core.DataModel;
 using Xunit;
 
-// The library keeps static state (Database.Instance, one run of each sync kind at a time).
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace CalraTro.Tests
 {
     /// <summary>

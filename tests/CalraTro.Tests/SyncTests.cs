@@ -203,6 +203,17 @@ namespace CalraTro.Tests
             Assert.Equal(0, a.Sync.GetSyncStatus().CurrentChangeCount);
         }
 
+        [Fact]
+        public async Task RefreshesRealTimeAssetStatuses()
+        {
+            var a = NewSyncedClient("a");
+            Server.PutConnectedFarmData(1, "assetStatuses", JArray.Parse("[{\"id\":4,\"state\":\"moving\"}]"));
+
+            Assert.True((await a.Sync.SynchronizeCFRealTimeDataAsync(a.Token, null, 1)).IsSuccess);
+            Assert.Contains("moving", File.ReadAllText(Path.Combine(a.Folder, "1", "cf", "assetStatuses.json")));
+            Assert.NotNull(CFLastModifiedEntity.GetByFarmAndEntity(1, "assetStatuses"));
+        }
+
         private class Notice : INotification
         {
             public string Title { get { return "Bin full"; } }

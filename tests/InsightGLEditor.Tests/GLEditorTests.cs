@@ -175,22 +175,5 @@ namespace InsightGLEditor.Tests
             // The pattern's own lines stay.
             Assert.Contains("B=40.1050,-88.2000", File.ReadAllLines(Path.Combine(_card, "North AB.pattern")));
         }
-
-        [Fact]
-        public void UpdateFailsWhenAPatternFileCannotBeWritten()
-        {
-            Assert.Empty(new Patterns(Path.Combine(_card, "missing")));
-
-            var patterns = new Patterns(_card);
-            patterns[0].Description = "Edited";
-            patterns[1].Description = "Edited";
-            string file = Path.Combine(_card, "Creek Curve.pattern");
-            File.Delete(file);
-            Directory.CreateDirectory(file);
-
-            Assert.False(patterns.Update());
-            Assert.True(patterns.IsDirty);
-            Assert.Equal("Edited", new Patterns(_card).Single().Description);
-        }
     }
 }

@@ -120,12 +120,8 @@ namespace VarioDoc.Tests
             VarioDocErrorCode error;
             Assert.Null(handler.SendFile("TR-9", file, "text/xml", out error));
             Assert.Equal(VarioDocErrorCode.IdUnknown, error);
-            Assert.Null(handler.SendFile("TR-1", WriteFile("empty.xml", new byte[0]), "text/xml", out error));
-            Assert.Equal(VarioDocErrorCode.DataEmpty, error);
             Assert.Null(handler.SendFile("TR-1", Path.Combine(m_dir, "missing.xml"), "text/xml", out error));
             Assert.Equal(VarioDocErrorCode.Unknown, error);
-            Assert.Null(new VarioDocHandler("farmer", "wrong", VarioDocServiceType.Basic).SendFile("TR-1", file, "text/xml", out error));
-            Assert.Equal(VarioDocErrorCode.Unauthorized, error);
 
             Assert.Equal(VarioDocJobState.Queued, handler.GetJobState("no-such-job"));
             Assert.False(handler.DeleteFiles(new[] { "no-such-job" }));

@@ -51,8 +51,7 @@ namespace CalraTroHost
                     Console.WriteLine("Sign in: " + login.ResultCode + ", user " + login.Value.user_name);
                     var token = login.Value.access_token;
 
-                    int percent = 0;
-                    var init = await sync.InitializeDatabaseAsync(token, new Progress<int>(x => percent = Math.Max(percent, x)));
+                    var init = await sync.InitializeDatabaseAsync(token);
                     Console.WriteLine("First download: " + init.ResultCode + " " + init.ErrorMessage);
                     PrintStatus(sync);
 

@@ -3,13 +3,13 @@
 // HttpListener on the addresses it is given (127.0.0.1), reads the operation from the body's
 // wrapper element and answers from what it was sent:
 // - one account (the user and password it is made with) and the tractors added to it;
-// - sendJob / sendJobAll keep the job for the named (or all) tractors, state QUEUED; error codes
-//   1 unauthorized, 3 a parameter missing, 4 a tractor unknown, 5 no data;
+// - sendJob keeps the job for the named tractors, state QUEUED; error codes 1 unauthorized,
+//   3 a parameter missing, 4 a tractor unknown, 5 no data;
 // - each getJobState answers the job's states, then moves it one step on every active tractor
 //   (QUEUED, PROCESSING, DONE); a tractor that reaches DONE hands the job's file back as a result
-//   (getResults) under the job id, until deleteResults removes it; cancelJob marks the job FAILED;
-// - deleteResults and cancelJob answer 0, or the error code; the other operations answer a SOAP
-//   fault when the credentials or the job id are wrong.
+//   (getResults) under the job id, until deleteResults removes it;
+// - deleteResults answers 0, or the error code; the other operations answer a SOAP fault when the
+//   credentials or the job id are wrong.
 // It does not send anything to a tractor.
 using System;
 using System.Collections.Generic;
@@ -145,9 +145,9 @@ namespace VarioDocService
                 return Response(operation, Element("return", Authorized(request) ? "true" : "false"));
             if (!Authorized(request))
             {
-                if (operation == "sendJob" || operation == "sendJobAll")
+                if (operation == "sendJob")
                     return Response(operation, TransferResult(null, 1));
-                if (operation == "deleteResults" || operation == "cancelJob")
+                if (operation == "deleteResults")
                     return Response(operation, Element("return", "1"));
                 throw new InvalidOperationException("Unauthorized");
             }
@@ -161,8 +161,7 @@ namespace VarioDocService
                             XmlConvert.ToString(t.LastSeen.Value, XmlDateTimeSerializationMode.RoundtripKind)) : "")))));
 
                 case "sendJob":
-                case "sendJobAll":
-                    return Response(operation, SendJob(request, operation == "sendJobAll"));
+                    return Response(operation, SendJob(request));
 
                 case "getJobState":
                 {
@@ -172,7 +171,7 @@ namespace VarioDocService
                     foreach (string tractorId in job.States.Keys.ToList())
                     {
                         int state = job.States[tractorId];
-                        if (state == 1 || state == 3 || !m_tractors.First(t => t.Id == tractorId).Active)
+                        if (state == 3 || !m_tractors.First(t => t.Id == tractorId).Active)
                             continue;
                         job.States[tractorId] = state == 0 ? 2 : 3;
                         if (state == 2)
@@ -194,16 +193,6 @@ namespace VarioDocService
                         m_results.RemoveAll(j => ids.Contains(j.Id));
                     return Response(operation, Element("return", code.ToString()));
                 }
-
-                case "cancelJob":
-                {
-                    string id = Value(request, "jobId");
-                    int code = id == null ? 3 : m_jobs.ContainsKey(id) ? 0 : 4;
-                    if (code == 0)
-                        foreach (string tractorId in m_jobs[id].States.Keys.ToList())
-                            m_jobs[id].States[tractorId] = 1;
-                    return Response(operation, Element("return", code.ToString()));
-                }
             }
             throw new InvalidOperationException("Unknown operation " + operation);
         }
@@ -218,10 +207,10 @@ namespace VarioDocService
             return job;
         }
 
-        private string SendJob(XElement request, bool all)
+        private string SendJob(XElement request)
         {
             XElement sent = request.Elements().FirstOrDefault(o => o.Name.LocalName == "job");
-            string[] tractorIds = all ? m_tractors.Select(t => t.Id).ToArray() : Values(request, "tractorIds");
+            string[] tractorIds = Values(request, "tractorIds");
             if (sent == null || tractorIds.Length == 0)
                 return TransferResult(null, 3);
             if (tractorIds.Any(id => !m_tractors.Any(t => t.Id == id)))
