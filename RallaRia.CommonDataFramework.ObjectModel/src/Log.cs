@@ -121,7 +121,6 @@ namespace RallaRia.CommonDataFramework.ObjectModel.Log
         public double OffSet { get; set; }
         public double ScaleFactor { get; set; }
         public bool IsControllable { get; set; }
-        public long? CalibrationDataId { get; set; }
         public long Ddi { get; set; }
         public bool IsProductData { get; set; }
         public long SampleRate { get; set; }

@@ -43,16 +43,14 @@ namespace RallaRia.Representation.RepresentationSystem
     /// <summary>One enumerated item of a defined type.</summary>
     public class DefinedTypeEnumerationInstance
     {
-        public DefinedTypeEnumerationInstance(long domainTag, string domainId, DefinedTypeRepresentation definedType)
+        public DefinedTypeEnumerationInstance(long domainTag, string domainId)
         {
             DomainTag = domainTag;
             DomainId = domainId;
-            DefinedType = definedType;
         }
 
         public long DomainTag { get; private set; }
         public string DomainId { get; private set; }
-        public DefinedTypeRepresentation DefinedType { get; private set; }
     }
 
     /// <summary>
@@ -117,8 +115,7 @@ namespace RallaRia.Representation.RepresentationSystem
 
     public static class DefinedTypeEnumerationInstanceList
     {
-        public static readonly DefinedTypeEnumerationInstance dtiDoNotLog = new DefinedTypeEnumerationInstance(1, "dtiDoNotLog", RepresentationInstanceList.dtLogMethod);
-        public static readonly DefinedTypeEnumerationInstance dtiLog = new DefinedTypeEnumerationInstance(2, "dtiLog", RepresentationInstanceList.dtLogMethod);
+        public static readonly DefinedTypeEnumerationInstance dtiDoNotLog = new DefinedTypeEnumerationInstance(1, "dtiDoNotLog");
     }
 
     /// <summary>Looks representations up by the domain tag a card logs them under.</summary>

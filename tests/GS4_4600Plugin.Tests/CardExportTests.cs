@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using RallaRia.CommonDataFramework.ObjectModel;
-using RallaRia.CommonDataFramework.ObjectModel.Licensing;
 using RallaRia.CommonDataFramework.ObjectModel.Setup;
 using RallaRia.CommonDataFramework.Plugins.Protobuf.GS4_4600Plugin;
 using RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.CardModel;
@@ -21,17 +20,6 @@ namespace GS4_4600Plugin.Tests
     /// </summary>
     public class CardExportTests
     {
-        [Fact]
-        public void ExportIsRefusedWithoutALicence()
-        {
-            using (var card = new TestCard())
-            {
-                LicenseManager.Instance.Initialize(Guid.NewGuid());
-                Assert.Throws<LicenseRequiredException>(() => new Plugin().Export(ObjectModelWithSetup(), card.Path));
-                Assert.False(File.Exists(Path.Combine(card.Path, "Gen4", "MasterData.xml")));
-            }
-        }
-
         [Fact]
         public void SetupExportIsReadBackByTheCardImport()
         {

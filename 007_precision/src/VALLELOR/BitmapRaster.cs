@@ -45,7 +45,6 @@ namespace VALLELOR
         public int this[int x, int y]
         {
             get { return cells[x, y]; }
-            set { cells[x, y] = value; }
         }
 
         /// <summary>

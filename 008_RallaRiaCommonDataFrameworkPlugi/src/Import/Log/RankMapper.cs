@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using RallaRia.CommonDataFramework.AdaptMapper.Extensions;
 using RallaRia.CommonDataFramework.ObjectModel.Log;
 using RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.CardModel.Models.Protobuf.session;
 using RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.Import.Log.Extensions;
