@@ -32,14 +32,12 @@ namespace TorraNor.LandeFen.CardManager
             FullPath = fileLocation;
             CardID = cardLocation;
             ResourceFactory = resourceFactory;
-            HasOwnFile = hasOwnFile;
             Name = data.Description.IsNotNullOrEmpty() ? Path.GetFileName(data.Description) : model.Catalog.Description;
             SetFileProperties();
             Properties.Set("Machine", ImplementName);
         }
 
         public ADAPTResourceFactory ResourceFactory { get; private set; }
-        public bool HasOwnFile { get; private set; }
         public string MonitorBrand { get; set; }
         public string MonitorModel { get; set; }
         public string MonitorVersion { get; set; }

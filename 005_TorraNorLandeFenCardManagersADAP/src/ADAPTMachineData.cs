@@ -100,7 +100,7 @@ namespace TorraNor.LandeFen.CardManager
         /// Returns a key only when the element's first unique id is a UUID that parses as a Guid;
         /// later unique ids are never checked, and any other case yields null.
         /// </summary>
-        private System.Guid? GetDeviceElementKey(DeviceElement deviceElement)
+        protected System.Guid? GetDeviceElementKey(DeviceElement deviceElement)
         {
             if (deviceElement != null && deviceElement.Id.UniqueIds.Count > 0 && deviceElement.Id.UniqueIds[0].IdType == IdTypeEnum.UUID)
             {

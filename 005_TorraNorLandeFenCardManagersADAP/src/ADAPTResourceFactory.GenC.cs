@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using AgGateway.ADAPT.ApplicationDataModel.Common;
-using AgGateway.ADAPT.ApplicationDataModel.Equipment;
 using AgGateway.ADAPT.ApplicationDataModel.LoggedData;
 using AgGateway.ADAPT.ApplicationDataModel.Logistics;
 using AgGateway.ADAPT.ApplicationDataModel.MITEVEX;
@@ -28,16 +27,6 @@ namespace TorraNor.LandeFen.CardManager
         public virtual IEnumerable<Product> GetAdaptProducts(Catalog catalog, OperationData operationDatum)
         {
             return catalog.Products.Where(p => operationDatum.ProductIds.Contains(p.Id.ReferenceId));
-        }
-
-        /// <summary>The key of the device element: its first unique id when that is a UUID; else null.</summary>
-        public static Guid? GetDeviceElementKey(DeviceElement deviceElement)
-        {
-            Guid key;
-            if (deviceElement != null && deviceElement.Id.UniqueIds.Count > 0 && deviceElement.Id.UniqueIds[0].IdType == IdTypeEnum.UUID
-                && Guid.TryParse(deviceElement.Id.UniqueIds[0].Id, out key))
-                return key;
-            return null;
         }
 
         /// <summary>
@@ -89,7 +78,7 @@ namespace TorraNor.LandeFen.CardManager
 
             // A product-indexed section's own rate sensors replace the ancestors' sensors of the same meter.
             HashSet<mpnCardSensor> duplicates = new HashSet<mpnCardSensor>();
-            foreach (mpnCardSensor sensor in machine.AllSensors.Where(s => s.Container != null && (s.Component.SrcObject as ADAPTSection)?.ProductIndexWorkingData != null))
+            foreach (mpnCardSensor sensor in machine.GetAllSensors().Where(s => s.Container != null && (s.Component.SrcObject as ADAPTSection)?.ProductIndexWorkingData != null))
             {
                 object meter = sensor.SensorValues.GetBestValue().SrcSensor;
                 for (mpnCardComponent parent = sensor.Component.Parent as mpnCardComponent; parent != null; parent = parent.Parent as mpnCardComponent)

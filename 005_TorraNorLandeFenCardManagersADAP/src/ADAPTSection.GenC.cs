@@ -62,13 +62,11 @@ namespace TorraNor.LandeFen.CardManager
         {
             Name = name;
             Source = source;
-            Derivation = derivation;
             Classification = classification;
         }
 
         public string Name { get; private set; }
         public NumericWorkingData Source { get; private set; }
-        public DerivationType Derivation { get; private set; }
         public string Classification { get; private set; }
 
         /// <summary>The derived value of the record, or null.</summary>

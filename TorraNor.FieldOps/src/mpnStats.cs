@@ -5,7 +5,6 @@ namespace TorraNor.FieldOps
     {
         private double _weightedSum;
 
-        public int Count { get; private set; }
         public double Sum { get; private set; }
         public double Weight { get; private set; }
 
@@ -17,7 +16,6 @@ namespace TorraNor.FieldOps
 
         public void Increment(double value, double weight)
         {
-            Count++;
             Sum += value;
             Weight += weight;
             _weightedSum += value * weight;

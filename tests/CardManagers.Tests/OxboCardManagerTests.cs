@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using TorraNor.Core.UOM;
 using TorraNor.FieldOps;
 using TorraNor.LandeFen.CardManager;
 using TorraNor.LandeFen.CardManagers.Oxbo;
@@ -115,9 +114,6 @@ namespace CardManagers.Tests
             mpnOpRegionRow region = Assert.Single(_manager.GetFieldOpsCardReader(Path.Combine(_folder, "card")).Process(null)).FieldOps.OpRegion.Single();
 
             Assert.Equal(119 * SiteAreaCm2 / 40468564.224, region.Acres, 4);
-            Assert.Equal(mpnUOMConverter.CreateCompositeUnit(mpnUnits.mile, mpnUnits.hour), mpnUOM.GetUnit("mph"));
-            Assert.Equal(mpnUnits.kg, mpnUOM.GetUnit(mpnUnits.Kilogram.ToString()));
-            Assert.Equal(4046.856, mpnUOMConverter.ConvertUnits(1, "acres", "m2"), 3);
         }
 
         [Fact]

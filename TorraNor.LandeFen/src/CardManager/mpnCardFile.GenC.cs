@@ -10,10 +10,8 @@ namespace TorraNor.LandeFen.CardManager
         public mpnCardFile(string key, mpnCardReader reader)
             : this(key)
         {
-            Reader = reader;
         }
 
-        public mpnCardReader Reader { get; private set; }
         /// <summary>The card (folder) the file was read from.</summary>
         public string CardID { get; set; }
         public DateTime? Date { get; set; }

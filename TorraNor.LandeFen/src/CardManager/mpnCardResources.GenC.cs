@@ -9,16 +9,11 @@ namespace TorraNor.LandeFen.CardManager
         {
             get { return GetAllComponents(); }
         }
-
-        public List<mpnCardSensor> AllSensors
-        {
-            get { return GetAllSensors(); }
-        }
     }
 
     public partial class mpnCardProduct
     {
-        /// <summary>A product of that name and code, keyed by its code (as mpnCardProducts.GetCardProduct keys it).</summary>
+        /// <summary>A product of that name and code, keyed by its code.</summary>
         public mpnCardProduct(string name, string code)
             : this()
         {

@@ -14,11 +14,6 @@ namespace TorraNor.LandeFen.CardManager
     {
         public mpnCardOperator Operator { get; set; }
 
-        public static mpnCardMachine GetMachine(string name)
-        {
-            return GetMachine(name, null);
-        }
-
         /// <summary>Every component of the machine, parents before their children.</summary>
         public List<mpnCardComponent> GetAllComponents()
         {

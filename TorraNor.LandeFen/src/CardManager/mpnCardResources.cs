@@ -25,7 +25,7 @@ namespace TorraNor.LandeFen.CardManager
         public List<mpnCardComponent> Components { get; private set; }
         public List<mpnCardContainer> Containers { get; private set; }
 
-        public static mpnCardMachine GetMachine(string name, object srcObject)
+        public static mpnCardMachine GetMachine(string name, object srcObject = null)
         {
             return new mpnCardMachine { Name = name, Code = name, Key = mpnCardResourceKey.Create(Guid.Empty, name), SrcObject = srcObject };
         }
@@ -157,7 +157,7 @@ namespace TorraNor.LandeFen.CardManager
             mpnCardProduct product = this.FirstOrDefault(p => p.Code == code);
             if (product == null)
             {
-                product = new mpnCardProduct { Name = name, Code = code, Type = type, Form = form, AppUnit = appUnit, AppUnitFactor = appUnitFactor, Key = mpnCardResourceKey.Create(Guid.Empty, "product/" + code) };
+                product = new mpnCardProduct(name, code) { Type = type, Form = form, AppUnit = appUnit, AppUnitFactor = appUnitFactor };
                 Add(product);
             }
             return product;

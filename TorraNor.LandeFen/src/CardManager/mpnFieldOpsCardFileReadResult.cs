@@ -10,13 +10,11 @@ namespace TorraNor.LandeFen.CardManager
     {
         public mpnFieldOpsCardFileReadResult(mpnFieldOpsCardReader reader, mpnCardFile cardFile, mpnFieldOps fieldOps, List<mpnFieldOpsCardFileReadError> errors)
         {
-            Reader = reader;
             CardFile = cardFile;
             FieldOps = fieldOps;
             Errors = errors ?? new List<mpnFieldOpsCardFileReadError>();
         }
 
-        public mpnFieldOpsCardReader Reader { get; private set; }
         public mpnCardFile CardFile { get; private set; }
         public mpnFieldOps FieldOps { get; private set; }
         public List<mpnFieldOpsCardFileReadError> Errors { get; private set; }
@@ -42,11 +40,9 @@ namespace TorraNor.LandeFen.CardManager
     {
         public mpnArchiveResult(ArchiveDataSet archive)
         {
-            Archive = archive;
             ArchiveSets = new List<ArchiveDataSet.ArchiveSetRow>();
         }
 
-        public ArchiveDataSet Archive { get; private set; }
         public List<ArchiveDataSet.ArchiveSetRow> ArchiveSets { get; private set; }
     }
 }

@@ -12,11 +12,8 @@ namespace TorraNor.LandeFen.Data
 
         public partial class ArchiveSetRow
         {
-            /// <summary>The reader that wrote the set's content.</summary>
-            public Guid ReaderKey { get; private set; }
             /// <summary>The keys of the card files the set holds.</summary>
             public List<string> ContentKeys { get; private set; }
-            public int? CropYear { get; private set; }
 
             /// <summary>
             /// Records which card files (by key) the set holds, for which reader and crop year, and
@@ -24,9 +21,7 @@ namespace TorraNor.LandeFen.Data
             /// </summary>
             public void WriteContent(Guid readerKey, List<string> fileKeys, int? cropYear)
             {
-                ReaderKey = readerKey;
                 ContentKeys = fileKeys.ToList();
-                CropYear = cropYear;
 
                 string folder = Path.Combine(Archive.Folder, Key.ToString("N"));
                 Directory.CreateDirectory(folder);

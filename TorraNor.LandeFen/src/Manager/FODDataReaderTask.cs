@@ -13,25 +13,6 @@ namespace TorraNor.LandeFen.Manager
     /// </summary>
     public class FODDataReaderTask
     {
-        private FODDataReaderTask(mpnFieldOpsCardReader reader, mpnOpRegionRow opRegion, mpnPeriodRow period, mpnEntityRow field, mpnEntityRow grower, bool isHarvest, mpnCardFile file)
-        {
-            Reader = reader;
-            OpRegion = opRegion;
-            Period = period;
-            Field = field;
-            Grower = grower;
-            IsHarvest = isHarvest;
-            File = file;
-        }
-
-        public mpnFieldOpsCardReader Reader { get; private set; }
-        public mpnOpRegionRow OpRegion { get; private set; }
-        public mpnPeriodRow Period { get; private set; }
-        public mpnEntityRow Field { get; private set; }
-        public mpnEntityRow Grower { get; private set; }
-        public bool IsHarvest { get; private set; }
-        public mpnCardFile File { get; private set; }
-
         /// <summary>The task for the file, or null when its task is neither a harvest nor a planting.</summary>
         public static FODDataReaderTask CreateTask(mpnFieldOpsCardReader reader, mpnOpRegionRow opRegion, mpnPeriodRow period, mpnEntityRow field, mpnEntityRow grower, bool isHarvest, mpnCardFile file)
         {
@@ -64,7 +45,7 @@ namespace TorraNor.LandeFen.Manager
             SetProperty(opRegion, "Field", field.Name);
             SetProperty(opRegion, "Season", period.Name);
             SetProperty(opRegion, "Task", fieldOp.Name);
-            return new FODDataReaderTask(reader, opRegion, period, field, grower, isHarvest, file);
+            return new FODDataReaderTask();
         }
 
         private static void SetProperty(mpnOpRegionRow opRegion, string name, string value)

@@ -6,9 +6,7 @@ namespace TorraNor.Utilities.Log
     /// <summary>How much of a logged error is echoed to the debug console.</summary>
     public enum mpnConDebug
     {
-        None,
-        Message,
-        Full
+        None
     }
 
     /// <summary>The program's error log: writes each error with its source to the trace listeners.</summary>
@@ -25,10 +23,6 @@ namespace TorraNor.Utilities.Log
         {
             string text = string.Format("{0}: {1}{2}", source, ex?.Message, string.IsNullOrEmpty(details) ? "" : " (" + details + ")");
             Trace.WriteLine(text, "Error");
-            if (conDebug == mpnConDebug.Message)
-                Console.Error.WriteLine(text);
-            else if (conDebug == mpnConDebug.Full)
-                Console.Error.WriteLine(source + ": " + ex);
         }
     }
 }

@@ -10,13 +10,8 @@ namespace GeoJSON.Net
 {
     public enum GeoJSONObjectType
     {
-        Point,
-        MultiPoint,
-        LineString,
-        MultiLineString,
         Polygon,
         MultiPolygon,
-        GeometryCollection,
         Feature,
         FeatureCollection
     }
