@@ -4,10 +4,6 @@ using System.IO;
 using System.Linq;
 using Microsoft.Win32;
 using TorraNor.COM.FODM;
-using Xunit;
-
-// The drivers keep their settings in the user's registry and share process-wide objects.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace FODDs.Tests
 {

@@ -91,10 +91,7 @@ namespace TorraNor.COM.FODM
     {
         string Key { get; }
         string Name { get; }
-        string Description { get; }
         string ProgID { get; }
-        string Context { get; set; }
-        FODM_DataFilters DataFilter { get; }
         object IsFODD { get; }
         object IsPublisher { get; }
     }
@@ -146,12 +143,9 @@ namespace TorraNor.COM.FODM
 
     public interface IfoSyncFODD
     {
-        IfoSyncFactory SyncFactory { get; set; }
         IfoProperty FilenameTemplate { get; }
         ImpsUOMValue GridSize { get; }
-        IfoProperties Properties { get; }
         string BuildRxFilename(IfoSummary3 oSummary, string sDomainKey, string sTaskKey, FODM_RxTypes eRxType, string sResourceKey);
-        bool ValidateRxFilename(string sFileName);
     }
     #endregion
 
@@ -191,7 +185,6 @@ namespace TorraNor.COM.FODM
     public interface IfoFiles : IEnumerable
     {
         void Add(IfoFile oFile);
-        int Count { get; }
     }
 
     public interface IfoDevice

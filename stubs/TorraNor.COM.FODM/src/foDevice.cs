@@ -92,7 +92,6 @@ namespace TorraNor.COM.FODM
     {
         private List<IfoFile> _files = new List<IfoFile>();
         public void Add(IfoFile oFile) { _files.Add(oFile); }
-        public int Count { get { return _files.Count; } }
         public IEnumerator GetEnumerator() { return _files.GetEnumerator(); }
         internal void Clear() { _files.Clear(); }
     }
@@ -103,9 +102,6 @@ namespace TorraNor.COM.FODM
     public class foColumn
     {
         public string Key, Name;
-        public int Width;
-        public FODM_ColumnAlignments Alignment;
-        public bool Visible;
     }
 
     [ProgId("FODM.foDevice")]
@@ -126,7 +122,6 @@ namespace TorraNor.COM.FODM
         public IfoFiles Files { get { return _files; } }
         public foProperties Properties { get { return _properties; } }
         public List<foColumn> FileColumns { get { return _columns; } }
-        public IfoFODD Driver { get { return _driver; } }
 
         public void LoadDriver(IfoFODD oDriver)
         {
@@ -158,7 +153,7 @@ namespace TorraNor.COM.FODM
 
         public void AddFilesProperty(string sKey, string sName, int iWidth, FODM_ColumnAlignments eAlignment, bool bVisible)
         {
-            _columns.Add(new foColumn { Key = sKey, Name = sName, Width = iWidth, Alignment = eAlignment, Visible = bVisible });
+            _columns.Add(new foColumn { Key = sKey, Name = sName });
         }
     }
 }

@@ -168,8 +168,6 @@ namespace TorraNor.COM.FODM
             _device = oDevice;
         }
 
-        public foSummary Summary { get { return _summary; } }
-
         public void UpdateDeviceProperty(string sKey, string sValue)
         {
             _device.AddDeviceProperty(sKey, sKey, sValue);
@@ -296,10 +294,9 @@ namespace TorraNor.COM.FODM
     /// </summary>
     public class foSite
     {
-        public double Longitude, Latitude, Seconds, Heading;
+        public double Longitude, Latitude, Seconds;
         public FODM_MappableStates State;
-        public bool Engaged;
-        public mpsUOMValue Duration, Distance, Width, Elevation;
+        public mpsUOMValue Distance, Width;
         public Dictionary<string, double> SensorValues = new Dictionary<string, double>();
         public int EngagedComponents;
     }
@@ -367,8 +364,8 @@ namespace TorraNor.COM.FODM
         {
             _pending = new foSite
             {
-                Longitude = dLongitude, Latitude = dLatitude, Seconds = dSeconds, State = eState, Engaged = bEngaged, Heading = dHeading,
-                Duration = Copy(oDuration), Distance = Copy(oDistance), Width = Copy(oWidth), Elevation = Copy(oElevation)
+                Longitude = dLongitude, Latitude = dLatitude, Seconds = dSeconds, State = eState,
+                Distance = Copy(oDistance), Width = Copy(oWidth)
             };
         }
 

@@ -27,13 +27,6 @@ namespace TorraNor.COM.FODM.pp2020FOD
 
         public bool LoadDeviceProperties(IfoDeviceLoader loader)
         {
-            loader.AddFilesProperty("SerialNumber", "Serial Number", 10, FODM_ColumnAlignments.FODM_COLUMNALIGN_LEFT, true);
-            loader.AddFilesProperty("Date", "Date", 20, FODM_ColumnAlignments.FODM_COLUMNALIGN_LEFT, true);
-            foreach (string property in HeaderProperties.Values)
-            {
-                if (property != "SerialNumber")
-                    loader.AddFilesProperty(property, property, 25, FODM_ColumnAlignments.FODM_COLUMNALIGN_LEFT, true);
-            }
             return true;
         }
 
