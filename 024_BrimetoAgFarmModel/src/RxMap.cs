@@ -61,12 +61,13 @@ namespace Brimeto.Ag.FarmModel
         }
 
         /// <summary>
-        /// Factor from the DDI's integer value to Units: mm³/m² to L/ha and mg/m² to kg/ha are both
-        /// 0.01; anything else is taken as it is.
+        /// Factor from the DDI's integer value to Units: volume per area is logged in steps of
+        /// 0.01 mm³/m² (0.0001 L/ha), mass per area in mg/m² (0.01 kg/ha); anything else is taken
+        /// as it is.
         /// </summary>
         public double DDIValueToUnitConversion()
         {
-            return Units == Units.PerAreaLiters || Units == Units.PerAreaKilograms ? 0.01 : 1.0;
+            return Units == Units.PerAreaLiters ? 0.0001 : Units == Units.PerAreaKilograms ? 0.01 : 1.0;
         }
     }
 }

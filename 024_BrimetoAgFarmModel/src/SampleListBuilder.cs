@@ -18,11 +18,6 @@ namespace Brimeto.Ag.FarmModel
             _builders = new List<SampleBuilder>(builders);
         }
 
-        public int Count
-        {
-            get { return _builders.Count; }
-        }
-
         public void Add(SampleBuilder sample)
         {
             _builders.Add(sample);

@@ -20,7 +20,6 @@ namespace Brimeto.Ag.FarmModel
         AppCrop = 512,
         AgChemical = 1024,
         Fertilize = 2048,
-        Harvesting = 4096,
         Tillage = 8192,
         Traffic = 16384,
         ApplicationTask = 32768,

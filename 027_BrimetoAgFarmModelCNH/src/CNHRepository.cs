@@ -2,20 +2,16 @@ namespace Brimeto.Ag.FarmModel.CNH
 {
     /// <summary>
     /// The card session of one export: opened before the setup card is made, closed after it has
-    /// been written.
+    /// been written. The card keeps no file open between the two, so there is nothing to hold here.
     /// </summary>
     public class CNHRepository
     {
-        public bool IsOpen { get; private set; }
-
         public void OpenCard()
         {
-            IsOpen = true;
         }
 
         public void CloseCard()
         {
-            IsOpen = false;
         }
     }
 }

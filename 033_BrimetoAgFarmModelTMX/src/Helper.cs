@@ -1,5 +1,4 @@
 using System;
-using System.Globalization;
 using System.IO;
 using System.IO.Compression;
 using System.Security.Cryptography;
@@ -138,12 +137,6 @@ namespace Brimeto.Ag.FarmModel.TMX
                 default:
                     return units;
             }
-        }
-
-        internal static double ToDouble(string text, double defaultValue)
-        {
-            double value;
-            return double.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out value) ? value : defaultValue;
         }
     }
 }

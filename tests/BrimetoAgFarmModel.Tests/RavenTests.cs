@@ -22,7 +22,7 @@ namespace BrimetoAgFarmModel.Tests
   <WeatherSnapshots><Snapshot><Temperature>18.5</Temperature></Snapshot></WeatherSnapshots>
   <Implements><Implement><ImplementName>Boom</ImplementName><RecordedArea>15.8</RecordedArea></Implement></Implements>
   <Segment><Product><Name>Mix A</Name><IsMixed>true</IsMixed><Ingredients>
-    <Ingredient><Name>Glyphos</Name><ID>G1</ID><EPANumber>524-475</EPANumber><MixRatio>1.5</MixRatio></Ingredient>
+    <Ingredient><Name>Herbicide A</Name><ID>G1</ID><EPANumber>00000-0</EPANumber><MixRatio>1.5</MixRatio></Ingredient>
     <Ingredient><Name>Water</Name><ID>W1</ID><MixRatio>98.5</MixRatio></Ingredient></Ingredients></Product></Segment>
 </Job>");
 
@@ -43,7 +43,7 @@ namespace BrimetoAgFarmModel.Tests
                 Assert.Equal(SoilCondition.Dry, session.Conditions.SoilCondition);
                 Assert.Equal(18.5, session.Conditions.Temperature);
                 var mix = Assert.IsType<TankMix>(session.Products.Single().Product);
-                Assert.Equal("524-475", Assert.IsType<Chemical>(mix.Ingredients[0].MixComponent).EPANumber);
+                Assert.Equal("00000-0", Assert.IsType<Chemical>(mix.Ingredients[0].MixComponent).EPANumber);
                 Assert.Equal(98.5, mix.Ingredients[1].Quantity);
             }
         }

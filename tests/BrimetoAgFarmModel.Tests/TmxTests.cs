@@ -17,7 +17,7 @@ namespace BrimetoAgFarmModel.Tests
             summary.Fields.Add(new Field("fi") { Name = "North", Farm = farm, Boundary = new MultiPolygon { FmxTests.Square(-93.0, 42.0, 0.001) } });
             summary.Vehicles.Add(new Vehicle("v") { Name = "Sprayer 1" });
             summary.Operators.Add(new Operator("o") { Name = "Ann" });
-            summary.Products.Add(new Chemical("p") { Name = "Glyphos", EPANumber = "524-475", Type = ChemicalType.Herbicide, Form = ProductForm.Liquid, Units = Units.LitersPerArea, DefaultRate = 0.0015 });
+            summary.Products.Add(new Chemical("p") { Name = "Herbicide A", EPANumber = "00000-0", Type = ChemicalType.Herbicide, Form = ProductForm.Liquid, Units = Units.LitersPerArea, DefaultRate = 0.0015 });
             return summary;
         }
 
@@ -39,7 +39,7 @@ namespace BrimetoAgFarmModel.Tests
                 Assert.Equal("Sprayer 1", summary.Vehicles.Single().Name);
                 Assert.Equal("Ann", summary.Operators.Single().Name);
                 var chemical = Assert.IsType<Chemical>(summary.Products.Single());
-                Assert.Equal("524-475", chemical.EPANumber);
+                Assert.Equal("00000-0", chemical.EPANumber);
                 Assert.Equal(ChemicalType.Herbicide, chemical.Type);
                 Assert.Equal(Units.LitersPerArea, chemical.Units);
                 Assert.Equal(0.0015, chemical.DefaultRate, 9);

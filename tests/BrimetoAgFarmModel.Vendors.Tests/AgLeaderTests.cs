@@ -49,7 +49,7 @@ namespace BrimetoAgFarmModel.Vendors.Tests
                 // The variety map covers the west half of the field with the seed.
                 var reference = setup.Element("ReferenceFile").Element("PlantedProducts");
                 Assert.Equal("Corn", (string)reference.Attribute("CropType"));
-                Assert.Equal((string)Named(setup, "ProductPlanted", "P1197").Attribute("ObjectID"), (string)reference.Element("Product").Attribute("ObjectID"));
+                Assert.Equal((string)Named(setup, "ProductPlanted", "Hybrid A").Attribute("ObjectID"), (string)reference.Element("Product").Attribute("ObjectID"));
                 Assert.All(reference.Elements("Row").SelectMany(o => o.Value.Split(' ')), o => Assert.Equal("1", o));
                 Assert.Equal("AllDisplays", (string)setup.Attribute("Compatibility"));
             }
@@ -64,10 +64,10 @@ namespace BrimetoAgFarmModel.Vendors.Tests
 
                 Assert.Equal("InCommand", (string)setup.Attribute("Compatibility"));
                 Assert.DoesNotContain(setup.Elements().Attributes("Name"), o => o.Value == "Corn grain" || o.Value == "Diesel");
-                Assert.Equal("GroupType_Seed", (string)Named(setup, "ProductPlanted", "P1197").Attribute("GroupType"));
-                var herbicide = Named(setup, "ProductApplied", "Roundup");
+                Assert.Equal("GroupType_Seed", (string)Named(setup, "ProductPlanted", "Hybrid A").Attribute("GroupType"));
+                var herbicide = Named(setup, "ProductApplied", "Herbicide A");
                 Assert.Equal("UsageType_Herbicide", (string)herbicide.Attribute("UsageType"));
-                Assert.Equal("524-475", (string)herbicide.Attribute("GovernmentalNumber"));
+                Assert.Equal("00000-0", (string)herbicide.Attribute("GovernmentalNumber"));
                 var water = Named(setup, "ProductApplied", "Water");
                 Assert.Equal("UsageType_Carrier", (string)water.Attribute("UsageType"));
 

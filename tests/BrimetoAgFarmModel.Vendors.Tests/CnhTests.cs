@@ -62,7 +62,7 @@ namespace BrimetoAgFarmModel.Vendors.Tests
                 Assert.Single(Named(card.Element("Operators"), "Ann").Attributes("SUID"));
 
                 // The seed covers every cell of its variety map.
-                var seed = (string)Named(card.Element("Products"), "P1197").Attribute("SUID");
+                var seed = (string)Named(card.Element("Products"), "Hybrid A").Attribute("SUID");
                 Assert.All(field.Element("VarietyZones").Elements("Row").SelectMany(o => o.Value.Split(' ')), o => Assert.Equal(seed, o));
 
                 // Two rate polygons, each with its outer ring only.
@@ -81,10 +81,10 @@ namespace BrimetoAgFarmModel.Vendors.Tests
                 var products = WriteBehindTheLicence(new CNHWriter(), farm).Element("Products");
 
                 Assert.DoesNotContain(products.Elements(), o => (string)o.Attribute("Name") == "Corn grain");
-                Assert.Equal("CNHV2_PU_HERBACIDE", (string)Named(products, "Roundup").Attribute("Usage"));
+                Assert.Equal("CNHV2_PU_HERBACIDE", (string)Named(products, "Herbicide A").Attribute("Usage"));
                 Assert.Equal("CNHV2_PU_CARRIER", (string)Named(products, "Water").Attribute("Usage"));
                 Assert.Equal("CNHV2_PU_FERTILIZER", (string)Named(products, "UAN").Attribute("Usage"));
-                Assert.Equal("CNHV2_PU_SEED", (string)Named(products, "P1197").Attribute("Usage"));
+                Assert.Equal("CNHV2_PU_SEED", (string)Named(products, "Hybrid A").Attribute("Usage"));
 
                 // Per bulk product: the recipe and each ingredient times 500000.
                 var mix = Named(products, "Burndown");

@@ -35,14 +35,14 @@ namespace BrimetoAgFarmModel.Vendors.Tests
                 Assert.Equal(2, field.Boundary.Single().Count);
                 Assert.Equal(farm.Field.Boundary[0][1].Select(o => o.Latitude), field.Boundary[0][1].Select(o => o.Latitude));
                 Assert.Equal("Ann", summary.Operators.Single().Name);
-                Assert.Equal(ChemicalType.Herbicide, summary.Products.OfType<Chemical>().Single(o => o.Name == "Roundup").Type);
+                Assert.Equal(ChemicalType.Herbicide, summary.Products.OfType<Chemical>().Single(o => o.Name == "Herbicide A").Type);
                 Assert.Equal("Water", summary.Products.OfType<Carrier>().Single().Name);
                 Assert.Equal("UAN", summary.Products.OfType<Fertilizer>().Single().Name);
 
                 // Per bulk product, the batch holds each ingredient's share of the default rate.
                 var mix = summary.Products.OfType<TankMix>().Single();
                 Assert.Equal(20, mix.RecipeQuantity);
-                Assert.Equal(new[] { "Roundup 2", "Water 18" }, mix.Ingredients.Select(o => $"{o.MixComponent.Name} {o.Quantity}"));
+                Assert.Equal(new[] { "Herbicide A 2", "Water 18" }, mix.Ingredients.Select(o => $"{o.MixComponent.Name} {o.Quantity}"));
                 Assert.Equal("Water", mix.Carrier.Name);
 
                 // Without the FarmWorks context only the selected fields are read.
@@ -62,7 +62,7 @@ namespace BrimetoAgFarmModel.Vendors.Tests
                 var crop = XElement.Load(Path.Combine(Profile(farm), "setup.xml")).Element("Crops").Element("Crop");
                 Assert.Equal("Corn", (string)crop.Attribute("Name"));
                 Assert.Equal("8 25.401 kg1bu-1", (string)crop.Attribute("Weight"));
-                Assert.Equal("P1197", (string)crop.Element("Varieties").Element("CropVariety").Attribute("Name"));
+                Assert.Equal("Hybrid A", (string)crop.Element("Varieties").Element("CropVariety").Attribute("Name"));
 
                 var layers = XElement.Load(Directory.GetFiles(Path.Combine(Profile(farm), "fields"), "*.layers.xml").Single());
                 var data = layers.Element("PrescriptionLayer").Element("Data");

@@ -29,8 +29,8 @@ namespace BrimetoAgFarmModel.Vendors.Tests
             }));
 
             Corn = new Crop("corn") { Name = "Corn", MasterCrop = MasterCrop.Corn };
-            Seed = new Seed("s1") { Name = "P1197", Crop = Corn, Units = Units.Seeds, Form = ProductForm.Seed };
-            Herbicide = new Chemical("h1") { Name = "Roundup", Type = ChemicalType.Herbicide, EPANumber = "524-475", Form = ProductForm.Liquid, Units = Units.Gal };
+            Seed = new Seed("s1") { Name = "Hybrid A", Crop = Corn, Units = Units.Seeds, Form = ProductForm.Seed };
+            Herbicide = new Chemical("h1") { Name = "Herbicide A", Type = ChemicalType.Herbicide, EPANumber = "00000-0", Form = ProductForm.Liquid, Units = Units.Gal };
             Water = new Water("w1") { Name = "Water", Form = ProductForm.Liquid, Units = Units.Gal };
             Fertilizer = new Fertilizer("n1") { Name = "UAN", Form = ProductForm.Liquid, Units = Units.Gal };
             Mix = new TankMix("m1") { Name = "Burndown", Carrier = Water, MixFormat = TankMixFormat.ProductPerBulkProduct, RecipeQuantity = 10, DefaultRate = 20, Form = ProductForm.Liquid };

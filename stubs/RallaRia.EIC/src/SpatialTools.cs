@@ -132,13 +132,7 @@ namespace RallaRia.EIC.SpatialTools
 
         protected DefShapeLayerBase(UnitOfMeasure xUnitOfMeasure, UnitOfMeasure yUnitOfMeasure)
         {
-            XUnitOfMeasure = xUnitOfMeasure;
-            YUnitOfMeasure = yUnitOfMeasure;
         }
-
-        public UnitOfMeasure XUnitOfMeasure { get; }
-
-        public UnitOfMeasure YUnitOfMeasure { get; }
 
         public GeographicProjection SourceProjection { get; set; }
 

@@ -62,9 +62,11 @@ namespace Brimeto.Ag.FarmModel.Shared.Prescriptions
             switch (units)
             {
                 case Units.KilogramsPerHectare:
+                case Units.PerAreaKilograms:
                 case Units.KilogramNH3PerHectare:
                     return HectaresPerAcre / 0.45359237;
                 case Units.LitersPerHectare:
+                case Units.PerAreaLiters:
                     return HectaresPerAcre / 3.785411784;
                 case Units.ThousandUnitsPerHectare:
                 case Units.CubicMeterPerHectare:
