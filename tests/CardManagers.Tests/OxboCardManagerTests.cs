@@ -83,7 +83,7 @@ namespace CardManagers.Tests
             Assert.Equal(119, l1.FCD.RecordCount);   // the first row of a load only starts the clock
             Assert.Equal(119 * SiteAreaCm2 / 40468564.224, l1.Acres, 4);
             Assert.Equal(9.144, l1.ComponentUses[0].Width, 6);
-            Assert.Equal(Enumerable.Range(1, 119).Sum(i => 20 + i % 5), l1.ProductUses[0].SrcQuantity, 6);
+            Assert.Equal(Enumerable.Range(1, 119).Sum(i => 20 + i % 5) * 0.453592, l1.ProductUses[0].SrcQuantity, 6);   // lbs on the card, kg in the region
             Assert.Equal("Sweet Corn", l1.ProductUses[0].Name);
             Assert.Equal(35, l1.SensorUses.Single(s => s.Classification == "GrainMoisture").SensorValues[0].Value, 6);
             Assert.Equal(new DateTimeOffset(new DateTime(2019, 9, 15, 10, 1, 59)), l1.EndTime);
@@ -98,7 +98,7 @@ namespace CardManagers.Tests
         {
             WriteCard("harvest.csv", Header, Rows("L1", 120, i => 20)
                 .Concat(Rows("short", 10, i => 20, 10))          // under the 100 ft × 100 ft small-area qualifier
-                .Concat(Rows("over", 120, i => 600, 20)));       // every site above the 500/s maximum grain flow
+                .Concat(Rows("over", 120, i => 1200, 20)));      // every site above the 500 kg/s maximum grain flow (1200 lbs is 544 kg)
 
             mpnFieldOpsCardFileReadResult result = Assert.Single(_manager.GetFieldOpsCardReader(Path.Combine(_folder, "card")).Process(null));
 

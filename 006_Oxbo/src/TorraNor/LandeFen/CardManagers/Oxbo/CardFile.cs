@@ -326,6 +326,7 @@ namespace TorraNor.LandeFen.CardManagers.Oxbo
 
 										    // Collect area/flow info
 										    double.TryParse(row[_realWeightColumn].ToString(), out double flow);
+										    flow = mpnUOMConverter.ConvertUnits(flow, WeightUOM, "kg");
 										    // The weight value is divided by the row's duration in
 										    // seconds to give a flow rate.
 										    double flowRate = flow / seconds;
