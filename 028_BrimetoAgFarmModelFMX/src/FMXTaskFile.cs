@@ -197,9 +197,9 @@ namespace Brimeto.Ag.FarmModel.FMX
 						{
 							session.Conditions.SoilCondition = GetSoilCondition(values["soil"].ToString());
 						}
-						if (values.ContainsKey("skycondition"))
+						if (values.ContainsKey("skycond"))
 						{
-							session.Conditions.SkyCondition = GetSkyCondition(values["skycondition"].ToString());
+							session.Conditions.SkyCondition = GetSkyCondition(values["skycond"].ToString());
 						}
 						if (values.ContainsKey("temper"))
 						{

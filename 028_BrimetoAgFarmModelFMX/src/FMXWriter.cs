@@ -390,17 +390,15 @@ namespace Brimeto.Ag.FarmModel.FMX
 			if (summary.Tasks.Count == 0) return;
 
 
-			// This query is deferred, so the field folders are created only as the loop below
-			// enumerates it.
-			var eventHistoryFiles = summary.Fields.Select(field => CreateFolderStructure(datapath, field)).Select(fieldfolder => Path.Combine(fieldfolder, "EventHistory.dbf"));
-			foreach (var evenfile in eventHistoryFiles)
+			foreach (var field in summary.Fields)
 			{
+				var fieldFolder = CreateFolderStructure(datapath, field);
 				//EventHistory.dbf
-				using (var dbfbuilder = new DBFBuilder(evenfile, this.CreateEventHistoryCol()))
+				using (var dbfbuilder = new DBFBuilder(Path.Combine(fieldFolder, "EventHistory.dbf"), this.CreateEventHistoryCol()))
 				{
-					foreach (var task in summary.Tasks)
+					foreach (var task in summary.Tasks.Where(o => o.Field == field))
 					{
-						var taskFolder = Path.Combine(datapath, task.Key);
+						var taskFolder = Path.Combine(fieldFolder, RemoveIllegalCharacters(task.Name));
 						if (!Directory.Exists(taskFolder))
 						{
 							Directory.CreateDirectory(taskFolder);
@@ -417,7 +415,7 @@ namespace Brimeto.Ag.FarmModel.FMX
 							foreach (var dataset in session.DataSets)
 							{
 								//Coverage.shp
-								this.ExportToCoverageFile(dataset, taskFolder, count);
+								this.ExportToCoverageFile(dataset, taskFolder, count, session.Products.FirstOrDefault()?.Product);
 								count++;
 							}
 						}
@@ -426,7 +424,7 @@ namespace Brimeto.Ag.FarmModel.FMX
 			}
 		}
 
-		private void ExportToCoverageFile(DataSet dataset, string taskpath, int count)
+		private void ExportToCoverageFile(DataSet dataset, string taskpath, int count, Product product)
 		{
 			// One polygon shapefile is written per dataset, with one record per sample.
 			using (var coverageFileBuilder = new ShapeFileBuilder(this.GetCoverageFilename(taskpath, count), CreateCoverageCols(), ShapeType.Polygon))
@@ -440,6 +438,11 @@ namespace Brimeto.Ag.FarmModel.FMX
 						{"DateClosed", sample.CreatedUTC.Date},
 						{"TimeClosed", sample.CreatedUTC.TimeOfDay}
 					};
+					if (product != null)
+					{
+						values.Add("Material", product.Name);
+						values.Add("AppType", GetAppType(product.Form));
+					}
 
 					AddValueBySensorType(values, "Height", sample, SensorType.OnBoardElevation);
 					AddValueBySensorType(values, "NDVI", sample, SensorType.NDVI);
@@ -454,6 +457,25 @@ namespace Brimeto.Ag.FarmModel.FMX
 					AddValueByFirstProduct(values, "AppldRate", sample);//appl_rate are in product density
 					coverageFileBuilder.Write(sample.Geometry, values);
 				}
+			}
+		}
+
+		/// <summary>
+		/// The AppType the task reader turns back into the product's form; a form it does not
+		/// name gets -1, which it reads as an unspecified product.
+		/// </summary>
+		private int GetAppType(ProductForm form)
+		{
+			switch (form)
+			{
+				case ProductForm.Seed: return 0;
+				case ProductForm.Liquid: return 1;
+				case ProductForm.GranularSeed:
+				case ProductForm.Particulate: return 2;
+				case ProductForm.Solid: return 3;
+				case ProductForm.Anhydrous:
+				case ProductForm.Gas: return 4;
+				default: return -1;
 			}
 		}
 

@@ -4,6 +4,7 @@ using System.Linq;
 using Brimeto.Ag.FarmModel;
 using Brimeto.Ag.FarmModel.FMX;
 using Brimeto.Ag.FarmModel.Guidance;
+using Brimeto.Ag.FarmModel.Shared.ShapeFile;
 using Brimeto.Ag.FarmModel.Spatial;
 using Xunit;
 
@@ -17,8 +18,9 @@ namespace BrimetoAgFarmModel.Tests
         }
 
         /// <summary>
-        /// A field with boundary, landmark and AB line, and a task whose folder lies inside the
-        /// field folder, with one session of ten coverage polygons.
+        /// A field with boundary, landmark and AB line, a second field with no task, and a task
+        /// keyed as the RDS reader keys its tasks, with one session of ten coverage polygons
+        /// applying a liquid product.
         /// </summary>
         private static Summary CreateSummary()
         {
@@ -31,22 +33,29 @@ namespace BrimetoAgFarmModel.Tests
             summary.Clients.Add(client);
             summary.Farms.Add(farm);
             summary.Fields.Add(field);
+            summary.Fields.Add(new Field("so") { Name = "South", Farm = farm });
 
-            var task = new Task(Path.Combine("Smith", "Hill", "North", "Spray")) { Name = "Spray", Field = field };
+            var task = new Task("Unknown_f_fi__2021") { Name = "Spray", Field = field };
             var session = new Session("s") { StartUTC = new DateTime(2021, 5, 2, 8, 0, 0, DateTimeKind.Utc), EndUTC = new DateTime(2021, 5, 2, 9, 0, 0, DateTimeKind.Utc) };
             session.AreaHectares.Reported = 2.5;
             session.Conditions.SoilType = SoilType.Sand;
             session.Conditions.WindDirectionDEG = 270;
+            session.Conditions.SkyCondition = SkyCondition.Cloudy;
+            var liquid = new Product("l") { Name = "Glyphosate", Form = ProductForm.Liquid };
+            session.Products.Add(new ProductUse { Product = liquid });
+            var rate = new SensorUse { Sensor = Sensor.CreateSensor("Rate", SensorType.ApplicationRate) };
             session.Operators.Add(new OperatorUse { Operator = new Operator("ann") { Name = "Ann" } });
             var speed = new SensorUse { Sensor = Sensor.CreateSensor("Speed", SensorType.Speed) };
             var dataSet = new DataSet("d");
             dataSet.SensorUses.Add(speed);
+            dataSet.SensorUses.Add(rate);
             using (var samples = dataSet.Samples.Open())
             {
                 for (var i = 0; i < 10; i++)
                 {
                     var sample = new SampleBuilder { CreatedUTC = session.StartUTC.AddSeconds(i), Geometry = Square(-93.0 + i * 0.0001, 42.0, 0.0001) };
                     sample.SampleValues.Add(new SampleValueBuilder { SensorUseValue = new SensorUseValueBuilder { SensorUse = speed, Value = 2 + i } });
+                    sample.SampleValues.Add(new SampleValueBuilder { Product = liquid, SensorUseValue = new SensorUseValueBuilder { SensorUse = rate, Value = 0.14 } });
                     samples.Add(sample);
                 }
             }
@@ -69,11 +78,15 @@ namespace BrimetoAgFarmModel.Tests
                 Assert.Contains("[Client]" + Environment.NewLine + "Smith", File.ReadAllText(folder.Combine("AgGPS", "Data Dictionary", "EZOffice_DataDictionary.txt")));
 
                 var reader = new FMXReader().ValidateFolder(folder.Path);
-                Assert.Equal(new[] { "North", "Spray" }, reader.Files.Select(o => o.Name));
+                Assert.Equal(new[] { "North", "South", "Spray" }, reader.Files.Select(o => o.Name));
+                using (var southHistory = new DBaseReader(folder.Combine("AgGPS", "Data", "Smith", "Hill", "South", "EventHistory.dbf")))
+                {
+                    Assert.False(southHistory.Read());
+                }
                 var summary = new Summary();
                 reader.ReadFiles(summary);
 
-                var field = summary.Fields.Single();
+                var field = summary.Fields.First();
                 Assert.Equal("Smith", field.Farm.Client.Name);
                 Assert.Equal(5, field.Boundary.Single().Single().Count);
                 Assert.Equal(-93.0, field.Origin.Longitude, 6);
@@ -88,9 +101,12 @@ namespace BrimetoAgFarmModel.Tests
                 Assert.Equal(2.5, session.AreaHectares.Reported.Value, 6);
                 Assert.Equal(SoilType.Sand, session.Conditions.SoilType);
                 Assert.Equal(270, session.Conditions.WindDirectionDEG);
+                Assert.Equal(SkyCondition.Cloudy, session.Conditions.SkyCondition);
+                Assert.Equal(ProductForm.Liquid, session.Products.Single().Product.Form);
                 Assert.Equal("Ann", session.Operators.Single().Operator.Name);
                 var samples = session.DataSets.Single().Samples.ToList();
                 Assert.Equal(10, samples.Count);
+                Assert.Equal(0.14, samples[0].SampleValues.Single(v => v.Product != null).SensorUseValue.Value, 6);
                 Assert.Equal(new double[] { 2, 3, 4, 5, 6, 7, 8, 9, 10, 11 }, samples.Select(o => o.SampleValues.Single(v => v.SensorUseValue.SensorUse.Sensor.SensorType == SensorType.Speed).SensorUseValue.Value));
             }
         }
