@@ -494,12 +494,13 @@ namespace Brimeto.Ag.FarmModel.FMX
 		{
 			// Only the first value tied to a product is used; any further product values on the
 			// same sample are ignored.
-			var value = sample.SampleValues.Where(sampleval => sampleval.Product != null).Select(sampleval => (double?)sampleval.SensorUseValue.Value).FirstOrDefault();
-			if (value.HasValue)
+			var value = sample.SampleValues.FirstOrDefault(sampleval => sampleval.Product != null);
+			if (value != null)
 			{
 				// The value is taken per square meter and scaled to per hectare: 0.002 per square
-				// meter becomes 20 per hectare.
-				values.Add(columnName, value.Value * 10000.0);
+				// meter becomes 20 per hectare; a seed rate is written in the tenths the reader
+				// reads for AppType 0: 35 seeds per square meter become 350.
+				values.Add(columnName, value.SensorUseValue.Value * (value.Product.Form == ProductForm.Seed ? 10.0 : 10000.0));
 			}
 		}
 
