@@ -450,16 +450,16 @@ namespace Brimeto.Ag.FarmModel.TaskData
                 // A combine with no dry-mass total still gets a harvested product, with a quantity
                 // of zero.
                 var mass = _currentLogSession.Totals.GetMaximumTotal(183)?.Value ?? 0;
-                var groupUse = new ProductUse
+                var commodity = GetOrCreateCommodity();
+                var groupUse = session.Products.FirstOrDefault(o => o.Product == commodity);
+                if (groupUse == null)
                 {
-                    Product = GetOrCreateCommodity(),
-                    QuantityTotals = { Reported = mass },
-                    AreaTotals =
-                    {
-                        Reported = session.AreaHectares.Reported ?? session.AreaHectares.Estimated
-                    }
-                };
-                session.Products.Add(groupUse);
+                    groupUse = new ProductUse { Product = commodity };
+                    session.Products.Add(groupUse);
+                }
+
+                groupUse.QuantityTotals.Reported = mass;
+                groupUse.AreaTotals.Reported = session.AreaHectares.Reported ?? session.AreaHectares.Estimated;
             }
         }
 

@@ -182,7 +182,10 @@ namespace BrimetoAgFarmModel.TaskData.Tests
                 Assert.Contains(new KeyValuePair<string, object>("YIELD_DELAY", 3.0), session.Properties);
                 Assert.Contains(new KeyValuePair<string, object>("START_DELAY", 2.0), session.Properties);
                 Assert.Contains(new KeyValuePair<string, object>("YIELD_TOTAL_DRY_MASS", 12000.0), session.Properties);
-                Assert.Equal(12000, session.Products.Single(o => o.QuantityTotals.Reported.HasValue).QuantityTotals.Reported);
+                // One use of the commodity carries both the reported and the estimated quantity.
+                var use = session.Products.Single();
+                Assert.Equal(12000, use.QuantityTotals.Reported);
+                Assert.True(use.QuantityTotals.Estimated > 0);
                 var flows = session.DataSets.Single().Samples.Select(o => o.SampleValues.SingleOrDefault()?.SensorUseValue.Value).ToList();
                 Assert.Equal(4.0, flows[0]);
                 Assert.Null(flows[11]);

@@ -138,6 +138,19 @@ namespace FarmModelHost
                     }
                 }
             }
+            foreach (var workOrder in summary.WorkOrders)
+            {
+                Console.WriteLine($"  work order {workOrder.Name} field {workOrder.Field?.Name}");
+                foreach (var use in workOrder.Products)
+                {
+                    Console.WriteLine($"    product {use.Product?.Name}: quantity {use.QuantityTotals.Estimated:0.###} estimated");
+                }
+                for (var i = 0; i < (workOrder.RxMap?.Channels.Count ?? 0); i++)
+                {
+                    var channel = workOrder.RxMap.Channels[i];
+                    Console.WriteLine($"    prescription {channel.Name} [{channel.Units}]: default {channel.DefaultRate:0.###}, {workOrder.RxMap.Polygons.Count} polygon(s), rates {string.Join(", ", workOrder.RxMap.Polygons.Select(o => $"{o.Values.ElementAtOrDefault(i):0.###}").Distinct())}");
+                }
+            }
             foreach (var message in summary.LogMessages)
             {
                 Console.WriteLine($"  {message.StatusCode}: {message.Message} {message.FileName} {message.Exception?.Message}");
