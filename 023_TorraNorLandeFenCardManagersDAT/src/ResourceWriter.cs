@@ -451,16 +451,12 @@ namespace TorraNor.LandeFen.CardManagers.DAT
             // Cut to 16 characters before being made unique.
             String cropname = crop.Name.Length > 16 ? crop.Name.Substring(0, 16) : crop.Name;
 
-            // Each call draws from the factory again, so adding the same crop twice can produce a
-            // second name, which still goes into _crops.
-            cropname = GetSafeName(cropname, _uniqueCropNameFactory);
-
             if (!_cropNames.ContainsKey(crop.CropKey))
             {
+                cropname = GetSafeName(cropname, _uniqueCropNameFactory);
                 _cropNames.Add(crop.CropKey, cropname);
+                _crops.Add(cropname);
             }
-
-            _crops.Add(cropname);
         }
 
         private void AddProduct(mpnProductDataSet.ProductsRow product)

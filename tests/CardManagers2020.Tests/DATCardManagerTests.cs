@@ -11,6 +11,7 @@ using CyviTor.Tests;
 using TorraNor.LandeFen.CardManager;
 using TorraNor.LandeFen.CardManagers.DAT;
 using TorraNor.LandeFen.Data;
+using TorraNor.Resource.Data;
 using Xunit;
 
 namespace CardManagers2020.Tests
@@ -69,6 +70,38 @@ namespace CardManagers2020.Tests
             List<string> parts = reader.SplitData(_card, Path.Combine(_folder, "parts"), null, 2);
             Assert.Equal(2, parts.Count);
             Assert.Equal(3, Directory.GetFiles(parts[1], "*.dat", SearchOption.AllDirectories).Length);
+        }
+
+        [Fact]
+        public void WritesOneCropForTwoHybridsOfItAndAFieldWithoutABoundary()
+        {
+            mpnResourceDataSet resources = new mpnResourceDataSet();
+            Guid business = Guid.NewGuid(), farm = Guid.NewGuid(), crop = Guid.NewGuid(), category = Guid.NewGuid();
+            resources.Business.AddBusinessRow(Guid.NewGuid(), business, "Example Grower");
+            resources.Farm.AddFarmRow(business, farm, "Home Farm");
+            mpnResourceDataSet.FieldRow field = resources.Field.AddFieldRow(farm, Guid.NewGuid(), "South 80");
+            field.ReportedArea = 80;
+            resources.Crop.Rows.Add(crop, "Corn");
+            mpnProductDataSet products = new mpnProductDataSet();
+            products.ProductCategories.Rows.Add(category, "Seed corn", (int)ProductType.SeedCorn);
+            mpnVRAWorkItem item = new mpnVRAWorkItem { DomainKey = field.Key };
+            mpnVRAPrescription rx = new mpnVRAPrescription(item);
+            item.Prescriptions.Add(rx);
+            foreach (string hybrid in new[] { "Hybrid A", "Hybrid B" })
+            {
+                Guid product = Guid.NewGuid();
+                products.Products.Rows.Add(product, category, null, crop, hybrid);
+                rx.Products.Add(new mpnVRAPrescribedProduct(rx) { ProductKey = product });
+            }
+            string card = Path.Combine(_folder, "setup");
+
+            mpnCardWriter writer = new DATCardManager().GetCardWriter(card, resources, products, new mpnVRAWriterConfiguration());
+            Assert.Empty(writer.BeginPublish().Concat(writer.PublishWorkItem(item)).Concat(writer.EndPublish()));
+
+            string[] config = File.ReadAllLines(Path.Combine(card, "2020 SeedSense", "SeedSense_PlantCfg.cfg"));
+            Assert.Contains("South 80\t\tExample Grower\tHome Farm\t" + 80.ToString("F6") + "\tExample Grower_Home Farm_South 80\t", config);
+            Assert.Equal(new[] { "Corn" }, config.Where(l => l.StartsWith("No\t")).Select(l => l.Split('\t')[1]));
+            Assert.Equal(new[] { "Corn\tHybrid A", "Corn\tHybrid B" }, config.Where(l => l.Contains("\tHybrid ")).Select(l => string.Join("\t", l.Split('\t').Take(2))));
         }
 
         private class Probe : ClimateCardFile

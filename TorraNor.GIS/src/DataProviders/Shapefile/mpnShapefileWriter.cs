@@ -12,7 +12,8 @@ namespace TorraNor.GIS.DataProviders.Shapefile
     {
         /// <summary>
         /// Writes the features as a .shp/.shx/.dbf; the shape type is taken from the first
-        /// feature that has a shape (polygon when there is none).
+        /// feature that has a shape (polygon when there is none); a feature without a shape is
+        /// written as a null shape record.
         /// </summary>
         public static void Write(string shapefile, mpnGISVectorFeatureSet featureSet)
         {
@@ -21,6 +22,10 @@ namespace TorraNor.GIS.DataProviders.Shapefile
                 : first is MultiPoint ? ShapeType.MultiPoint
                 : first is LineString || first is MultiLineString ? ShapeType.PolyLine
                 : ShapeType.Polygon;
+            var empty = shapeType == ShapeType.Point ? Point.Empty
+                : shapeType == ShapeType.MultiPoint ? MultiPoint.Empty
+                : shapeType == ShapeType.PolyLine ? MultiLineString.Empty
+                : (Geometry)MultiPolygon.Empty;
             var fields = featureSet.Attributes.Select(a => a.IsNumeric
                 ? (DbfField)new DbfNumericDoubleField(a.Name)
                 : new DbfCharacterField(a.Name, a.Length > 0 ? a.Length : 254)).ToArray();
@@ -30,7 +35,7 @@ namespace TorraNor.GIS.DataProviders.Shapefile
             {
                 foreach (var feature in featureSet)
                 {
-                    writer.Geometry = feature.Geometry;
+                    writer.Geometry = feature.Geometry ?? empty;
                     for (int i = 0; i < fields.Length; i++)
                     {
                         var value = feature[fields[i].Name];
