@@ -5,6 +5,7 @@ using System.Threading.Tasks;
 using Mitevex.Core.DataModel;
 using CalraTro.Models;
 using CalraTro.Models.Data;
+using SQLite;
 
 namespace CalraTro
 {
@@ -17,6 +18,15 @@ namespace CalraTro
         protected readonly Table<T> _table;
         protected readonly ServiceClient<T> _client;
         protected readonly IDatabase _db;
+
+        /// <summary>
+        /// A bin transaction's source and destination hold a bin's or a contract's id by their type.
+        /// </summary>
+        private static readonly Dictionary<string, string[]> TypedReferences = new Dictionary<string, string[]>
+        {
+            { "FarmBinDetails", new[] { "FarmBinTransaction set fbt_FromId = ? where fbt_FromType = 'Bin' and fbt_FromId = ?", "FarmBinTransaction set fbt_ToId = ? where fbt_ToType = 'Bin' and fbt_ToId = ?" } },
+            { "FarmContract", new[] { "FarmBinTransaction set fbt_ToId = ? where fbt_ToType = 'Contract' and fbt_ToId = ?" } }
+        };
 
         public TableSynchronizer(Table<T> table, ServiceClient<T> client, IDatabase db)
         {
@@ -98,8 +108,12 @@ namespace CalraTro
                 .Where(x => x != null).ToList();
             if (rows.Count > 0)
             {
+                var key = new TableMapping(typeof(T)).PK;
+                var references = GetReferences();
                 foreach (var row in await _client.PostAsync(rows))
                 {
+                    foreach (var reference in references)
+                        db.Execute("update " + reference, key.GetValue(row), key.GetValue(rows.First(x => x.sys_row_id == row.sys_row_id)));
                     db.Execute("delete from " + _table.Name + " where sys_row_id = ?", row.sys_row_id);
                     db.Insert(row);
                 }
@@ -127,6 +141,20 @@ namespace CalraTro
         public void Clear(ISyncDatabase db)
         {
             db.Execute("delete from " + _table.Name);
+        }
+
+        /// <summary>
+        /// Where the models hold this table's id, as "table set column = ? where column = ?": the
+        /// columns named after its id column (fba_fbt_id holds an fbt_id) and the typed ones above.
+        /// An uploaded row's server id is written there before the tables that hold it upload.
+        /// </summary>
+        private List<string> GetReferences()
+        {
+            if (_table.KeyColumn == null)
+                return new List<string>();
+            return Tables.GetTypes().Select(x => new TableMapping(x))
+                .SelectMany(map => map.Columns.Where(x => x.Name.EndsWith("_" + _table.KeyColumn)).Select(x => map.TableName + " set " + x.Name + " = ? where " + x.Name + " = ?"))
+                .Concat(TypedReferences.Where(x => x.Key == _table.Name).SelectMany(x => x.Value)).ToList();
         }
 
         private List<SysDataEvent> GetEvents(ISyncDatabase db)

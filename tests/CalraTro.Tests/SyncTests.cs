@@ -110,6 +110,26 @@ namespace CalraTro.Tests
         }
 
         [Fact]
+        public async Task RowsThatReferToANewRowTakeItsServerId()
+        {
+            var a = NewSyncedClient("a");
+            var bin = new FarmBinDetails { fbn_id = a.Db.GetNextNegativeId("FarmBinDetails", "fbn_id"), fbn_Code = "B1" };
+            bin.Insert();
+            var row = new FarmBinTransaction { fbt_id = a.Db.GetNextNegativeId("FarmBinTransaction", "fbt_id"), fbt_frm_id = 1, fbt_FromType = "Other", fbt_ToType = "Bin", fbt_ToId = bin.fbn_id };
+            row.Insert();
+            new FarmBinTransactionAsset { fba_id = -1, fba_fbt_id = row.fbt_id }.Insert();
+            Assert.Equal(SyncResultCode.None, (await a.Sync.SynchronizeDatabaseAsync(a.Token)).ResultCode);
+            var binId = a.Db.Table<FarmBinDetails>().Single().fbn_id;
+            Assert.True(binId > 0);
+            Assert.Equal("B1", FarmBinTransactionLight.GetAllByBinId(binId).Single().ToBinCode);
+
+            var b = NewSyncedClient("b");
+            var received = FarmBinTransactionLight.GetAllByBinId(binId).Single();
+            Assert.Equal("B1", received.ToBinCode);
+            Assert.Equal(received.fbt_id, b.Db.Table<FarmBinTransactionAsset>().Single().fba_fbt_id);
+        }
+
+        [Fact]
         public async Task LostFarmAccessClearsAndReloads()
         {
             var a = NewSyncedClient("a");
