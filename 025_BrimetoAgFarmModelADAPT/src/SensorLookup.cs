@@ -20,8 +20,9 @@ namespace Brimeto.Ag.FarmModel.ADAPT
         /// "fuelUsage" and "vrFuelRatePerHour" both map to FuelUsage. For such types the reverse
         /// lookup by type returns whichever entry enumeration reaches first. For that reason the
         /// unit argument is the only thing that tells the RootSensor rate entries apart, for
-        /// example Units.Mass versus Units.Volume. Adding a duplicate key throws when the class is
-        /// first used, which makes every lookup in this class fail.
+        /// example Units.KilogramsPerSquareMeter versus Units.MilliliterPerSquareMeter. Adding a
+        /// duplicate key throws when the class is first used, which makes every lookup in this
+        /// class fail.
         /// </summary>
         private static readonly IDictionary<string, Sensor> _lookup = new Dictionary<string, Sensor>()
         {
@@ -43,11 +44,11 @@ namespace Brimeto.Ag.FarmModel.ADAPT
 
             {"vrHarvestMoisture",Sensor.CreateSensor("vrHarvestMoisture",  SensorType.Moisture, null)},
             {"appliedRate",Sensor.CreateSensor("appliedRate", SensorType.RootSensor, null)},
-            {"vrAppRateVolumeActual",Sensor.CreateSensor("vrAppRateVolumeActual", SensorType.RootSensor, Units.Volume, "Liquid Rate")},
-            {"vrSolutionRateLiquid",Sensor.CreateSensor("vrSolutionRateLiquid", SensorType.RootSensor, Units.Volume, "Liquid Rate")},
+            {"vrAppRateVolumeActual",Sensor.CreateSensor("vrAppRateVolumeActual", SensorType.RootSensor, Units.MilliliterPerSquareMeter, "Liquid Rate")},
+            {"vrSolutionRateLiquid",Sensor.CreateSensor("vrSolutionRateLiquid", SensorType.RootSensor, Units.MilliliterPerSquareMeter, "Liquid Rate")},
             {"anhydrousRate",Sensor.CreateSensor("anhydrousRate", SensorType.RootSensor, Units.SolutionVolume, "Anhydrous Rate")},
-            {"vrSeedRateMassActual",Sensor.CreateSensor("vrSeedRateMassActual", SensorType.RootSensor, Units.Mass, "Granular Seed Rate")},
-            {"vrAppRateMassActual",Sensor.CreateSensor("vrAppRateMassActual", SensorType.RootSensor, Units.Mass, "Solid Rate")},
+            {"vrSeedRateMassActual",Sensor.CreateSensor("vrSeedRateMassActual", SensorType.RootSensor, Units.KilogramsPerSquareMeter, "Granular Seed Rate")},
+            {"vrAppRateMassActual",Sensor.CreateSensor("vrAppRateMassActual", SensorType.RootSensor, Units.KilogramsPerSquareMeter, "Solid Rate")},
 
             {"vrSeedRateSeedsActual",Sensor.CreateSensor("vrSeedRateSeedsActual"  ,SensorType.SeedRate, null)},
 
@@ -198,9 +199,10 @@ namespace Brimeto.Ag.FarmModel.ADAPT
 
         /// <summary>
         /// Reverse lookup that returns the first sensor with the given type. When units is null,
-        /// any unit matches. For RootSensor with Units.Volume, both "vrAppRateVolumeActual" and
-        /// "vrSolutionRateLiquid" qualify, and the result depends on dictionary enumeration order,
-        /// which is not guaranteed. The method returns null when nothing matches.
+        /// any unit matches. For RootSensor with Units.MilliliterPerSquareMeter, both
+        /// "vrAppRateVolumeActual" and "vrSolutionRateLiquid" qualify, and the result depends on
+        /// dictionary enumeration order, which is not guaranteed. The method returns null when
+        /// nothing matches.
         /// </summary>
         public static Sensor GetSensor(SensorType sensorType, Units? units = null)
         {

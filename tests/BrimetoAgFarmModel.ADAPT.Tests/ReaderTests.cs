@@ -32,6 +32,7 @@ namespace BrimetoAgFarmModel.ADAPT.Tests
         {
             var card = SampleFiles.CreateFolder(true);
             SampleFiles.WriteFieldMap(card, "field_map_2023_north_001.dat", "9000123", 20);
+            SampleFiles.WriteLiquidMap(card, "liquid_map_2023_north_001.dat", 8000123, 20);
             SampleFiles.WriteHarvest(card, "harvest_2023_north_001.dat", 8500002, 20);
 
             var reader = new AdaptReader();
@@ -41,14 +42,17 @@ namespace BrimetoAgFarmModel.ADAPT.Tests
             SampleFiles.DeleteFolder(card);
 
             Assert.Equal("CyviTor", reader.Context);
-            Assert.Equal(2, folderReader.Files.Count);
+            Assert.Equal(3, folderReader.Files.Count);
             Assert.All(folderReader.Files, o => Assert.Equal(new object[] { "North 40", "Home Farm", "Example Grower" }, new[] { o.Properties["Field"], o.Properties["Farm"], o.Properties["Client"] }));
             var planting = summary.Tasks.Single(o => o.Type == TaskType.Seeding);
             Assert.Equal("North 40", planting.Field.Name);
             Assert.Equal(20, planting.Sessions.Single().DataSets.Sum(o => o.Samples.Count));
             Assert.Equal(34000 / 4046.8564224, Average(planting, SensorType.SeedRate), 6);
             Assert.Equal(5 * 0.44704, Average(planting, SensorType.Speed), 6);
-            var harvest = summary.Tasks.Single(o => o != planting);
+            // The liquid map's 20 gal/ac, in l/m2.
+            var liquid = summary.Tasks.Single(o => o.Sessions.Single().DataSets.SelectMany(d => d.SensorUses).Any(u => u.Sensor.SensorType == SensorType.RootSensor));
+            Assert.Equal(20 * 3.785411784 / 4046.8564224, Average(liquid, SensorType.RootSensor), 6);
+            var harvest = summary.Tasks.Single(o => o != planting && o != liquid);
             Assert.Equal(18, Average(harvest, SensorType.GrainMoisture), 6);
         }
 
