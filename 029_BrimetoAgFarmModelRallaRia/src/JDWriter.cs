@@ -252,20 +252,17 @@ namespace Brimeto.Ag.FarmModel.RallaRia
             jdBoundary.GeometryType = global::RallaRia.EIC.Models.RCD.Enums.GeometryType.Polygon;
             jdBoundary.SignalType = JDHelper.CreateDefinedType(1028, 5131);
 
+            var layer = new DefPolygonShapeLayer(arcDeg, arcDeg);
+            layer.SourceProjection = new GeographicProjection();
+            jdBoundary.SpatialColumns = CreateSpatialColumns(layer);
+            jdBoundary.ShapeLayer = layer;
+
+            // Part IDs start at 0 for the first exterior ring. Each further ring, interior or
+            // exterior, gets the next ID, 1, 2, and so on.
+            int id = -1;
             //Create Boundary Extracts from all source boundaries
             foreach (var boundary in boundaryZENROMEX as IEnumerable<Polygon>)
             {
-                var layer = new DefPolygonShapeLayer(arcDeg, arcDeg);
-                layer.SourceProjection = new GeographicProjection();
-
-                // The columns and layer are replaced on every polygon, so for a multipolygon only
-                // the last polygon's shapes are kept on the boundary.
-                jdBoundary.SpatialColumns = CreateSpatialColumns(layer);
-                jdBoundary.ShapeLayer = layer;
-
-                // Part IDs start at 0 for the exterior ring. Each interior ring gets the next ID,
-                // 1, 2, and so on.
-                int id = 0;
                 //Create ShapeParts from each boundary polygon
                 foreach (var polygon in boundary as IEnumerable<Line>)
                 {
@@ -273,7 +270,7 @@ namespace Brimeto.Ag.FarmModel.RallaRia
                     //Export each polygon part's points
                     if (polygon == boundary.First())
                     {
-                        CreateExteriorPart(jdBoundary, id, polygon);
+                        CreateExteriorPart(jdBoundary, id += 1, polygon);
 
                     }
                     else

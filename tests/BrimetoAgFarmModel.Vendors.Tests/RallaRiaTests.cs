@@ -3,6 +3,7 @@ using System.Linq;
 using System.Xml.Linq;
 using Brimeto.Ag.FarmModel;
 using Brimeto.Ag.FarmModel.RallaRia;
+using Brimeto.Ag.FarmModel.Spatial;
 using Xunit;
 
 namespace BrimetoAgFarmModel.Vendors.Tests
@@ -49,6 +50,22 @@ namespace BrimetoAgFarmModel.Vendors.Tests
                 summary = Read(farm.Folder, null);
                 Assert.Equal("North", summary.Fields.Single().Name);
                 Assert.Empty(summary.Products);
+            }
+        }
+
+        [Fact]
+        public void EveryPolygonOfAMultiPartBoundaryIsReadBack()
+        {
+            using (var farm = new TestFarm())
+            {
+                farm.Field.Boundary.Add(new Polygon { TestFarm.Square(-92.99, 42.0, 0.002, 0.002) });
+                new JDWriter().WriteFiles(farm.Summary, farm.Folder);
+
+                var boundary = Read(farm.Folder, "FarmWorks").Fields.Single().Boundary;
+
+                // The first polygon keeps its hole; the second follows it.
+                Assert.Equal(new[] { 2, 1 }, boundary.Select(o => o.Count));
+                Assert.Equal(-92.99, boundary[1][0].Min(o => o.Longitude), 9);
             }
         }
 
