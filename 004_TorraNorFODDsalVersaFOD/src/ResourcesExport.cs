@@ -79,7 +79,7 @@ namespace TorraNor.FODDs.alVersaFOD
                 double cellX = cellMeters / (MetersPerDegree * Math.Cos((minY + maxY) / 2 * Math.PI / 180));
                 int numColumns = (int)Math.Ceiling((maxX - minX) / cellX), numRows = (int)Math.Ceiling((maxY - minY) / cellY);
 
-                AgLVSetupPrescriptionDataProductRate data = new AgLVSetupPrescriptionDataProductRate((ushort)numColumns, (ushort)numRows)
+                AgLVSetupPrescriptionDataProductRate data = new AgLVSetupPrescriptionDataProductRate((ushort)numRows, (ushort)numColumns)
                 {
                     DefaultTargetRateValue = (float)rx.DefaultRate
                 };
@@ -90,7 +90,7 @@ namespace TorraNor.FODDs.alVersaFOD
                     {
                         IfoRxZone zone = zones.FirstOrDefault(z => z.Shape.Contains(minX + (j + 0.5) * cellX, minY + (i + 0.5) * cellY));
                         if (zone != null)
-                            data.SetRasterGridValue(j, i, (float)zone.Rate, _errors);
+                            data.SetRasterGridValue(i, j, (float)zone.Rate, _errors);
                     }
                 }
 

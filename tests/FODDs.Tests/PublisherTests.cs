@@ -40,6 +40,9 @@ namespace FODDs.Tests
             Assert.Contains("10", cells);
             Assert.Contains("20", cells);
             Assert.Contains("-", cells);
+            // 30 m cells: 38 rows south to north, each of 28 cells west to east.
+            Assert.Equal(new[] { "38", "28" }, new[] { (string)rate.Attribute("Rows"), (string)rate.Attribute("Columns") });
+            Assert.Equal(28, rate.Elements("Row").First().Value.Split(' ').Length);
             // The Rx path keeps the grid size for the next session.
             Assert.Equal("30", Registry.CurrentUser.OpenSubKey(@"Software\VB And VBA Program Settings\FODM\TorraNorVersa\VersaExport").GetValue("GridSize"));
         }
