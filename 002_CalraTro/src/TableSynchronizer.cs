@@ -112,8 +112,10 @@ namespace CalraTro
                 var references = GetReferences();
                 foreach (var row in await _client.PostAsync(rows))
                 {
-                    foreach (var reference in references)
-                        db.Execute("update " + reference, key.GetValue(row), key.GetValue(rows.First(x => x.sys_row_id == row.sys_row_id)));
+                    var sentId = key?.GetValue(rows.First(x => x.sys_row_id == row.sys_row_id));
+                    if (!Equals(sentId, key?.GetValue(row)))
+                        foreach (var reference in references)
+                            db.Execute("update " + reference, key.GetValue(row), sentId);
                     db.Execute("delete from " + _table.Name + " where sys_row_id = ?", row.sys_row_id);
                     db.Insert(row);
                 }
