@@ -336,6 +336,11 @@ namespace Mitevex.Core.ViewModel
                 Moisture = o.fbt_Moisture;
                 Notes = o.fbt_notes;
                 Protein = o.fbt_Protein;
+                Weight = o.fbt_Weight;
+                Other = o.fbt_Other;
+                VecSrc = o.fbt_vec_src;
+                Usr = o.fbt_usr;
+                FromYear = o.fbt_FromYear;
                 Ticket = o.fbt_ticket_number;
                 Lot = o.fbt_lot_number;
                 Truck = o.fbt_truck;
