@@ -387,7 +387,9 @@ namespace CalraTro
                     {
                         client.DefaultRequestHeaders.UserAgent.Add(new ProductInfoHeaderValue(productSegment[0], productSegment[1]));
                         // The single-argument ProductInfoHeaderValue parses the string as a
-                        // comment, so info must be wrapped in parentheses or this throws.
+                        // comment, so info is wrapped in parentheses when it is not already.
+                        if (!(info.StartsWith("(") && info.EndsWith(")")))
+                            info = "(" + info + ")";
                         client.DefaultRequestHeaders.UserAgent.Add(new ProductInfoHeaderValue(info));
                     }
                 }
