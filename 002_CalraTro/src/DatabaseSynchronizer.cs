@@ -113,14 +113,11 @@ namespace CalraTro
 				// Synchronize client changes with the before deletes
 				foreach (var table in _tables)
 				{
-					// A transaction is opened for each table but committed only when that table
-					// reported work. An empty pass leaves it open, so the next BeginTransaction
-					// runs while it is still active.
+					// A transaction is opened for each table and committed when that table's
+					// pass ends, even when it reported no work.
 					db.BeginTransaction();
-					if (table.PreSynchronize(db, sysSyncPoints) > 0)
-					{
-						db.Commit();
-					}
+					table.PreSynchronize(db, sysSyncPoints);
+					db.Commit();
 				}
 
 				stopWatch.Restart();
@@ -129,10 +126,7 @@ namespace CalraTro
 				{
 					db.BeginTransaction();
 					var clientCount = await table.SynchronizeUploadAsync(db, sysSyncPoints);
-					if (clientCount.Count > 0)
-					{
-						db.Commit();
-					}
+					db.Commit();
 					if (syncInfo != null)
 					{
 						syncInfo.AddClientSyncCount(clientCount);
@@ -150,10 +144,7 @@ namespace CalraTro
 				{
 					db.BeginTransaction();
 					var clientCount = await table.SynchronizeUploadDeleteAsync(db, sysSyncPoints);
-					if (clientCount.Count > 0)
-					{
-						db.Commit();
-					}
+					db.Commit();
 					if (syncInfo != null)
 					{
 						syncInfo.AddClientSyncCount(clientCount);
@@ -173,10 +164,7 @@ namespace CalraTro
 					db.BeginTransaction();
 					var serverSyncDeletesByTable = serverSyncDeleteResult.Items.Where(x => x.table_name == table.GetTypeName).ToList();
 					var serverCount = table.CompleteSynchronizeDownloadDelete(db, sysSyncPoints, serverSyncDeletesByTable);
-					if (serverCount.Count > 0)
-					{
-						db.Commit();
-					}
+					db.Commit();
 					if (syncInfo != null)
 					{
 						syncInfo.AddServerSyncCount(serverCount);
