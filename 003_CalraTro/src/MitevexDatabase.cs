@@ -67,10 +67,18 @@ namespace CalraTro
         {
             SQLiteConnection conn = GetConnection();
             conn.BeginTransaction();
-            var val = _connection.Delete(obj);
-            conn.Execute("insert into SysDataEvent(evt_table, evt_type, evt_sys_row_id, evt_status) values (?, 'D', ?, 'N');", obj.GetType().Name, obj.sys_row_id);
-            conn.Commit();
-            return val;
+            try
+            {
+                var val = _connection.Delete(obj);
+                conn.Execute("insert into SysDataEvent(evt_table, evt_type, evt_sys_row_id, evt_status) values (?, 'D', ?, 'N');", obj.GetType().Name, obj.sys_row_id);
+                conn.Commit();
+                return val;
+            }
+            catch
+            {
+                conn.Rollback();
+                throw;
+            }
         }
         public int Execute(string query, params object[] args)
         {
@@ -124,10 +132,18 @@ namespace CalraTro
             }
             SQLiteConnection conn = GetConnection();
             conn.BeginTransaction();
-            var val = conn.Insert(obj);
-            conn.Execute("insert into SysDataEvent(evt_table, evt_type, evt_sys_row_id, evt_status) values (?, 'I', ?, 'N');", obj.GetType().Name, obj.sys_row_id);
-            conn.Commit();
-            return val;
+            try
+            {
+                var val = conn.Insert(obj);
+                conn.Execute("insert into SysDataEvent(evt_table, evt_type, evt_sys_row_id, evt_status) values (?, 'I', ?, 'N');", obj.GetType().Name, obj.sys_row_id);
+                conn.Commit();
+                return val;
+            }
+            catch
+            {
+                conn.Rollback();
+                throw;
+            }
         }
 
         public void OpenConnection()
@@ -158,10 +174,18 @@ namespace CalraTro
         {
             SQLiteConnection conn = GetConnection();
             conn.BeginTransaction();
-            var val = _connection.Update(obj);
-            conn.Execute("insert into SysDataEvent(evt_table, evt_type, evt_sys_row_id, evt_status) values (?, 'U', ?, 'N');", obj.GetType().Name, obj.sys_row_id);
-            conn.Commit();
-            return val;
+            try
+            {
+                var val = _connection.Update(obj);
+                conn.Execute("insert into SysDataEvent(evt_table, evt_type, evt_sys_row_id, evt_status) values (?, 'U', ?, 'N');", obj.GetType().Name, obj.sys_row_id);
+                conn.Commit();
+                return val;
+            }
+            catch
+            {
+                conn.Rollback();
+                throw;
+            }
         }
 
         public void Dispose()
