@@ -202,8 +202,8 @@ namespace TorraNor.FODDs.alVersaFOD
         }
 
         /// <summary>
-        /// Both short overloads route through PublishResources, so they publish with pmAll and
-        /// pfNone whatever mask was passed.
+        /// The one-argument overload routes through PublishResources, so it publishes with pmAll
+        /// and pfNone. The mask overload passes its mask on with pfNone.
         /// </summary>
         public bool Publish(IfoSummary3 oSummary)
         {
@@ -212,7 +212,7 @@ namespace TorraNor.FODDs.alVersaFOD
 
         public bool Publish(IfoSummary3 oSummary, FODM_PublishMasks eMask)
         {
-            return PublishResources(oSummary);
+            return Publish(oSummary, eMask, FODM_PublishFlags.pfNone);
         }
 
         /// <summary>
