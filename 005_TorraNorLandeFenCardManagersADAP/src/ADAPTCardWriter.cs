@@ -241,7 +241,7 @@ namespace TorraNor.LandeFen.CardManagers.ADAPT
                 {
                     // Only the seed products collected above become varieties, grouped by their
                     // crop key.
-                    var varietyRows = productRows.Where(item => item.CropKey == crop.Key).ToList();
+                    var varietyRows = productRows.Where(item => !item.IsCropKeyNull() && item.CropKey == crop.Key).ToList();
                     AddCrop(crop, varietyRows);
                 }
             }
@@ -275,9 +275,11 @@ namespace TorraNor.LandeFen.CardManagers.ADAPT
                 }
             }
 
-            // The crop row is imported without a duplicate check, so a crop key must reach this
-            // line only once per publish set.
-            this.PublishDataSet.Crop.ImportRow(crop);
+            // The crop row is imported only when its key is not already in the publish set.
+            if (this.PublishDataSet.Crop.FindByCropKey(crop.Key) == null)
+            {
+                this.PublishDataSet.Crop.ImportRow(crop);
+            }
         }
 
         private void AddDomains(mpnVRAWorkItem item = null)
@@ -320,8 +322,14 @@ namespace TorraNor.LandeFen.CardManagers.ADAPT
                 item.FieldName = fieldRow.Name;
 
                 ImportGrower(grower);
-                this.PublishDataSet.Farm.ImportRow(farm);
-                this.PublishDataSet.Field.ImportRow(fieldRow);
+                if (!this.PublishDataSet.Farm.Any(f => f.Key == farm.Key))
+                {
+                    this.PublishDataSet.Farm.ImportRow(farm);
+                }
+                if (this.PublishDataSet.Field.FindByFieldKey(fieldRow.Key) == null)
+                {
+                    this.PublishDataSet.Field.ImportRow(fieldRow);
+                }
                 // Crop-zone imports also bring in the crop year they reference.
                 if (cropZoneRow != null)
                 {
@@ -395,7 +403,10 @@ namespace TorraNor.LandeFen.CardManagers.ADAPT
                 PublishDataSet.BusinessCropYear.ImportRow(cropZone.BusinessCropYearRow);
             }
 
-            this.PublishDataSet.CropZone.ImportRow(cropZone);
+            if (PublishDataSet.CropZone.FindByCropZoneKey(cropZone.Key) == null)
+            {
+                this.PublishDataSet.CropZone.ImportRow(cropZone);
+            }
         }
 
         private void AddProducts(mpnDiagnostics diagnostics, mpnVRAPrescribedProducts rxProducts = null) // rxProducts are null if we need to write everything out
@@ -427,14 +438,13 @@ namespace TorraNor.LandeFen.CardManagers.ADAPT
             {
                 foreach (mpnProductDataSet.ProductsRow item in this.ProductDataSet.Products.Rows)
                 {
-                    // HasFlag with a combined value is true only when both flags are set, so
-                    // Variety alone or VarietyRx alone does not match this branch.
-                    if (Configuration.ExportResourceTypes.HasFlag(mpnVRAExportResourceTypes.Variety | mpnVRAExportResourceTypes.VarietyRx) &&
+                    // Either flag of a pair is enough to match its branch.
+                    if ((Configuration.ExportResourceTypes & (mpnVRAExportResourceTypes.Variety | mpnVRAExportResourceTypes.VarietyRx)) != 0 &&
                         item.ProductCategoriesRow.ProductType == (int)mpnProductType.Variety)
                     {
                         ImportProduct(item);
                     }
-                    else if (Configuration.ExportResourceTypes.HasFlag(mpnVRAExportResourceTypes.Product | mpnVRAExportResourceTypes.ProductRx) &&
+                    else if ((Configuration.ExportResourceTypes & (mpnVRAExportResourceTypes.Product | mpnVRAExportResourceTypes.ProductRx)) != 0 &&
                              item.ProductCategoriesRow.ProductType == (int)mpnProductType.Product)
                     {
                         ImportProduct(item);
@@ -499,9 +509,11 @@ namespace TorraNor.LandeFen.CardManagers.ADAPT
                         }
                     }
 
-                    // The role row is imported for every match, while its entity is imported only
-                    // once.
-                    PublishDataSet.EntityRoleActor.ImportRow(equipmentOperator);
+                    // The role row, like its entity, is imported only once.
+                    if (PublishDataSet.EntityRoleActor.Rows.Find(equipmentOperator.Table.PrimaryKey.Select(c => equipmentOperator[c]).ToArray()) == null)
+                    {
+                        PublishDataSet.EntityRoleActor.ImportRow(equipmentOperator);
+                    }
                 }
             }
         }
@@ -884,13 +896,17 @@ namespace TorraNor.LandeFen.CardManagers.ADAPT
             }
 
             // Need to get the task kind
-            if (rxProduct.Prescription.WorkItem.WorkOrder.TaskKey != null)
+            if (rxProduct.Prescription.WorkItem.WorkOrder != null && rxProduct.Prescription.WorkItem.WorkOrder.TaskKey != null)
             {
                 var adaptTask = ResourceDataSet.Task.FindByTaskKey((Guid)rxProduct.Prescription.WorkItem.WorkOrder.TaskKey);
 
                 // The task flags are tested in a fixed order and the first match wins. A task with
                 // both the Applying and Spraying flags maps to Planting.
-                if(adaptTask.TaskType_v.HasFlag(FieldOpsEnums.mpnFieldOpTaskTypes.Applying))
+                if (adaptTask == null)
+                {
+                    returnValue.OperationType = OperationTypeEnum.Unknown;
+                }
+                else if(adaptTask.TaskType_v.HasFlag(FieldOpsEnums.mpnFieldOpTaskTypes.Applying))
                 {
                     returnValue.OperationType = OperationTypeEnum.Planting;
                 }
