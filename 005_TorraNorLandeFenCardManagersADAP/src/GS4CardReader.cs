@@ -93,6 +93,7 @@ namespace TorraNor.LandeFen.CardManagers.ADAPT
                     // Throws if a selected card file has no entry from the scan above; this
                     // happens outside the try, so it ends the whole archive.
                     string folder = eachFileAndFoldersMap[cardFile.Key];
+                    ArchiveDataSet.ArchiveSetRow addedSet = null;
                     try
                     {
                         count++;
@@ -131,6 +132,7 @@ namespace TorraNor.LandeFen.CardManagers.ADAPT
                                     curArchiveSet.WriteContent(this.Key, filteredCardSelectedFileKeys, cropYear);
 
                                     archiveResult.ArchiveSets.Add(curArchiveSet);
+                                    addedSet = curArchiveSet;
                                 }
 
                                 // Copy the file or folder to the archive.
@@ -142,6 +144,7 @@ namespace TorraNor.LandeFen.CardManagers.ADAPT
                                 // Recorded before the size is summed, so a failure while sizing
                                 // still leaves the folder marked as done.
                                 processedFolders.Add(folder);
+                                addedSet = null;
                                 
                                 // Keep track of the total size of the files actually added.
                                 long storedBytes = 0;
@@ -161,6 +164,10 @@ namespace TorraNor.LandeFen.CardManagers.ADAPT
                         // Errors are only logged, so one bad file does not stop the rest being
                         // archived.
                         _logger.Error(ex.Message);
+                        if (addedSet != null)
+                        {
+                            archiveResult.ArchiveSets.Remove(addedSet);
+                        }
                     }
                 }
             }
