@@ -115,9 +115,8 @@ namespace TorraNor.LandeFen.CardManagers.ADAPT
         {
             if (FCDData.ContainsKey(representation))
             {
-                // This assumes the meter value is numeric; any other representation type makes the
-                // cast yield null and the dereference throw.
-                return (record.GetMeterValue(FCDData[representation]) as NumericRepresentationValue).Value.Value;
+                // A missing or non-numeric meter value makes the cast yield null, so null is returned.
+                return (record.GetMeterValue(FCDData[representation]) as NumericRepresentationValue)?.Value?.Value;
             }
             return null;
         }
