@@ -27,10 +27,10 @@ namespace TorraNor.LandeFen.CardManagers.Oxbo
 
             mpnCardProducts objProducts = new mpnCardProducts();
 
-            // Commodity quantities are kept in kilograms per cubic meter, and the grain flow
+            // Commodity quantities are kept in kilograms, and the grain flow
             // sensor below reads in these same units, so changing them here changes what the flow
             // values mean.
-            mpnUnits objUnits = mpnUOM.GetUOM(mpnUnits.Kilogram, mpnUnits.CubicMeter).Unit;
+            mpnUnits objUnits = mpnUnits.Kilogram;
             mpnCardProduct objProduct = objProducts.GetCardProduct(commodity, commodity, mpnProductType.Commodity, mpnProductForm.Bulk, objUnits, 1);
             mpnCardContainer objTank = mpnCardContainer.GetContainer(objMachine, objProduct, GrainTankRef, GrainTankRef);
 
