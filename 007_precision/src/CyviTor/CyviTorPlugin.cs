@@ -168,8 +168,8 @@ namespace CyviTor
                 dataModel = new CyviTor.MapHarvest2ADAPT() { includeSummary = includeSummary }.LoadAndMapDATFile(datFiles);
                 if (CyviTor.MapHarvest2ADAPT.errors != null && CyviTor.MapHarvest2ADAPT.errors.Count > 0)
                 {
-                    // Mapper errors are static and are copied into the validation list, not into
-                    // the list that Import fills.
+                    // Mapper errors are static and are copied into the current error list, which
+                    // during Import is the list that Import fills.
                     errors.AddRange(CyviTor.MapHarvest2ADAPT.errors);
                 }
             }
@@ -281,6 +281,7 @@ namespace CyviTor
         public IList<ApplicationDataModel> Import(string dataPath, Properties properties = null)
         {
             errorList = new List<IError>();
+            errors = errorList;
 
             bool includeSummary = true;
             string value;
