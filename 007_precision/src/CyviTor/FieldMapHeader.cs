@@ -101,14 +101,18 @@ namespace CyviTor
             sidedressMode = false;
 
             using (FileStream fin = fieldMapFile.OpenRead())
-            using (StreamReader sr = new StreamReader(fin))
+            using (StreamReader sr = new StreamReader(fin, new System.Text.UTF8Encoding(false)))
             {
                 string line;
-                while (!sr.EndOfStream && (line = sr.ReadLine()) != null)
+                int terminatorChars;
+                while (!sr.EndOfStream && (line = readHeaderLine(sr, out terminatorChars)) != null)
                 {
-                    // The added 1 counts the line terminator as a single byte, so the offset holds
-                    // only for "\n" endings; "\r\n" headers would shift every binary record.
-                    seekToGPS += sr.CurrentEncoding.GetByteCount(line) + 1;
+                    // Counts any byte order mark once, then each line with its actual terminator.
+                    if (seekToGPS == 0)
+                    {
+                        seekToGPS = sr.CurrentEncoding.GetPreamble().Length;
+                    }
+                    seekToGPS += sr.CurrentEncoding.GetByteCount(line) + terminatorChars * sr.CurrentEncoding.GetByteCount("\n");
                     if (line == "[Data]")
                     {
                         break;
@@ -211,7 +215,7 @@ namespace CyviTor
             string config_down_force_sensor_gain = null;
             if (TryGetValue("down_force_sensor_gain", out config_down_force_sensor_gain))
             {
-                dblAry = Array.ConvertAll(config_down_force_sensor_gain.Split(new char[] { ',' }), Double.Parse);
+                dblAry = Array.ConvertAll(config_down_force_sensor_gain.Split(new char[] { ',' }), x => Double.Parse(x, System.Globalization.CultureInfo.InvariantCulture));
                 // Copies at most as many values as the calibration array holds; extra values are
                 // ignored and missing ones keep their defaults.
                 Array.Copy(dblAry, PlanterSetup.DownforceCalValues, Math.Min(dblAry.Length, PlanterSetup.DownforceCalValues.Length));
@@ -234,7 +238,7 @@ namespace CyviTor
                 {
                     value = value.Substring(value.IndexOf(':') + 1);
                 }
-                dblAry = Array.ConvertAll(value.Split(new char[] { ',' }), Double.Parse);
+                dblAry = Array.ConvertAll(value.Split(new char[] { ',' }), x => Double.Parse(x, System.Globalization.CultureInfo.InvariantCulture));
                 PlanterSetup.RowYOffsets = new List<double>();
                 // The -999 placeholder makes the list 1-based, so RowYOffsets[1] is row 1.
                 PlanterSetup.RowYOffsets.Add(-999.0);
@@ -368,6 +372,8 @@ namespace CyviTor
             else if (SeedVarieties.Count == 1)
             {
                 SeedVarieties[0].RowsText = "All";
+                PlanterSetup.ResetRemainingRows();
+                SeedVarieties[0].Rows = PlanterSetup.GetRowsByText(SeedVarieties[0].RowsText);
             }
             else
             {
@@ -398,7 +404,34 @@ namespace CyviTor
 
         private double getDouble(string key)
         {
-            return Double.Parse(config[key]);
+            return Double.Parse(config[key], System.Globalization.CultureInfo.InvariantCulture);
+        }
+
+        private static string readHeaderLine(StreamReader sr, out int terminatorChars)
+        {
+            var sb = new System.Text.StringBuilder();
+            terminatorChars = 0;
+            int c;
+            while ((c = sr.Read()) != -1)
+            {
+                if (c == '\n')
+                {
+                    terminatorChars = 1;
+                    break;
+                }
+                if (c == '\r')
+                {
+                    terminatorChars = 1;
+                    if (sr.Peek() == '\n')
+                    {
+                        sr.Read();
+                        terminatorChars = 2;
+                    }
+                    break;
+                }
+                sb.Append((char)c);
+            }
+            return sb.ToString();
         }
 
         /// <summary>
@@ -425,7 +458,7 @@ namespace CyviTor
             {
                 // On a parse failure TryParse leaves result at 0, so fields filled this way
                 // default to 0.
-                return Double.TryParse(value, out result);
+                return Double.TryParse(value, System.Globalization.NumberStyles.Float | System.Globalization.NumberStyles.AllowThousands, System.Globalization.CultureInfo.InvariantCulture, out result);
             }
             else
             {
