@@ -236,10 +236,12 @@ namespace CyviTor
                                 // Replaces the point with the midpoint of the max/min bounds,
                                 // unless the coordinate read was zero.
                                 latitude = maxLatitude + (minLatitude - maxLatitude)/2;
+                                gpsBuilder.SetLatitude(latitude);
                             }
                             if (longitude != 0)
                             {
                                 longitude = maxLongitude + (minLongitude - maxLongitude)/2;
+                                gpsBuilder.SetLongitude(longitude);
                             }
                             tempBytes = _binary.ReadBytes(5);
 
