@@ -205,6 +205,7 @@ internal class FieldMapSpatialRecordEnumerator : IEnumerator<SpatialRecord>
     double doubles = 0.0;
     // Skips and doubles become the mean over all rows, and the implement singulation is worked out
     // from that mean. Two rows at 2 and 4 percent skips give 3.
+    if (currentFileRecord.RowCalcs != null)
     foreach (RowCalc rowCalc in currentFileRecord.RowCalcs)
     {
       skips += rowCalc.Skips / (double)currentFileRecord.RowCalcs.Count;
@@ -232,11 +233,11 @@ internal class FieldMapSpatialRecordEnumerator : IEnumerator<SpatialRecord>
         protobuf.SmartFirmerData.Types.RowFirmerDataDetails firmerData = null;
         if (currentFileRecord.firmer_data_list != null && currentFileRecord.firmer_data_list.Count > 0)
         {
-          // A single firmer block with one entry per active row is indexed by row position
+          // A single firmer block with one entry per active row is indexed by active-row position
           // directly. Otherwise the first block whose entry lists this row as a source is used.
           if (currentFileRecord.firmer_data_list.Count == 1 && currentFileRecord.firmer_data_list[0].DataRowCount == fieldMapHeader.PlanterSetup.ActiveRows.Count())
           {
-            firmerData = currentFileRecord.firmer_data_list[0].DataRowList[num2];
+            firmerData = currentFileRecord.firmer_data_list[0].DataRowList[fieldMapHeader.PlanterSetup.ActiveRows.ToList().IndexOf(rowId)];
           }
           else
           {
