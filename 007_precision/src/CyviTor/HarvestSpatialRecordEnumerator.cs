@@ -51,7 +51,7 @@ namespace CyviTor
         /// </summary>
         private void setIsFiveHz()
         {
-            files.MoveNext();
+            if (!files.MoveNext()) { return; }
             var precDat = MapHarvest2ADAPT.loadDATFile(files.Current);
             if (precDat != null && precDat.DataCount > 0)
             {
