@@ -233,7 +233,7 @@ namespace CyviTor
                     product = this.getLiquidMixture(liquidData.LiquidConfig.LiquidMixturesList[mixtureIndex], liquidData.LiquidConfig, fieldMapProduct);
                     // A mixture with no components is reclassified as fertilizer and takes the
                     // operation's description.
-                    if (product.ProductComponents.Count == 0)
+                    if (product.ProductType == ProductTypeEnum.Mix && product.ProductComponents.Count == 0)
                     {
                         product.ProductType = ProductTypeEnum.Fertilizer;
                         product.Category = CategoryEnum.Fertilizer;
