@@ -39,11 +39,11 @@ namespace CyviTor
                 // The files are sorted by name before deduplication, so the first name in a group
                 // is kept when copies collide, and the first file supplies the header and work
                 // item description.
-                var uniqueFiles = getUniqueFiles(from f in differentPlanters
-                                                 orderby f.Name ascending
-                                                 select f);
                 try
                 {
+                    var uniqueFiles = getUniqueFiles(from f in differentPlanters
+                                                     orderby f.Name ascending
+                                                     select f);
                     bool hasHiddenLiquidMapData;
                     var data = getLoggedData(uniqueFiles, out hasHiddenLiquidMapData);
                     if (data != null)
@@ -136,7 +136,16 @@ namespace CyviTor
             
             foreach (var file in files)
             {               
-                var key = describePlanterConfiguration(file);
+                string key;
+                try
+                {
+                    key = describePlanterConfiguration(file);
+                }
+                catch (Exception e)
+                {
+                    errors.Add(new CyviTorError(e));
+                    continue;
+                }
                 if (!filesByPlantingConfiguration.ContainsKey(key))
                 {
                     filesByPlantingConfiguration[key] = new List<FileInfo>();
@@ -459,7 +468,7 @@ namespace CyviTor
         List<Product> mapSeedVarieties(List<SeedVariety> seedVarieties)
         {
             var products = new List<Product>();
-            foreach (var seedVariety in seedVarieties)
+            foreach (var seedVariety in seedVarieties ?? new List<SeedVariety>())
             {
                 var product = mapSeedVariety(seedVariety);
                 seedVariety.AdaptID = product.Id.ReferenceId;
@@ -604,7 +613,7 @@ namespace CyviTor
                     {
                         sectionIds.AddRange(allActiveRows);
                     }
-                    else
+                    else if (planterSetup.ActiveRows != null)
                     {
                         sectionIds.AddRange(planterSetup.ActiveRows);
                     }
@@ -670,9 +679,9 @@ namespace CyviTor
 
             // Target rate meters appear when the first record shows VR drives or commanded
             // population. For example, a display major version of 2022 or later always adds them.
-            var addVrMeters = fmr.sld.VrDriveCount > 0 
-                              || fmr.sld.VrSerialDriveCount > 0 
-                              || fmr.sld.ControlStatus.CommandedPopulationD10Count > 0;
+            var addVrMeters = fmr.sld?.VrDriveCount > 0 
+                              || fmr.sld?.VrSerialDriveCount > 0 
+                              || fmr.sld?.ControlStatus.CommandedPopulationD10Count > 0;
 
             if (fieldMapConfig.displaySoftwareVersion?.Major >= 2022)
             {
@@ -735,9 +744,9 @@ namespace CyviTor
                 returnValues.Add(RepresentationMapper.getNumericWorkingData(RepresentationInstanceList.vrProductIndex, "unknown"));
             }
 
-            var addVrMeters = fmr.sld.VrDriveCount > 0 
-                              || fmr.sld.VrSerialDriveCount > 0 
-                              || fmr.sld.ControlStatus.CommandedPopulationD10Count > 0;
+            var addVrMeters = fmr.sld?.VrDriveCount > 0 
+                              || fmr.sld?.VrSerialDriveCount > 0 
+                              || fmr.sld?.ControlStatus.CommandedPopulationD10Count > 0;
 
             if (fieldMapConfig.displaySoftwareVersion?.Major >= 2022)
             {
