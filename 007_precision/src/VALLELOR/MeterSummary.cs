@@ -154,9 +154,9 @@ namespace VALLELOR {
 		}
 		public NumericRepresentationValue TotalSeeds {
 			get {
-				// Needs a planting row with a seed rate meter to have set exampleRowMeter. Units
+				// Null unless a planting row with a seed rate meter has set exampleRowMeter. Units
 				// other than mass or seed give null.
-				switch (exampleRowMeter.UnitOfMeasure.Dimension) {
+				switch (exampleRowMeter?.UnitOfMeasure.Dimension) {
 				case UnitOfMeasureDimensionEnum.Mass:
 					return UnitSystemMapper.getNumericRepresentationValue("vrTotalSeedQuantityAppliedMass", "lb", totalAmount);
 				case UnitOfMeasureDimensionEnum.Seed:
@@ -167,8 +167,8 @@ namespace VALLELOR {
 		}
 		public NumericRepresentationValue TotalAppliedAmount {
 			get {
-				// Needs an application rate meter. Units other than mass or volume give null.
-				switch (appRateMeter.UnitOfMeasure.Dimension) {
+				// Null without an application rate meter. Units other than mass or volume give null.
+				switch (appRateMeter?.UnitOfMeasure.Dimension) {
 				case UnitOfMeasureDimensionEnum.Mass:
 					return UnitSystemMapper.getNumericRepresentationValue("vrTotalQuantityAppliedMass", "lb", totalAmount);
 				case UnitOfMeasureDimensionEnum.Volume:
