@@ -26,7 +26,7 @@ namespace VALLELOR.Shp
         public static ShpPoint projectToMercator(ShpPoint pointIn)
         {
             //We're already in Mercator
-            if (pointIn.lat > 90 || pointIn.lon > 180)
+            if (Math.Abs(pointIn.lat) > 90 || Math.Abs(pointIn.lon) > 180)
             {
                 return pointIn;
             }
