@@ -117,7 +117,7 @@ namespace VALLELOR.Shp
 
         public string ToWkt()
         {
-            return "BOX(" + max_pt + "," + min_pt + ")";
+            return "BOX(" + min_pt + "," + max_pt + ")";
         }
 
         public void extend(ShpPoint pt)
