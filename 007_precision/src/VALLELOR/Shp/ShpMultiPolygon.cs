@@ -23,15 +23,14 @@ namespace VALLELOR.Shp
         /// <returns></returns>
         public ShpExtents getExtents()
         {
-            // The extents are cached. Polygons added after the first call are not reflected, and
-            // the cached object is shared with the first polygon's extents and is changed by
-            // extend.
+            // The extents are cached. Polygons added after the first call are not reflected.
             if (extents != null) return extents;
             foreach (ShpPolygon poly in this)
             {
                 if (extents == null)
                 {
-                    extents = poly.getExtents();
+                    extents = new ShpExtents();
+                    extents.extend(poly.getExtents());
                 }
                 else
                 {
@@ -59,9 +58,9 @@ namespace VALLELOR.Shp
         /// <param name="force">If forced, recalculate the area.</param>
         public double calcArea(bool force = false)
         {
-            // A cached nonzero area is returned even when force is true. Force is passed only to
-            // the polygons, and then only when the cache is zero.
-            if (area != 0.0) return area;
+            // A cached nonzero area is returned unless force is true. Force is also passed to
+            // the polygons.
+            if (!force && area != 0.0) return area;
             area = 0.0;
             foreach (ShpPolygon poly in this)
             {
