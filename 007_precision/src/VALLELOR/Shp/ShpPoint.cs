@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
+using System.Globalization;
 
 namespace VALLELOR.Shp
 {
@@ -133,7 +134,7 @@ namespace VALLELOR.Shp
         /// <returns>Good looking Point string.</returns>
         public override string ToString()
         {
-            return string.Format("{0} {1}", this.x, this.y);
+            return string.Format(CultureInfo.InvariantCulture, "{0} {1}", this.x, this.y);
         }
 
         public string ToWkt()
