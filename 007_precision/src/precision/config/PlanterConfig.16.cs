@@ -367,7 +367,7 @@ namespace precision.config {
           public Builder ClearStartSeedingOffset() {
             PrepareBuilder();
             result.hasStartSeedingOffset = false;
-            result.startSeedingOffset_ = global::precision.config.PlanterConfig.DownForceFieldNumber;
+            result.startSeedingOffset_ = DefaultInstance.startSeedingOffset_;
             return this;
           }
           
@@ -387,7 +387,7 @@ namespace precision.config {
           public Builder ClearStopSeedingOffset() {
             PrepareBuilder();
             result.hasStopSeedingOffset = false;
-            result.stopSeedingOffset_ = global::precision.config.PlanterConfig.DownForceFieldNumber;
+            result.stopSeedingOffset_ = DefaultInstance.stopSeedingOffset_;
             return this;
           }
           
