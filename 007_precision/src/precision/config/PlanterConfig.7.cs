@@ -23,7 +23,7 @@ namespace precision.config {
       /// Each tag sits at the same index as its name in _variableRateFieldNames. For example,
       /// row_section maps to 26: field 3 shifted left by three, plus wire type 2 for a packed list.
       /// </summary>
-      private static readonly uint[] _variableRateFieldTags = new uint[] { 73, 81, 136, 88, 104, 112, 96, 128, 121, 10, 18, 93, 26, 49, 40, 32, 146, 154, 56, 168, 160 };
+      private static readonly uint[] _variableRateFieldTags = new uint[] { 73, 81, 136, 88, 104, 112, 96, 128, 121, 10, 18, 69, 26, 49, 40, 32, 146, 154, 56, 168, 160 };
       private VariableRate() { }
 
       #region Fields
