@@ -75,7 +75,7 @@ namespace RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.Import.L
             // one list until MapWorkingData next replaces either one.
             yieldWetMassWorkingData.WorkingElements = workingEleCollection;
 
-            foreach (var we in workingEleCollection.Where(we => we.WorkingData.Contains(flowBasedWorkingData)))
+            foreach (var we in workingEleCollection.Where(we => we.WorkingData.Contains(flowBasedWorkingData) && !we.WorkingData.Contains(yieldWetMassWorkingData)))
             {
                 // WorkingData is replaced with a new sequence rather than added to, so any earlier
                 // reference to the old sequence keeps its previous contents.
