@@ -121,9 +121,9 @@ namespace TorraNor.LandeFen.CardManagers.WelveliaADAPT
                         if (processedFolders.Contains(key))
                             continue;
 
-                        // When onlyNewData is set, this skip only happens if the archive has no
-                        // file with this name.
-                        if (onlyNewData && !archive.HasFile(CardManager.Key, filename))
+                        // When onlyNewData is set, this skip only happens if the archive already
+                        // has a file with this name.
+                        if (onlyNewData && archive.HasFile(CardManager.Key, filename))
                             continue;
                         // By this point, processedFolders never contains key, so a new archive set
                         // is created for every log folder that is not skipped.
