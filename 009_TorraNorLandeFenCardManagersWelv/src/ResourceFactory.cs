@@ -237,7 +237,7 @@ namespace TorraNor.LandeFen.CardManagers.WelveliaADAPT
                         if (sectionConfig.SectionWidth != null)
                         {
                             section.Width = mpnUOMConverter.ConvertUnits(sectionConfig.SectionWidth.Value.Value,
-                                sectionConfig.SectionWidth.UserProvidedUnitOfMeasure.Code, OffsetUnit);
+                                sectionConfig.SectionWidth.Value.UnitOfMeasure.Code, OffsetUnit);
                         }
                     }
 
