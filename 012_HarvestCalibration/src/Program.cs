@@ -128,9 +128,9 @@ namespace HarvestCalibration
             List<SampleFlowIndex> result = new List<SampleFlowIndex>();
             SampleFlowIndex last = null;
             double lastFlow = 0;
-            // Walks every force from 0 to 65534. The loop bound stops before ushort.MaxValue, so
-            // the counter never wraps back to 0.
-            for (ushort i = 0; i < ushort.MaxValue; i++)
+            // Walks every force from 0 to 65534. The step stops at ushort.MaxValue, so the counter
+            // never wraps back to 0.
+            for (ushort i = 0; i < ushort.MaxValue; i = (ushort)Math.Min(i + 1, ushort.MaxValue))
             {
                 double flow = m_AgLCalibrationWrapper.CalculateSampleForage((ushort)i, moisture, crop_id);
                 double increment = flow - lastFlow;
@@ -164,9 +164,9 @@ namespace HarvestCalibration
             List<SampleFlowIndex> result = new List<SampleFlowIndex>();
             SampleFlowIndex last = null;
             double lastFlow = 0;
-            // The bound stays below ushort.MaxValue, so i++ cannot wrap to 0 and the loop ends.
+            // The step stops at ushort.MaxValue, so the counter cannot wrap to 0 and the loop ends.
             // The inner i++ can reach 65535 only as the last step.
-            for (ushort i = 0; i < ushort.MaxValue; i++)
+            for (ushort i = 0; i < ushort.MaxValue; i = (ushort)Math.Min(i + 1, ushort.MaxValue))
             {
                 double flow = m_AgLCalibrationWrapper.CalculateSampleFlow((ushort)i, moisture);
                 double increment = flow - lastFlow;
@@ -200,7 +200,7 @@ namespace HarvestCalibration
             double lastFlow = 0;
             // Same segmentation as the grain walk, with a single curve because cane has no
             // moisture blend.
-            for (ushort i = 0; i < ushort.MaxValue; i++)
+            for (ushort i = 0; i < ushort.MaxValue; i = (ushort)Math.Min(i + 1, ushort.MaxValue))
             {
                 double flow = m_AgLCalibrationWrapper.CalculateSampleCane((ushort)i);
                 double increment = flow - lastFlow;
