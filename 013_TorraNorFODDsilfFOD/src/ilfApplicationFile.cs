@@ -268,7 +268,7 @@ namespace TorraNor.FODDs.ilfFOD
 
                                     // Progress is reported only on every 1000th record, so the
                                     // callback can cancel at most that often; a false return stops
-                                    // this channel set's loop and is returned to the caller.
+                                    // the whole read and is returned to the caller.
                                     // Example: record 3000 of 12000 GPS packets reports 25.
                                     if (((record % 1000) == 0))
                                     {
@@ -277,7 +277,7 @@ namespace TorraNor.FODDs.ilfFOD
                                         // NumGPSPackets, so a file with zero packets that reaches
                                         // here throws, and the outer catch swallows that.
                                         retVal = fcb.Progress((int)(record * 100) / theFile.NumGPSPackets);
-                                        if (!retVal) break;
+                                        if (!retVal) return retVal;
                                     }
                                     int components = 0;
 
