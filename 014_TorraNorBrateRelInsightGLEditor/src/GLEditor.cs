@@ -325,8 +325,14 @@ namespace TorraNor.BrateRel.InsightGLEditor
 
 		private void mpnCardFolder_TextChanged(object sender, mpnTextChangedEventArgs e)
 		{
-			// Each text change reloads from the new folder and replaces the current set. The
-			// previous set's IsDirty is not checked here.
+			// Each text change reloads from the new folder and replaces the current set. Unsaved
+			// edits in the previous set are offered for saving first.
+			if (_patterns != null && _patterns.IsDirty)
+			{
+				if (MessageBox.Show("Do you want to save the changes that you have made?", "Save Results", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes
+					&& !_patterns.Update())
+					MessageBox.Show("One or more of the edited patterns could not be saved to the card.", "Update Failed", MessageBoxButtons.OK);
+			}
 			_patterns = new Patterns(mpnCardFolder.Text);
 			grdPatterns.DataSource = _patterns;
 			grdPatterns.RefreshDataSource();
