@@ -48,7 +48,7 @@ namespace RallaRia.CommonDataFramework.AdaptMapper.Import.Mappers
                 {
                     // Only driven headlands are checked, by comparing shape Id values. When
                     // boundaryAttributes is null, nothing is dropped.
-                    if (boundaryAttributes.Any(x => x.Shape.Id == headland.SpatialData.Id))
+                    if (boundaryAttributes.Any(x => x.Shape != null && x.Shape.Id == headland.SpatialData.Id))
                     {
                         removedHeadlands.Add(headland);
                     }
