@@ -29,14 +29,14 @@ namespace RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.CardMode
     /// reads as null, not 5 or 121.
     /// </summary>
     private uint? _major_version;
-    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"major_version", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"major_version", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public uint? major_version {
       get { return _major_version; }
       set { _major_version = value; }
     }
 
     private uint? _minor_version;
-    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"minor_version", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"minor_version", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public uint? minor_version {
       get { return _minor_version; }
       set { _minor_version = value; }
