@@ -11,7 +11,7 @@ namespace RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.CardMode
     /// The default is 5, so a message with no major version reads as major 5, not null.
     /// </summary>
     private uint? _proto_major_version = (uint?)5U;
-    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"proto_major_version", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"proto_major_version", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public uint? proto_major_version {
       get { return _proto_major_version; }
       set { _proto_major_version = value; }
@@ -22,10 +22,10 @@ namespace RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.CardMode
     /// </summary>
     private uint? _proto_minor_version = (uint?)121U;
     /// <summary>
-    /// These are unsigned values with ZigZag encoding. Readers and writers must agree on this
+    /// These are unsigned values with plain varint encoding. Readers and writers must agree on this
     /// DataFormat, or they will read different numbers.
     /// </summary>
-    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"proto_minor_version", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"proto_minor_version", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public uint? proto_minor_version {
       get { return _proto_minor_version; }
       set { _proto_minor_version = value; }
