@@ -134,12 +134,12 @@ namespace RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.Import.L
         }
 
         /// <summary>
-        /// Speed is logged in m/s times 1000, so 2500 becomes 2.5; the result is labelled with a
-        /// km/h unit.
+        /// Speed is logged in m/s times 1000, so 2500 becomes 2.5 m/s; the result is converted to
+        /// km/h and labelled with a km/h unit.
         /// </summary>
         private VariableNumber CreateSpeed(double? speedMPerSecScale1E3)
         {
-            return VariableNumberConverter.Convert(speedMPerSecScale1E3 * Reverse1E3, RepresentationInstanceList.vrVehicleSpeed, KnownUnitOfMeasures.KilometerPerHourUom);
+            return VariableNumberConverter.Convert(speedMPerSecScale1E3 * Reverse1E3 * 3.6, RepresentationInstanceList.vrVehicleSpeed, KnownUnitOfMeasures.KilometerPerHourUom);
         }
 
         /// <summary>
