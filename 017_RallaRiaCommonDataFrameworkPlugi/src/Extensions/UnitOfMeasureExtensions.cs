@@ -24,8 +24,10 @@ namespace RallaRia.CommonDataFramework.Plugins.RCDMapper.Extensions
 
             if (compositeUom != null && convertToCompositeUom != null)
             {
-                // Components are paired by index over the source's count, so the target needs at
-                // least as many components as the source.
+                // Components are paired by index over the source's count, so the target needs
+                // exactly as many components as the source.
+                if (compositeUom.Components.Count != convertToCompositeUom.Components.Count)
+                    return false;
                 for (int i = 0; i < compositeUom.Components.Count; i++)
                 {
                     if (!compositeUom.Components[i].Unit.CanConvert(convertToCompositeUom.Components[i].Unit))
