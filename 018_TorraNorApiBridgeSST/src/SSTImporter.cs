@@ -47,10 +47,10 @@ namespace TorraNor.ApiBridge.SST
         {
             if (File.Exists(_sstFilename))
             {
-                _logger.Info(string.Format($"SST Import: Starting import of file {_sstFilename}."));
+                _logger.Info($"SST Import: Starting import of file {_sstFilename}.");
                 var tempDirectory = Path.Combine(mpnTempPath.TorraNorTempPath, Path.GetFileNameWithoutExtension(_sstFilename));
 
-                _logger.Debug(string.Format($"SST Import: Extracting file {_sstFilename} into temporary folder {tempDirectory}."));
+                _logger.Debug($"SST Import: Extracting file {_sstFilename} into temporary folder {tempDirectory}.");
                 try
                 {
                     mpnZip.ExtractArchive(_sstFilename, tempDirectory);
@@ -58,7 +58,7 @@ namespace TorraNor.ApiBridge.SST
                     var dataBasePathName = Path.Combine(tempDirectory, ImportDatabaseName);
                     if (File.Exists(dataBasePathName))
                     {
-                        _logger.Debug(string.Format($"SST Import: Processing database for file {_sstFilename}."));
+                        _logger.Debug($"SST Import: Processing database for file {_sstFilename}.");
                         string strOleDB = "Microsoft.ACE.OLEDB.12.0";
                         using (var connection = new OleDbConnection($"Provider={strOleDB};Data Source={dataBasePathName};Mode=Share Exclusive"))
                         {
@@ -84,7 +84,7 @@ namespace TorraNor.ApiBridge.SST
                         _diagnostics.Add(mpnDiagnosticType.Error, $"SST database file does not exist: {dataBasePathName}", _sstFilename, "ImportGrower");
                     }
 
-                    _logger.Info(string.Format($"SST Import: Processing complete for file {_sstFilename}. Removing temporary folder."));
+                    _logger.Info($"SST Import: Processing complete for file {_sstFilename}. Removing temporary folder.");
                 }
                 finally
                 {
