@@ -147,9 +147,9 @@ namespace TorraNor.Core.UOM
             // Energy units.
 			Create(mpnUnits.CustomEnergy, "energy", "energy", "energy", 1, mpnUnits.kwh);
             Create(mpnUnits.kwh, "kilowatt-hr", "kwh", "kilowatt-hours", 1, mpnUnits.kwh);
-            // Factor 746 is relative to kwh, so one hph converts to 746 kwh under the
+            // Factor 0.746 is relative to kwh, so one hph converts to 0.746 kwh under the
             // value-times-factor rule.
-            Create(mpnUnits.hph, "horsepower-hr", "hph", "horsepower-hours", 746, mpnUnits.kwh);
+            Create(mpnUnits.hph, "horsepower-hr", "hph", "horsepower-hours", 0.746, mpnUnits.kwh);
 			
             // Temperature units.
 			Create(mpnUnits.CustomTemperature, "temperature", "temp", "temperature", 1, mpnUnits.celsius);
