@@ -96,9 +96,9 @@ namespace TorraNor.Core.UOM
 				if (conversionRate.Source == numerator)
 				{
 					// Factor applied to the table rate. For m = 80000 and a table entry seed->x of
-					// r, the entry added is x->bag with m*r.
-					AddTemporaryRelationship(conversionRate.Result, denominator, multiplier * conversionRate.ConversionFactor);
-                    AddTemporaryRelationship(denominator, conversionRate.Result, (1.0F / multiplier) * conversionRate.ConversionFactor);
+					// r, the entry added is x->bag with 1/(m*r).
+					AddTemporaryRelationship(conversionRate.Result, denominator, 1.0F / (multiplier * conversionRate.ConversionFactor));
+                    AddTemporaryRelationship(denominator, conversionRate.Result, multiplier * conversionRate.ConversionFactor);
 				}
 
 				if (conversionRate.Source == denominator)
