@@ -48,8 +48,11 @@ namespace TorraNor.GIS.WKT
             _extent = new mpnWKTExtent();
             // Read Number of Rings
             uint nRings = reader.ReadUInt32();
-            _exteriorRing = new mpnWKTRing(reader);
-            _extent.Union(_exteriorRing.Extent);
+            if (nRings > 0)
+            {
+                _exteriorRing = new mpnWKTRing(reader);
+                _extent.Union(_exteriorRing.Extent);
+            }
             // Denormalize Ring Info
             for (int i = 1; i < nRings; i++)
             {
@@ -90,7 +93,7 @@ namespace TorraNor.GIS.WKT
             Boolean retVal = false;
             // A point counts only if it is inside the exterior and inside none of the holes. The
             // first hole that contains it settles the result.
-            if (_exteriorRing.IncludesPoint(x, y))
+            if (_exteriorRing != null && _exteriorRing.IncludesPoint(x, y))
             {
                 retVal = true;
                 foreach (var iRing in _interiorRings)
