@@ -191,6 +191,8 @@ namespace TorraNor.GIS.WKT
             catch (Exception ex)
             {
                 Debug.WriteLine(ex.Message);
+                _xVertices = listX.ToArray();
+                _yVertices = listY.ToArray();
             }
         }
 
