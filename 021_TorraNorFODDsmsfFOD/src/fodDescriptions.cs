@@ -85,7 +85,7 @@ namespace TorraNor.FODDs.msfFOD
 
         #region IfoFODDDescriptions2 Members
 
-        private string _progID = "msf.fodDescriptions";
+        private string _progID = "msfFOD.fodDescriptions";
         public string ProgID
         {
             get { return _progID; }
