@@ -50,13 +50,13 @@ namespace TorraNor.LandeFen.CardManagers._2020
             // otherwise directly under the machine.
             var component = mpnCardComponent.GetComponent(parentComponent ?? (mpnFieldOpResource)machine, componentName, sectionKey);
             component.LateralOffset = lateralOffset;
-            if (section.ParentSection == null)
+            if (section != null && section.ParentSection == null)
             {
                 // Inline offsets are negated; a child's offset is measured from its parent, so
                 // absolute 5.0 under a parent at 2.0 gives -3.0.
                 component.InlineOffset = -section.InlineOffsetAbsolute;
             }
-            else
+            else if (section != null)
             {
                 component.InlineOffset = -section.InlineOffsetAbsolute + section.ParentSection.InlineOffsetAbsolute;
             }
@@ -67,7 +67,7 @@ namespace TorraNor.LandeFen.CardManagers._2020
             {
                 component.Width = implement.Width;
             }
-            else
+            else if (section != null)
             {
                 component.Width = section.Width;
             }
@@ -97,7 +97,7 @@ namespace TorraNor.LandeFen.CardManagers._2020
 
             // At depth 1 the product comes from the first spatial record's product index value,
             // and that product's container is stored on the section for its child sections to use.
-            if (section.Depth == 1)
+            if (section != null && section.Depth == 1)
             {
                 if (section.HasProductIndex == true)
                 {
