@@ -29,7 +29,7 @@ namespace TorraNor.LandeFen.CardManagers._2020.Writer
 
             foreach (Field field in this)
                 sw.WriteLine(field.Name + "\t" +
-                             "\t" +
+                             field.FieldNumber.ToString() + "\t" +
                              field.ClientName + "\t" + 
                              field.FarmName + "\t" + 
                              field.Acres.ToString("F6") + "\t" + 
