@@ -113,9 +113,9 @@ namespace TorraNor.LandeFen.CardManagers.DAT
                             implADAPTSection = section;
 
                             section.ParentSection = machineADAPTSection;
-                            // Assumes a machine configuration was met at an earlier depth; an
-                            // implement configuration seen before one leaves the parent null here.
-                            machineADAPTSection.ChildSections.Add(section);
+                            // An implement configuration seen before any machine configuration
+                            // is left without a parent.
+                            machineADAPTSection?.ChildSections.Add(section);
                         }
                         else if (section.DeviceElementConfiguration is SectionConfiguration secConfig)
                         {
