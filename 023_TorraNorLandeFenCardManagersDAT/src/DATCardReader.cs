@@ -506,12 +506,12 @@ namespace TorraNor.LandeFen.CardManagers.DAT
                 if (FODDataReaderTask.CreateTask(this, res.OperationalRegion, period, lastField, lastGrower, TaskIsHarvest(f.Task), f) != null)
                 {
                     res.OperationalRegion.ProgressFile = f.FullPath;
+                    yield return res;
                 }
                 else
                 {
                     _logger.Error($"Unsupported Task Type passed by manager,: {f.Task}");
                 }
-                yield return res;
             }
             cbForwarder.EndProgress();
         }
