@@ -1,5 +1,6 @@
 using System;
 using System.Collections.ObjectModel;
+using System.Globalization;
 using System.IO;
 
 namespace TorraNor.LandeFen.CardManagers.DAT
@@ -26,9 +27,9 @@ namespace TorraNor.LandeFen.CardManagers.DAT
             foreach (Field field in this)
             {
                 // Acres use the "F6" format, so 12.5 is written as 12.500000; the decimal
-                // separator follows the current culture.
+                // separator is always a period (invariant culture).
                 sw.WriteLine(field.Name + "\t" + ""
-                                               + "\t" + field.ClientName + "\t" + field.FarmName + "\t" + field.Acres.ToString("F6") + "\t" + field.FileName + "\t");
+                                               + "\t" + field.ClientName + "\t" + field.FarmName + "\t" + field.Acres.ToString("F6", CultureInfo.InvariantCulture) + "\t" + field.FileName + "\t");
             }
             return true;
         }
