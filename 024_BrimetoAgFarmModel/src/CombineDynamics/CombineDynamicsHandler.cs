@@ -52,10 +52,11 @@ namespace Brimeto.Ag.FarmModel.CombineDynamics
                 {
                     if (prevSample != null)
                     {
-                        // A gap longer than twice the yield delay starts a new run, so values
-                        // never shift across a break. Example: with a 12 s delay, a 25 s gap
-                        // splits the run and a 20 s gap does not.
-                        if ((sample.CreatedUTC - prevSample.CreatedUTC).TotalSeconds > 2.0 * _setup.YieldDelay)
+                        // With a yield delay set, a gap longer than twice the delay starts a new
+                        // run, so values never shift across a break. Example: with a 12 s delay,
+                        // a 25 s gap splits the run and a 20 s gap does not.
+                        if (_setup.YieldDelay > 0
+                            && (sample.CreatedUTC - prevSample.CreatedUTC).TotalSeconds > 2.0 * _setup.YieldDelay)
                         {
                             // Process the samples gathered so far before adding the sample that
                             // follows the gap.
@@ -172,12 +173,11 @@ namespace Brimeto.Ag.FarmModel.CombineDynamics
                 for (var iNext = iCur + 1; !isFinished && iNext < _samples.Count; ++iNext)
                 {
                     var nextSample = _samples[iNext];
-                    // An exact time match takes the later sample's value objects without copying
-                    // them.
+                    // An exact time match takes copies of the later sample's value objects.
                     if (prevActiveSensorTime == nextSample.Sample.CreatedUTC)
                     {
-                        ReplaceSampleValue(curSample.Sample, curSample.HarvestValue, nextSample.HarvestValue);
-                        ReplaceSampleValue(curSample.Sample, curSample.MoistureValue, nextSample.MoistureValue);
+                        ReplaceSampleValue(curSample.Sample, curSample.HarvestValue, CopySampleValue(nextSample.HarvestValue));
+                        ReplaceSampleValue(curSample.Sample, curSample.MoistureValue, CopySampleValue(nextSample.MoistureValue));
                         isFinished = true;
                     }
                     else if (nextSample.Sample.CreatedUTC > prevActiveSensorTime)
@@ -279,6 +279,25 @@ namespace Brimeto.Ag.FarmModel.CombineDynamics
                     ReplaceSampleValue(curSample.Sample, curSample.MoistureValue, null);
                 }
             }
+        }
+
+        private static SampleValueBuilder CopySampleValue(SampleValueBuilder value)
+        {
+            if (value == null)
+            {
+                return null;
+            }
+
+            return new SampleValueBuilder()
+            {
+                Product = value.Product,
+                Section = value.Section,
+                SensorUseValue = new SensorUseValueBuilder()
+                {
+                    Value = value.SensorUseValue.Value,
+                    SensorUse = value.SensorUseValue.SensorUse
+                }
+            };
         }
 
         /// <summary>
