@@ -11,7 +11,7 @@ namespace Brimeto.Ag.FarmModel.Guidance
 
         public static Spatial.Line CreatePivotLine(Pivot pivot)
         {
-            return CreatePivotLine(pivot.Center, pivot.Radius);
+            return CreatePivotLine(pivot.Center, pivot.A ?? pivot.Center, pivot.B ?? pivot.Center, pivot.Radius, pivot.Direction);
         }
 
         public static Spatial.Line CreatePivotLine(Point center, double radius)
