@@ -35,8 +35,8 @@ namespace Brimeto.Ag.FarmModel.Rasterization
             if (setup.CalculateGridSize)
             {
                 // The calculated path only wins when CalculateRasterSettings returns false,
-                // meaning its grid broke none of the setup limits.
-                calculated = CalculateRasterSettings(rect, setup, out gridSize, out numRows, out numCols);
+                // meaning its grid broke none of the setup limits, and its grid has cells.
+                calculated = !CalculateRasterSettings(rect, setup, out gridSize, out numRows, out numCols) && numRows * numCols > 0;
             }
 
             if (!calculated)
