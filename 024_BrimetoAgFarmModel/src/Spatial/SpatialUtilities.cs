@@ -276,10 +276,8 @@ namespace Brimeto.Ag.FarmModel.Spatial
                 for (int i = 0; i < area.Count; i++)
                 {
                     var point = area[i];
-                    // Stops on the first point that is the same object as the last one; a ring
-                    // whose closing point reuses the first point's instance would stop straight
-                    // away.
-                    if (ReferenceEquals(point, area.Last())) //last point so return value
+                    // Stops at the last index, so no segment is taken past the end of the ring.
+                    if (i == area.Count - 1) //last point so return value
                     {
                         return outsideVol;
                     }
@@ -521,10 +519,10 @@ namespace Brimeto.Ag.FarmModel.Spatial
 
                 if (InterimDroppedPointsCount > 0)
                 {
-                    // Converts the last offset into an absolute ENU position before unprojecting
-                    // back to latitude and longitude.
-                    DeltaX += Emean;
-                    DeltaY += Nmean;
+                    // Takes the updated centre, which already includes the last offset, as the
+                    // ENU position before unprojecting back to latitude and longitude.
+                    DeltaX = Emean;
+                    DeltaY = Nmean;
 
                     var interimLPEn = new LtpENU() { E = DeltaX, N = DeltaY, U = 0d };
                     var interimPoint = InterimPlan.Unproject(interimLPEn);
