@@ -29,6 +29,7 @@ namespace Brimeto.Ag.FarmModel.Spatial.Utilities
             {
                 var firstSampleUpdated = false;
                 SampleBuilder previousSample = null;
+                Point previousPoint = null;
                 foreach (var sampleBuilder in builder)
                 {
                     var pt = (Point) sampleBuilder.Geometry;
@@ -42,9 +43,9 @@ namespace Brimeto.Ag.FarmModel.Spatial.Utilities
 
                     if (previousSample != null)
                     {
-                        var p1 = (Point) previousSample.Geometry;
-                        // The heading is taken from the previous sample's original or already
-                        // moved location to this sample's original location.
+                        var p1 = previousPoint;
+                        // The heading is taken from the previous sample's original location to
+                        // this sample's original location.
                         var heading = SpatialUtilities.GetHeading(p1, pt);
                         // The first located sample has no predecessor, so it reuses the heading to
                         // the second sample; a dataset with a single located sample is left
@@ -57,6 +58,7 @@ namespace Brimeto.Ag.FarmModel.Spatial.Utilities
                         sampleBuilder.Geometry = ltp.MoveAlong(pt, inlineOffset, heading);
                     }
                     previousSample = sampleBuilder;
+                    previousPoint = pt;
                 }
             }
         }
