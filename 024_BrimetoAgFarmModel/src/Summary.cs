@@ -386,7 +386,7 @@ namespace Brimeto.Ag.FarmModel
 			}
 
 			Product product = sampleValue.Product;
-			if (product != null)
+			if (product != null && sampleValue.SensorUseValue.SensorUse != null)
 			{
 				if (product is Commodity)
 				{
