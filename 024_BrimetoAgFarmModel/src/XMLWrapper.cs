@@ -18,6 +18,7 @@ namespace Brimeto.Ag.FarmModel
         {
             return (from el in element.Elements()
                 where el.Name == childElement
+                      && el.Element(childElement) != null
                       && el.Element(childElement).Attribute(attributeName) != null
                 select el.Element(childElement).Attribute(attributeName).Value)
                 .FirstOrDefault();
