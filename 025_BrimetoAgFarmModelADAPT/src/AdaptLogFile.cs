@@ -358,7 +358,7 @@ namespace Brimeto.Ag.FarmModel.ADAPT
             }
             else if (operationTypes.Contains(AgGateway.ADAPT.ApplicationDataModel.Common.OperationTypeEnum.CropProtection))
             {
-                return TaskType.Harvest;
+                return TaskType.ApplicationTask;
             }
             else if (operationTypes.Contains(AgGateway.ADAPT.ApplicationDataModel.Common.OperationTypeEnum.Fertilizing))
             {
