@@ -18,13 +18,15 @@ namespace Brimeto.Ag.FarmModel.ADAPT
         private IPlugin _plugin;
 
         /// <summary>
-        /// Clears the file list but leaves any models already loaded in place. Calling this twice,
-        /// or after ValidateModel, can re-add logs from earlier models and keep an earlier plugin.
+        /// Clears the file list, the plugin and any models already loaded, so nothing of an
+        /// earlier folder or model is kept when no plugin supports this one.
         /// </summary>
         public IFolderReader ValidateFolder(string folder)
         {
             Folder = folder;
             _files.Clear();
+            _plugin = null;
+            _dataModels = null;
 
             // Load the plugins
             var plugins = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), @"ADAPT\Plugins");
@@ -49,10 +51,10 @@ namespace Brimeto.Ag.FarmModel.ADAPT
                 // Maybe a sub-folder?
                 if (!supported)
                 {
-                    // Lets the user select a subfolder of the data card. This throws if folder is
-                    // a root directory, because GetParent then returns null.
-                    var parent = Directory.GetParent(folder).FullName;
-                    supported = plugin.IsDataCardSupported(parent, null);
+                    // Lets the user select a subfolder of the data card. A root directory has no
+                    // parent, because GetParent then returns null, so it is not checked here.
+                    var parent = Directory.GetParent(folder)?.FullName;
+                    supported = parent != null && plugin.IsDataCardSupported(parent, null);
                     if (supported)
                     {
                         // The parent folder replaces folder for the plugins that come after this
@@ -101,7 +103,12 @@ namespace Brimeto.Ag.FarmModel.ADAPT
 
             _dataModels.Add(model);
 
-            ValidateData();
+            // Only the new model's logs are added, so the files of earlier models keep their
+            // place and selection.
+            foreach (var log in model.Documents.LoggedData)
+            {
+                _files.Add(new AdaptLogFile(model, log));
+            }
             return this;
         }
 
