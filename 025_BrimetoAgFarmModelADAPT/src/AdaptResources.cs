@@ -746,7 +746,7 @@ namespace Brimeto.Ag.FarmModel.ADAPT
                 Name = product.Description ?? "Unknown Seed",
                 Form = fmForm,
                 Crop = fmCrop,
-                Units = fmForm == ProductForm.Bulk ? Units.Units : Units.Kilograms,
+                Units = fmForm == ProductForm.Bulk ? Units.Kilograms : Units.Units,
             };
         }
 
