@@ -172,7 +172,14 @@ namespace Brimeto.Ag.FarmModel.AgLeader
 
                 foreach (Field field in summary.Fields)
                 {
-                    ExportField(field);
+                    try
+                    {
+                        ExportField(field);
+                    }
+                    catch (Exception fieldError)
+                    {
+                        AddResponseElement("Error", fieldError.ToString(), $"Field Error: {GetFieldPath(field)}");
+                    }
                 }
             }
             catch (Exception resourceError)
