@@ -306,21 +306,21 @@ namespace Brimeto.Ag.FarmModel.CNH
                 case LandmarkType.CreekOrRiver:
                     return CNHV2BoundaryObstacleType.CNHV2_BDRY_OBSTACLE_CREEKS;
                 case LandmarkType.FieldEntrance:
-                    return CNHV2BoundaryObstacleType.CNHV2_BDRY_OBSTACLE_FENCE_LINE;
-                case LandmarkType.DrainageTile:
                     return CNHV2BoundaryObstacleType.CNHV2_BDRY_OBSTACLE_FIELD_ENTRANCE;
+                case LandmarkType.DrainageTile:
+                    return CNHV2BoundaryObstacleType.CNHV2_BDRY_OBSTACLE_NONE;
                 case LandmarkType.EnvironmentallySensitiveArea:
-                    return CNHV2BoundaryObstacleType.CNHV2_BDRY_OBSTACLE_HIGHWAY;
+                    return CNHV2BoundaryObstacleType.CNHV2_BDRY_OBSTACLE_NONE;
                 case LandmarkType.BuildingOrStructure:
-                    return CNHV2BoundaryObstacleType.CNHV2_BDRY_OBSTACLE_IRRIGATION_DITCH;
+                    return CNHV2BoundaryObstacleType.CNHV2_BDRY_OBSTACLE_NONE;
                 case LandmarkType.OutBuilding:
-                    return CNHV2BoundaryObstacleType.CNHV2_BDRY_OBSTACLE_LAKES;
+                    return CNHV2BoundaryObstacleType.CNHV2_BDRY_OBSTACLE_NONE;
                 case LandmarkType.FieldEdge:
-                    return CNHV2BoundaryObstacleType.CNHV2_BDRY_OBSTACLE_NATIONAL_BOUNDARY;
+                    return CNHV2BoundaryObstacleType.CNHV2_BDRY_OBSTACLE_FENCE_LINE;
                 case LandmarkType.DrainageDitch:
-                    return CNHV2BoundaryObstacleType.CNHV2_BDRY_OBSTACLE_POWERLINE;
+                    return CNHV2BoundaryObstacleType.CNHV2_BDRY_OBSTACLE_IRRIGATION_DITCH;
                 case LandmarkType.SandySoilArea:
-                    return CNHV2BoundaryObstacleType.CNHV2_BDRY_OBSTACLE_RAILROAD;
+                    return CNHV2BoundaryObstacleType.CNHV2_BDRY_OBSTACLE_NONE;
                 default:
                     return CNHV2BoundaryObstacleType.CNHV2_BDRY_OBSTACLE_NONE;
             }
