@@ -55,8 +55,8 @@ namespace Brimeto.Ag.FarmModel.FMX
             Sensor.SensorType = sensorType;
             this.units = units;
             ConversionFactor = conversionFactor;
-            // BlankValues is not set here, so IsUsefulValue on a column built this way throws
-            // until a caller assigns it.
+            // BlankValues defaults to comparing to 0, as in the other constructor.
+            BlankValues = new HashSet<double> { 0 };
             CoverageSHPs = new HashSet<int>();
         }
 
