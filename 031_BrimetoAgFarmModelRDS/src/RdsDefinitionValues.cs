@@ -56,9 +56,9 @@ namespace Brimeto.Ag.FarmModel.RDS
       int sec = time?.ParseSubstringInt(4, 2) ?? 0;
       int hund = time?.ParseSubstringInt(6, 2) ?? 0;
 
-      // Seconds above 60 are carried into the next minute, for example 59 s and 99 hundredths
-      // become the next minute at zero seconds.
-      if (Math.Round(sec + hund/100.0, 2) > 60)
+      // Seconds of 60 or more are carried into the next minute, for example 60 s and 0
+      // hundredths become the next minute at zero seconds.
+      if (Math.Round(sec + hund/100.0, 2) >= 60)
       {
         min++;
         sec = 0;
