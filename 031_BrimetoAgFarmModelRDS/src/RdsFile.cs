@@ -77,7 +77,8 @@ namespace Brimeto.Ag.FarmModel.RDS
     private RdsDefinitionValues CreateDefinitionValues(StreamReader streamReader, IList<string> definitions)
     {
       IList<string> values = streamReader.GetLineTokens(_summary.LogMessages);
-      string valueType = values?.FirstOrDefault()?.Substring(0, 2);
+      string firstToken = values?.FirstOrDefault();
+      string valueType = firstToken?.Substring(0, Math.Min(2, firstToken.Length));
 
       // Both checks use the null-conditional operator, so a null valueType fails them and is
       // logged instead of throwing.
