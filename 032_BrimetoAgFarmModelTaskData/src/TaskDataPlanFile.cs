@@ -117,7 +117,8 @@ namespace Brimeto.Ag.FarmModel.TaskData
           {
             Vehicle = fmVehicle
           };
-          fmVehicleUse.TimeTotals.Estimated = deviceAllocation.Allocation.GetValidDuration();
+          if (deviceAllocation.Allocation != null)
+            fmVehicleUse.TimeTotals.Estimated = deviceAllocation.Allocation.GetValidDuration();
           fmVehicles.Add(fmVehicleUse);
         }
       }
@@ -134,7 +135,8 @@ namespace Brimeto.Ag.FarmModel.TaskData
           {
             Implement = fmImplement,
           };
-          fmImplementUse.TimeTotals.Estimated = deviceAllocation.Allocation.GetValidDuration();
+          if (deviceAllocation.Allocation != null)
+            fmImplementUse.TimeTotals.Estimated = deviceAllocation.Allocation.GetValidDuration();
           fmImplements.Add(fmImplementUse);
         }
       }
