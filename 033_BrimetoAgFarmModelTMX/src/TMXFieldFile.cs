@@ -237,11 +237,11 @@ namespace Brimeto.Ag.FarmModel.TMX
             switch (p)
             {
                 case "ROCK":
-                    return LandmarkType.IncludeRilled;
+                    return LandmarkType.Rock;
                 case "PEST":
-                    return LandmarkType.DisableAll;
+                    return LandmarkType.Pest;
                 case "OBSTACLE":
-                    return LandmarkType.IncludeBurned;
+                    return LandmarkType.Obstacle;
                 default:
                     return LandmarkType.Unknown;
             }
