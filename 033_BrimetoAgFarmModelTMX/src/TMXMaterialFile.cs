@@ -83,13 +83,13 @@ namespace Brimeto.Ag.FarmModel.TMX
             catch (Exception e)
             {
                 // The logged file name starts at the "AgData" folder. If that text is absent,
-                // IndexOf returns -1 and Substring throws inside the catch block.
+                // the full file name is logged.
                 var beginIndex = FileName.IndexOf("AgData", 0, StringComparison.InvariantCultureIgnoreCase);
                 var message = new LogMessage
                 {
                     StatusCode = StatusCode.Severe,
                     Message = "There was an error processing the .agm file",
-                    FileName = FileName.Substring(beginIndex),
+                    FileName = beginIndex < 0 ? FileName : FileName.Substring(beginIndex),
                     Exception = e
                 };
 
