@@ -81,7 +81,7 @@ namespace Brimeto.Ag.FarmModel.TMX
                 {
                     StatusCode = StatusCode.Severe,
                     Message = "There was an error processing the .agt file",
-                    FileName = FileName.Substring(beginIndex),
+                    FileName = beginIndex >= 0 ? FileName.Substring(beginIndex) : FileName,
                     Exception = e
                 };
 
