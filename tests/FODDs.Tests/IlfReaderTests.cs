@@ -103,5 +103,23 @@ namespace FODDs.Tests
             // The first file stops at its 1000th record and the second is not read.
             Assert.Equal(999, summary.Regions.Cast<foRegion>().Single().Sites.Count);
         }
+
+        [Fact]
+        public void ReadFilesStopsTheWholeFileWhenTheHostCancels()
+        {
+            StringBuilder samples = new StringBuilder();
+            for (int i = 0; i < 1200; i++)
+                samples.Append(Sample(i % 60, 41.5, -93.6 + i * 0.0001, 240, 20, 360, true));
+            WriteIlf("a.ilf", Log("agLIGPSBasedLevelPoint", "agLIEquipConfigOperationApply", true, samples.ToString()) +
+                "Group\t1713603600\t1\nProduct\tGlyphosate\n" + Sample(0, 41.5, -93.5, 240, 20, 360, true));
+            IfoFODD reader = (IfoFODD)Create("ilfFOD.ilfApplicationReader");
+            foDevice device = Load(reader, Folder);
+            foSummary summary = new foSummary();
+
+            Assert.False(reader.ReadFiles(new foSummaryLoader(summary, device), device.Files, new CallBack { Continue = false }));
+
+            // The file's second sample group is not read after the cancel in its first.
+            Assert.Equal("agl_4200123_a_1713600000", summary.Regions.Cast<foRegion>().Single().Key);
+        }
     }
 }
