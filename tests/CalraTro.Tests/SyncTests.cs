@@ -32,6 +32,17 @@ namespace CalraTro.Tests
         }
 
         [Fact]
+        public void AFailedInsertLeavesNoTransactionOpen()
+        {
+            var db = NewSyncedClient("a").Db;
+            new FarmBinTransaction { fbt_id = -1, fbt_frm_id = 1 }.Insert();
+            Assert.ThrowsAny<SQLite.SQLiteException>(() => new FarmBinTransaction { fbt_id = -1, fbt_frm_id = 1 }.Insert());
+
+            new FarmBinTransaction { fbt_id = -2, fbt_frm_id = 1 }.Insert();
+            Assert.Equal(2, db.ExecuteScalar<int>("select count(*) from SysDataEvent"));
+        }
+
+        [Fact]
         public void SyncPatchRefetchesSessionTasksOnce()
         {
             var client = NewSyncedClient("a");
