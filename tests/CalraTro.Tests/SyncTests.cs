@@ -199,6 +199,15 @@ namespace CalraTro.Tests
         }
 
         [Fact]
+        public async Task SyncsWithAUserAgentWhoseInfoHasNoParentheses()
+        {
+            var a = NewSyncedClient("a");
+            var sync = new CloudSynchronizer(a.Db, a.Folder, Url, "Field/2.0 Android", dataCenterUrl: Url + "cf/", syncServerUrl: Url + "cf/");
+
+            Assert.Equal(SyncResultCode.None, (await sync.SynchronizeDatabaseAsync(a.Token)).ResultCode);
+        }
+
+        [Fact]
         public async Task ASecondRunOfTheSameKindIsTurnedAway()
         {
             var a = NewSyncedClient("a");
