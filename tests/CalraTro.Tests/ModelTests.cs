@@ -50,6 +50,20 @@ namespace CalraTro.Tests
             move.Delete();
             Assert.Single(FarmBinTransactionViewModel.GetAllByFarmId(1));
         }
+
+        [Fact]
+        public void BinTransactionEditedFromAListRowKeepsItsOtherColumns()
+        {
+            NewSyncedClient("a");
+            new FarmBinTransaction { fbt_id = -1, fbt_frm_id = 1, fbt_Weight = 12.5m, fbt_Other = "dockage", fbt_usr = "ana", fbt_FromYear = 2024 }.Insert();
+
+            var row = FarmBinTransactionViewModel.GetAllByFarmIdLight(1).Single();
+            row.Notes = "checked";
+            row.Update();
+
+            var stored = new FarmBinTransaction().Get(-1);
+            Assert.Equal(new object[] { 12.5m, "dockage", "ana", 2024, "checked" }, new object[] { stored.fbt_Weight, stored.fbt_Other, stored.fbt_usr, stored.fbt_FromYear, stored.fbt_notes });
+        }
     }
 
     public class RuleTests
