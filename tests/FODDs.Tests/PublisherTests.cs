@@ -72,6 +72,18 @@ namespace FODDs.Tests
         }
 
         [Fact]
+        public void VersaMaskOverloadKeepsTheMask()
+        {
+            var publisher = (TorraNor.FODDs.alVersaFOD.alVersaWriter)Versa();
+
+            Assert.True(publisher.Publish(PublishableSummary(), FODM_PublishMasks.pmPublishResources));
+
+            XElement setup = XElement.Load(Directory.GetFiles(Folder, "*.agsetup").Single());
+            Assert.NotNull(setup.Element("Field"));
+            Assert.Null(setup.Element("PrescriptionFile"));
+        }
+
+        [Fact]
         public void IrxPublisherWritesEachPrescriptionUnderItsFileName()
         {
             IfoPublisher publisher = (IfoPublisher)Create("ilfFOD.ilfWriter");
