@@ -478,7 +478,7 @@ namespace TorraNor.LandeFen.CardManagers.ADAPT
             if (selectedTaskKey != null)
             {
                 var task = ResourceDataSet.Task.FindByTaskKey((Guid)selectedTaskKey);
-                if (task != null)
+                if (task != null && PublishDataSet.Task.FindByTaskKey(task.TaskKey) == null)
                 {
                     PublishDataSet.Task.ImportRow(task);
                 }
@@ -652,7 +652,10 @@ namespace TorraNor.LandeFen.CardManagers.ADAPT
         {
             foreach(var guidancePatternRow in this.ResourceDataSet.GuidancePattern.Where(row => ShouldExportGuidancePattern(row, domainRow.Key) == true))
             {
-                this.PublishDataSet.GuidancePattern.ImportRow(guidancePatternRow);
+                if (!this.PublishDataSet.GuidancePattern.Any(g => g.GuidancePatternKey == guidancePatternRow.GuidancePatternKey))
+                {
+                    this.PublishDataSet.GuidancePattern.ImportRow(guidancePatternRow);
+                }
             }
         }
 
