@@ -105,6 +105,7 @@ namespace TorraNor.LandeFen.CardManagers.WelveliaADAPT
                     // card's log folders. It sits outside the try, so it ends the whole loop and
                     // is caught by the outer handler.
                     string key = keys[f.Key];
+                    ArchiveDataSet.ArchiveSetRow addedSet = null;
 
                     try
                     {
@@ -146,6 +147,7 @@ namespace TorraNor.LandeFen.CardManagers.WelveliaADAPT
 
                             // Add the archiveSet to the archive results.
                             ret.ArchiveSets.Add(archiveSet);
+                            addedSet = archiveSet;
                         }
 
                         lastLocation = f.CardID;
@@ -155,6 +157,7 @@ namespace TorraNor.LandeFen.CardManagers.WelveliaADAPT
                         mpnDirectory.CopyDirectory(key, archiveSet.RawFolder, true, true, false);
 
                         processedFolders.Add(key);
+                        addedSet = null;
                         // add file to dataset
                         long filesize = DirectorySize(key, "*");
                         // The cast to int happens before dividing by 1024, so totals over int
@@ -167,6 +170,10 @@ namespace TorraNor.LandeFen.CardManagers.WelveliaADAPT
                         // A failure on one file is logged, and the remaining files are still
                         // processed.
                         _logger.Error("Error in ADAPT Card Reader: ", ex);
+                        if (addedSet != null)
+                        {
+                            ret.ArchiveSets.Remove(addedSet);
+                        }
                         continue;
                     }
                 }
