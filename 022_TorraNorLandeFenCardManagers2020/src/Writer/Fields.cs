@@ -1,5 +1,6 @@
 using System;
 using System.Collections.ObjectModel;
+using System.Globalization;
 using System.IO;
 using TorraNor.LandeFen.CardManager;
 using TorraNor.LandeFen.CardManagers;
@@ -32,7 +33,7 @@ namespace TorraNor.LandeFen.CardManagers._2020.Writer
                              field.FieldNumber.ToString() + "\t" +
                              field.ClientName + "\t" + 
                              field.FarmName + "\t" + 
-                             field.Acres.ToString("F6") + "\t" + 
+                             field.Acres.ToString("F6", CultureInfo.InvariantCulture) + "\t" + 
                              field.FileName + "\t");
 
             return true;
