@@ -104,6 +104,24 @@ namespace CardManagers2020.Tests
             Assert.Equal(new[] { "Corn\tHybrid A", "Corn\tHybrid B" }, config.Where(l => l.Contains("\tHybrid ")).Select(l => string.Join("\t", l.Split('\t').Take(2))));
         }
 
+        [Fact]
+        public void WritesTheFieldSizeWithAPointUnderACommaCulture()
+        {
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+            try
+            {
+                MemoryStream stream = new MemoryStream();
+                using (StreamWriter sw = new StreamWriter(stream))
+                    new Fields { new Field(Guid.NewGuid(), "South 80", 1, "Example Grower", "Home Farm", 12.5, "south") }.WriteFields(sw);
+                Assert.Contains("\tHome Farm\t12.500000\t", System.Text.Encoding.UTF8.GetString(stream.ToArray()));
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
         private class Probe : ClimateCardFile
         {
             public Probe() : base("probe", null, new LoggedData(), new ApplicationDataModel(), null, null)
