@@ -175,6 +175,22 @@ namespace CardManagers2020.Tests
         }
 
         [Fact]
+        public void BuildsAnImplementLoggedWithoutAMachineConfiguration()
+        {
+            Catalog catalog = new Catalog();
+            ImplementConfiguration planter = new ImplementConfiguration { PhysicalWidth = Metres(2) };
+            SectionConfiguration row = new SectionConfiguration { SectionWidth = Metres(2) };
+            catalog.DeviceElementConfigurations.AddRange(new DeviceElementConfiguration[] { planter, row });
+            List<DeviceElementUse> uses = new List<DeviceElementUse> { new DeviceElementUse { DeviceConfigurationId = planter.Id.ReferenceId, Depth = 0 }, new DeviceElementUse { DeviceConfigurationId = row.Id.ReferenceId, Depth = 1 } };
+            OperationData operation = new OperationData { MaxDepth = 1, GetDeviceElementUses = depth => uses.Where(u => u.Depth == depth) };
+
+            ClimateImplementModel implement = new ClimateImplementModel(catalog, operation, "Planter");
+
+            Assert.Null(implement.Sections.Single(s => s.Depth == 0).ParentSection);
+            Assert.Same(implement.Sections.Single(s => s.Depth == 0), implement.Sections.Single(s => s.Depth == 1).ParentSection);
+        }
+
+        [Fact]
         public void GroupsClimateFilesByNameTemplateUnderTheLowestIndex()
         {
             ClimateModelIndices indices = new ClimateModelIndices();
