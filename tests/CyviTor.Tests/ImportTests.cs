@@ -83,6 +83,20 @@ namespace CyviTor.Tests
         }
 
         [Fact]
+        public void ImportsAFieldMapWhoseHeaderLinesEndInCarriageReturnLineFeed()
+        {
+            string path = SampleFiles.WriteFieldMap(folder, "field_map_2023_north_001.dat", "9000123", 3);
+            byte[] bytes = File.ReadAllBytes(path);
+            int data = System.Text.Encoding.ASCII.GetString(bytes).IndexOf("[Data]\n") + "[Data]\n".Length;
+            byte[] header = System.Text.Encoding.ASCII.GetBytes(System.Text.Encoding.ASCII.GetString(bytes, 0, data).Replace("\n", "\r\n"));
+            File.WriteAllBytes(path, header.Concat(bytes.Skip(data)).ToArray());
+
+            ApplicationDataModel model = new CyviTorPlugin().Import(folder).Single();
+
+            Assert.Equal(3, singleOperation(model, OperationTypeEnum.SowingAndPlanting).GetSpatialRecords().Count());
+        }
+
+        [Fact]
         public void ImportsLegacyFieldMap()
         {
             SampleFiles.WriteLegacyFieldMap(folder, "field_map_2019_north_001.dat", 3);
