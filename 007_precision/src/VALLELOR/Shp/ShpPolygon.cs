@@ -43,11 +43,9 @@ namespace VALLELOR.Shp
             foreach (ShpRing ring in this)
             {
                 ShpExtents subextents = ring.getExtents();
-                // The first ring's extents object is adopted and then extended, so that ring's
-                // cached bounds grow as well.
-                if (extents == null)
-                    extents = subextents;
-                else if (subextents != null)
+                if (extents == null && subextents != null)
+                    extents = new ShpExtents();
+                if (subextents != null)
                     extents.extend(subextents);
             }
 
