@@ -270,7 +270,7 @@ namespace TorraNor.ApiBridge.SST
             }
             catch (Exception e)
             {
-                _diagnostics.Add(mpnDiagnosticType.Warning, "Issue importing SST Field.", string.Format($"{_sstFilename} - {_growerName}|{farmName}"), "ImportFields", e);
+                _diagnostics.Add(mpnDiagnosticType.Warning, "Issue importing SST Field.", $"{_sstFilename} - {_growerName}|{farmName}", "ImportFields", e);
             }
         }
 
@@ -281,7 +281,7 @@ namespace TorraNor.ApiBridge.SST
             {
                 using (var cmdFileInfo = new OleDbCommand("SELECT * FROM FileInfo WHERE ParentID = ?", connection))
                 {
-                    cmdFileInfo.Parameters.Add(new OleDbParameter("ParentID", string.Format($"{{{fieldKey}}}")));
+                    cmdFileInfo.Parameters.Add(new OleDbParameter("ParentID", $"{{{fieldKey}}}"));
 
                     using (var readerFileInfo = cmdFileInfo.ExecuteReader())
                     {
@@ -354,7 +354,7 @@ namespace TorraNor.ApiBridge.SST
                                         catch (Exception e)
                                         {
                                             var strErrorMessage = $"Issue importing SST Field Layer. {e.Message}";
-                                            var otherInfo = string.Format($"{_sstFilename} - {_growerName}|{farmName}|{fieldName}");
+                                            var otherInfo = $"{_sstFilename} - {_growerName}|{farmName}|{fieldName}";
                                             _diagnostics.Add(mpnDiagnosticType.Warning, strErrorMessage, otherInfo, "CreateLayers", e);
                                         }
                                     }
@@ -370,7 +370,7 @@ namespace TorraNor.ApiBridge.SST
             }
             catch (Exception e)
             {
-                _diagnostics.Add(mpnDiagnosticType.Warning, "Issue importing layers.", string.Format($"{_sstFilename} - {_growerName}|{farmName}|{fieldName}"),
+                _diagnostics.Add(mpnDiagnosticType.Warning, "Issue importing layers.", $"{_sstFilename} - {_growerName}|{farmName}|{fieldName}",
                     "CreateLayers", e);
             }
         }
