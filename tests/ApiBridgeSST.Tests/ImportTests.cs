@@ -78,6 +78,16 @@ namespace ApiBridgeSST.Tests
         }
 
         [Fact]
+        public void Import_of_a_package_named_with_braces_reports_instead_of_throwing()
+        {
+            var name = "{" + Guid.NewGuid() + "}";
+
+            var error = Assert.Single(mpnSSTFactory.ImportGrower(Dso, Package(name, false), Guid.Empty));
+
+            Assert.Equal("SST database file does not exist: " + Path.Combine(mpnTempPath.TorraNorTempPath, name, "dtumeta.mdb"), error.Message);
+        }
+
+        [Fact]
         public void Import_stops_at_the_database_read_here_and_removes_the_extracted_package()
         {
             var name = "pkg-" + Guid.NewGuid().ToString("N");
