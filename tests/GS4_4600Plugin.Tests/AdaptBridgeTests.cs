@@ -131,6 +131,15 @@ namespace GS4_4600Plugin.Tests
             Assert.Null(new BoundaryAttributeMapper().Map(null, headlands));
         }
 
+        [Fact]
+        public void InteriorBoundaryWithoutAShapeLeavesTheDrivenHeadlandAGroup()
+        {
+            var headlands = new List<Headland> { new DrivenHeadland { Description = "lane", SpatialData = Polygon(45.0, -93.0, 45.0, -92.99, 45.001, -92.99) } };
+            var attributes = new List<InteriorBoundaryAttribute> { new InteriorBoundaryAttribute { Description = "rock", IsPassable = true } };
+
+            Assert.Equal("lane", new HeadlandGroupMapper().Map(headlands, attributes).Single().Name);
+        }
+
         private static Polygon Polygon(params double[] latLon)
         {
             var ring = new LinearRing();
