@@ -27,6 +27,15 @@ namespace GS4_4600Plugin.Tests
         }
 
         [Fact]
+        public void LocationSpeedIsGivenInKilometresPerHour()
+        {
+            var item = new LocationItemMapper().Map(new GPS { Id = TestCard.GpsId }, new[] { TestCard.Chunk() }).First();
+
+            Assert.Equal("km1hr-1", item.Speed.UnitOfMeasure.Code);
+            Assert.Equal(10.8, item.Speed.Value, 9);
+        }
+
+        [Fact]
         public void RankItemsLieBetweenTheEndsAndHeadSquareToThem()
         {
             var pair = new LatLonPairStream
