@@ -36,6 +36,18 @@ namespace GS4_4600Plugin.Tests
         }
 
         [Fact]
+        public void NoRankElementsListTheYieldDataOnce()
+        {
+            var flow = new WorkingData { Id = 1, Representation = RepresentationInstanceList.vrHarvestWetMassFlow };
+            var yield = new WorkingData { Id = 2, Representation = RepresentationInstanceList.vrYieldWetMass };
+
+            var elements = new WorkingElementMapper().MapForNoRank(new[] { new ProtoWorkingElement { element_id = 1 }, new ProtoWorkingElement { element_id = 2 } },
+                new List<WorkingData> { flow, yield }, new List<ConsolidatedWorkingState>());
+
+            Assert.All(elements, e => Assert.Equal(new[] { flow, yield }, e.WorkingData));
+        }
+
+        [Fact]
         public void RankItemsLieBetweenTheEndsAndHeadSquareToThem()
         {
             var pair = new LatLonPairStream
