@@ -40,6 +40,17 @@ namespace TorraNor.Core.UOM.Tests
         }
 
         [Fact]
+        public void ConvertsAMassRateToAVolumeRateThroughADensity()
+        {
+            var lbPerAcre = mpnUOMConverter.ConvertUnits(10, mpnUOMConverter.CreateCompositeUnit(mpnUnits.lb, mpnUnits.acre), mpnUOMConverter.CreateCompositeUnit(mpnUnits.lb, mpnUnits.acre));
+            var kgPerLiter = mpnUOMConverter.ConvertUnits(1.2, mpnUOMConverter.CreateCompositeUnit(mpnUnits.kg, mpnUnits.l), mpnUOMConverter.CreateCompositeUnit(mpnUnits.kg, mpnUnits.l));
+
+            var liters = mpnUOMConverter.ConvertUnits(lbPerAcre, mpnUOMConverter.CreateCompositeUnit(mpnUnits.l, mpnUnits.acre), kgPerLiter);
+
+            Assert.Equal(3.77993, liters.Value, 4);
+        }
+
+        [Fact]
         public void RepeatedConvertConvertsEachTime()
         {
             var feet = mpnUOMConverter.ConvertUnits(10, mpnUnits.ft, mpnUnits.ft);
