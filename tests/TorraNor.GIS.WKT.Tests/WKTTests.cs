@@ -65,6 +65,31 @@ namespace TorraNor.GIS.WKT.Tests
         }
 
         [Fact]
+        public void ReadsWellKnownBinaryMultiPolygonWithAnEmptyPart()
+        {
+            var stream = new MemoryStream();
+            var writer = new BinaryWriter(stream);
+            writer.Write((byte)1);
+            writer.Write(6u);
+            writer.Write(2u);
+            writer.Write((byte)1);
+            writer.Write(3u);
+            writer.Write(0u);
+            writer.Write((byte)1);
+            writer.Write(3u);
+            writer.Write(1u);
+            writer.Write(5u);
+            foreach (var xy in new double[] { 0, 0, 4, 0, 4, 4, 0, 4, 0, 0 })
+                writer.Write(xy);
+
+            var multi = (mpnWKTMultiPolygon)mpnWKTFactory.ParseWKT(stream.ToArray());
+
+            Assert.Equal(2, multi.Polygons.Count);
+            Assert.True(multi.IncludesPoint(2, 2));
+            Assert.False(multi.IncludesPoint(5, 2));
+        }
+
+        [Fact]
         public void TellsRingOrientation()
         {
             Assert.False(mpnWKTFactory.IsClockwise(new double[] { 0, 0, 1, 0, 1, 1, 0, 1, 0, 0 }));
