@@ -90,6 +90,15 @@ namespace TorraNor.GIS.WKT.Tests
         }
 
         [Fact]
+        public void RingWithAMalformedVertexStillAnswers()
+        {
+            var polygon = (mpnWKTPolygon)mpnWKTFactory.ParseWKT("POLYGON ((0 0,4 0,4 4,0 x,0 0))");
+
+            Assert.Equal(new double[] { 0, 0, 4, 0, 4, 4 }, polygon.ExteriorRing.Vertices);
+            Assert.False(polygon.IncludesPoint(5, 2));
+        }
+
+        [Fact]
         public void TellsRingOrientation()
         {
             Assert.False(mpnWKTFactory.IsClockwise(new double[] { 0, 0, 1, 0, 1, 1, 0, 1, 0, 0 }));
