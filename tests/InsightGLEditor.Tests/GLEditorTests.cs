@@ -154,6 +154,47 @@ namespace InsightGLEditor.Tests
         }
 
         [Fact]
+        public void PickingAnotherFolderWithEditsOffersToSaveThem()
+        {
+            string other = _card + "-other";
+            Directory.CreateDirectory(other);
+            try
+            {
+                using (var form = new GLEditor())
+                {
+                    form.Show();
+                    var folder = Find<mpnFileFolderBox>(form, "mpnCardFolder");
+                    folder.Text = _card;
+                    Assert.True(Edit(Grid(Find<GridControl>(form, "grdPatterns")), 0, "colDescription", "Edited"));
+
+                    bool asked = false;
+                    using (var timer = new Timer { Interval = 50 })
+                    {
+                        timer.Tick += (s, e) =>
+                        {
+                            Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != form && f.Visible);
+                            Button yes = box == null ? null : box.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Yes");
+                            if (yes != null)
+                            {
+                                asked = true;
+                                yes.PerformClick();
+                            }
+                        };
+                        timer.Start();
+                        folder.Text = other;
+                    }
+                    Assert.True(asked);
+                    Assert.Empty((Patterns)Find<GridControl>(form, "grdPatterns").DataSource);
+                }
+                Assert.Equal("Edited", new Patterns(_card)[0].Description);
+            }
+            finally
+            {
+                Directory.Delete(other, true);
+            }
+        }
+
+        [Fact]
         public void UpdateWritesTheEditsAndAReloadReadsThemBack()
         {
             var patterns = new Patterns(_card);
