@@ -117,6 +117,21 @@ namespace BrimetoAgFarmModel.ADAPT.Tests
         }
 
         [Fact]
+        public void ASecondModelAddsOnlyItsOwnLogs()
+        {
+            var reader = new AdaptReader();
+            reader.ValidateModel(new AdaptWriter().WriteSummary(CreateSummary()));
+            reader.Files[0].IsSelected = false;
+
+            reader.ValidateModel(new AdaptWriter().WriteSummary(CreateSummary()));
+
+            Assert.Equal(new[] { false, true }, reader.Files.Select(o => o.IsSelected));
+            var summaryRead = new Summary();
+            reader.ReadFiles(summaryRead);
+            Assert.Equal(20, summaryRead.Tasks.SelectMany(o => o.Sessions).SelectMany(o => o.DataSets).Sum(o => o.Samples.Count));
+        }
+
+        [Fact]
         public void RasterizesTheVarietyMapIntoProductIndexes()
         {
             var model = new AdaptWriter().WriteSummary(CreateSummary());
