@@ -132,6 +132,18 @@ namespace BrimetoAgFarmModel.ADAPT.Tests
         }
 
         [Fact]
+        public void ACropProtectionLogReadsBackAsAnApplicationTask()
+        {
+            var summary = CreateSummary();
+            summary.Tasks.Single().Type = TaskType.AgChemical;
+            var summaryRead = new Summary();
+
+            new AdaptReader().ValidateModel(new AdaptWriter().WriteSummary(summary)).ReadFiles(summaryRead);
+
+            Assert.Equal(TaskType.ApplicationTask, summaryRead.Tasks.Single().Type);
+        }
+
+        [Fact]
         public void RasterizesTheVarietyMapIntoProductIndexes()
         {
             var model = new AdaptWriter().WriteSummary(CreateSummary());
