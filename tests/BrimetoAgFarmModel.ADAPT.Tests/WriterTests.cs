@@ -144,6 +144,16 @@ namespace BrimetoAgFarmModel.ADAPT.Tests
         }
 
         [Fact]
+        public void SeedReadsBackCountedInUnits()
+        {
+            var summaryRead = new Summary();
+
+            new AdaptReader().ValidateModel(new AdaptWriter().WriteSummary(CreateSummary())).ReadFiles(summaryRead);
+
+            Assert.All(summaryRead.Products.OfType<Seed>(), o => Assert.Equal(Units.Units, o.Units));
+        }
+
+        [Fact]
         public void RasterizesTheVarietyMapIntoProductIndexes()
         {
             var model = new AdaptWriter().WriteSummary(CreateSummary());
