@@ -109,7 +109,7 @@ namespace Brimeto.Ag.FarmModel.FMX
 		{
 			// we can't read the eventHist file directly, because we don't know which "track3d" values should be used to convert to UTC
 			int start = eventHist.IndexOf("AgGps", 0, StringComparison.InvariantCultureIgnoreCase);
-			string fileName = eventHist.Substring(start);
+			string fileName = eventHist.Substring(Math.Max(start, 0));
 			var sessionMaterialLookup = new Dictionary<Session, string>();
 			if (!File.Exists(eventHist))
 			{
@@ -464,7 +464,7 @@ namespace Brimeto.Ag.FarmModel.FMX
 		{
 			//resolve the file name for logging
 			int start = shp.IndexOf("AgGPS", 0, StringComparison.InvariantCultureIgnoreCase);
-			string fileName = shp.Substring(start);
+			string fileName = shp.Substring(Math.Max(start, 0));
 			if (!File.Exists(shp))
 			{
 				return;
@@ -725,7 +725,7 @@ namespace Brimeto.Ag.FarmModel.FMX
 			catch (Exception ex)
 			{
 				int start = dbfPath.IndexOf("AgGps", 0, StringComparison.InvariantCultureIgnoreCase);
-				string fileName = dbfPath.Substring(start);
+				string fileName = dbfPath.Substring(Math.Max(start, 0));
 				summary.LogMessages.Add(new LogMessage()
 				{
 					StatusCode = StatusCode.Warning,
