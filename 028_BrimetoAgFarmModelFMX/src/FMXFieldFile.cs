@@ -121,7 +121,7 @@ namespace Brimeto.Ag.FarmModel.FMX
             //Getting local paths to log shp file path.
             int index = boundaryfilepath.IndexOf("AgGps", 0,
                 System.StringComparison.InvariantCultureIgnoreCase);
-            string localfilepath = boundaryfilepath.Substring(index);
+            string localfilepath = boundaryfilepath.Substring(Math.Max(index, 0));
 
             if (!File.Exists(boundaryfilepath))
             {
@@ -183,7 +183,7 @@ namespace Brimeto.Ag.FarmModel.FMX
             //Getting local paths to log shp file path.
             int index = featurepath.IndexOf("AgGps", 0,
                 System.StringComparison.InvariantCultureIgnoreCase);
-            string localfilepath = featurepath.Substring(index);
+            string localfilepath = featurepath.Substring(Math.Max(index, 0));
 
             if (!File.Exists(featurepath))
             {
@@ -428,7 +428,7 @@ namespace Brimeto.Ag.FarmModel.FMX
         {
             var guidance = new List<PatternGroup>();
             var index = swathfilepath.IndexOf("AgGPS", 0, System.StringComparison.InvariantCultureIgnoreCase);
-            var localfilepath = swathfilepath.Substring(index);
+            var localfilepath = swathfilepath.Substring(Math.Max(index, 0));
             if (!File.Exists(swathfilepath))
             {
                 return guidance;
