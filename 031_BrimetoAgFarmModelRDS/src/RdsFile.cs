@@ -215,8 +215,9 @@ namespace Brimeto.Ag.FarmModel.RDS
       }
 
       IList<string> values = streamReader.GetLineTokens(_summary.LogMessages);
-      string valueType = values?.FirstOrDefault()?.Substring(0, 2);
-      if (values?.FirstOrDefault()?.Substring(0, 2).ToUpper() != "VN")
+      string firstToken = values?.FirstOrDefault();
+      string valueType = firstToken?.Substring(0, Math.Min(2, firstToken.Length));
+      if (valueType?.ToUpper() != "VN")
       {
         _summary.LogMessages.Add(StatusCode.Warning, streamReader, $"Unexpected row data type '{valueType}'. Expected: 'VN'");
         return false;
