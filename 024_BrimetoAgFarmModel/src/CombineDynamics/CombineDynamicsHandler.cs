@@ -223,11 +223,11 @@ namespace Brimeto.Ag.FarmModel.CombineDynamics
                         }
                         else if (prevSample.HarvestValue != null)
                         {
-                            ReplaceSampleValue(curSample.Sample, curSample.HarvestValue, prevSample.HarvestValue);
+                            ReplaceSampleValue(curSample.Sample, curSample.HarvestValue, CopySampleValue(prevSample.HarvestValue));
                         }
                         else if (nextValue.HarvestValue != null)
                         {
-                            ReplaceSampleValue(curSample.Sample, curSample.HarvestValue, nextValue.HarvestValue);
+                            ReplaceSampleValue(curSample.Sample, curSample.HarvestValue, CopySampleValue(nextValue.HarvestValue));
                         }
 
 
@@ -261,11 +261,11 @@ namespace Brimeto.Ag.FarmModel.CombineDynamics
                         }
                         else if (prevSample.MoistureValue != null)
                         {
-                            ReplaceSampleValue(curSample.Sample, curSample.MoistureValue, prevSample.MoistureValue);
+                            ReplaceSampleValue(curSample.Sample, curSample.MoistureValue, CopySampleValue(prevSample.MoistureValue));
                         }
                         else if (nextValue.MoistureValue != null)
                         {
-                            ReplaceSampleValue(curSample.Sample, curSample.MoistureValue, nextValue.MoistureValue);
+                            ReplaceSampleValue(curSample.Sample, curSample.MoistureValue, CopySampleValue(nextValue.MoistureValue));
                         }
                         isFinished = true;
                     }
