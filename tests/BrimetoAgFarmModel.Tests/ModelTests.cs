@@ -89,6 +89,33 @@ namespace BrimetoAgFarmModel.Tests
         }
 
         [Fact]
+        public void CombineDynamicsKeepsAnExactMatchWhenTheLaterSampleIsInterpolated()
+        {
+            var flow = new SensorUse { Sensor = Sensor.CreateSensor("flow", SensorType.GrainFlow) };
+            var session = new Session("s");
+            var dataSet = new DataSet("d");
+            var start = new DateTime(2021, 9, 1, 10, 0, 0, DateTimeKind.Utc);
+            using (var builder = dataSet.Samples.Open())
+            {
+                foreach (var (seconds, value) in new[] { (0, 10.0), (2, 20.0), (3, 30.0), (5, 50.0) })
+                {
+                    var sample = new SampleBuilder { CreatedUTC = start.AddSeconds(seconds) };
+                    sample.SampleValues.Add(new SampleValueBuilder { SensorUseValue = new SensorUseValueBuilder { SensorUse = flow, Value = value } });
+                    builder.Add(sample);
+                }
+            }
+            session.DataSets.Add(dataSet);
+            var setup = CombineDynamicsSetup.GetDefault();
+            setup.YieldDelay = 2;
+
+            new CombineDynamicsHandler().ApplyDynamics(setup, session);
+
+            // The first sample takes the 2 s reading; the second is interpolated to 40 at 4 s.
+            var values = dataSet.Samples.Select(o => o.SampleValues.Single().SensorUseValue.Value).Take(3).ToList();
+            Assert.Equal(new double[] { 20, 40, 50 }, values);
+        }
+
+        [Fact]
         public void RasterizesAnRxPolygonIntoTheCellsItCovers()
         {
             var rx = new RxMap();
