@@ -116,6 +116,22 @@ namespace BrimetoAgFarmModel.Tests
         }
 
         [Fact]
+        public void FinalizeSummaryLeavesAProductWithoutASensorOutOfTheTotals()
+        {
+            var product = new Product("urea") { Form = ProductForm.Solid };
+            var task = new Task("t");
+            task.Sessions.Add(CreateSession("long", new DateTime(2021, 5, 2, 8, 0, 0, DateTimeKind.Utc), 20, 500, null, product));
+            var summary = new Summary();
+            summary.Tasks.Add(task);
+
+            summary.FinalizeSummary();
+
+            var session = task.Sessions.Single();
+            Assert.Equal(1.0, session.AreaHectares.Estimated, 9);
+            Assert.Empty(session.Products);
+        }
+
+        [Fact]
         public void RasterizesAnRxPolygonIntoTheCellsItCovers()
         {
             var rx = new RxMap();
