@@ -47,6 +47,24 @@ namespace BrimetoAgFarmModel.Tests
         }
 
         [Fact]
+        public void ReadsBackTheLandmarkType()
+        {
+            using (var folder = new TempFolder())
+            {
+                var written = CreateSummary();
+                written.Fields.Single().Landmarks.Add(new Landmark("l") { Name = "Stone", Type = LandmarkType.Rock, Geometry = new Point(-93.0005, 42.0005) });
+                new TMXWriter { Application = "Tests", ApplicationVersion = "1" }.WriteFiles(written, folder.Path);
+
+                var summary = new Summary();
+                new TMXReader().ValidateFolder(folder.Path).ReadFiles(summary);
+
+                var landmark = summary.Fields.Single().Landmarks.Single();
+                Assert.Equal("Stone", landmark.Name);
+                Assert.Equal(LandmarkType.Rock, landmark.Type);
+            }
+        }
+
+        [Fact]
         public void WritesPlainXmlForTam()
         {
             using (var folder = new TempFolder())
