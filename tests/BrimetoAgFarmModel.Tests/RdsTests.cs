@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -61,6 +62,22 @@ namespace BrimetoAgFarmModel.Tests
                 var second = session.DataSets.Single().Samples.ElementAt(1);
                 var distance = second.SampleValues.Single(o => o.SensorUseValue.SensorUse.Sensor.SensorType == SensorType.Distance);
                 Assert.Equal(2.5, distance.SensorUseValue.Value, 1);
+            }
+        }
+
+        [Fact]
+        public void CarriesSixtySecondsIntoTheNextMinute()
+        {
+            using (var folder = new TempFolder())
+            {
+                var path = folder.Combine("JOB.F01");
+                WriteJob(path);
+                File.WriteAllText(path, File.ReadAllText(path).Replace("VH@20200915@10300000", "VH@20200915@10296000"));
+
+                var summary = new Summary();
+                new RdsReader().ValidateFolder(folder.Path).ReadFiles(summary);
+
+                Assert.Equal(new DateTime(2020, 9, 15, 10, 30, 0, DateTimeKind.Utc), summary.Tasks.Single().Sessions.Single().StartUTC);
             }
         }
 
