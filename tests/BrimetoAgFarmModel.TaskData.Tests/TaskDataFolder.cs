@@ -59,9 +59,9 @@ namespace BrimetoAgFarmModel.TaskData.Tests
 
         public string Path { get; }
 
-        public void WriteTaskData(string tasks)
+        public void WriteTaskData(string tasks, string manufacturer = "")
         {
-            Write("TASKDATA.XML", "<ISO11783_TaskData VersionMajor=\"4\" VersionMinor=\"2\" DataTransferOrigin=\"1\">" + Common + tasks + "</ISO11783_TaskData>");
+            Write("TASKDATA.XML", "<ISO11783_TaskData VersionMajor=\"4\" VersionMinor=\"2\" TaskControllerManufacturer=\"" + manufacturer + "\" DataTransferOrigin=\"1\">" + Common + tasks + "</ISO11783_TaskData>");
         }
 
         /// <summary>

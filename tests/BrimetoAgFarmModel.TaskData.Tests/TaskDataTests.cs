@@ -99,6 +99,24 @@ namespace BrimetoAgFarmModel.TaskData.Tests
         }
 
         [Fact]
+        public void ReadsAPlannedTaskWhoseDeviceHasNoAllocationStamp()
+        {
+            using (var folder = new TaskDataFolder())
+            {
+                // A CNH baler, known as an implement once its logged task is read.
+                folder.WriteTaskData(@"
+  <DVC A=""DVC4"" B=""Baler"" D=""A000000000000000""><DET A=""DET7"" B=""1"" C=""1"" D=""Baler""><DOR A=""40""/></DET><DPD A=""40"" B=""011B"" D=""8"" E=""Bale count""/></DVC>
+  <TSK A=""TSK5"" B=""Baling"" E=""PFD1"" G=""4""><DAN C=""DVC4""/><TLG A=""TLG00001""/></TSK>
+  <TSK A=""TSK6"" B=""Plan"" E=""PFD1"" G=""1""><TZN A=""1""><PDV A=""0006"" B=""10000"" C=""PDT1""/></TZN><DAN C=""DVC4""/></TSK>", "CNH");
+                folder.WriteLog("TLG00001", "<DLV A=\"011B\" B=\"\" C=\"DET7\"/>", TaskDataFolder.Track(12, i => new object[] { 0, i }));
+
+                var workOrder = folder.Read().WorkOrders.Single();
+
+                Assert.Equal("Baler", workOrder.Implements.Single().Implement.Name);
+            }
+        }
+
+        [Fact]
         public void LeavesOutAPositionWithoutAFix()
         {
             using (var folder = new TaskDataFolder())
