@@ -8,6 +8,7 @@ using Brimeto.Ag.FarmModel.Rasterization;
 using Brimeto.Ag.FarmModel.Shared.Prescriptions;
 using Brimeto.Ag.FarmModel.Shared.ShapeFile;
 using Brimeto.Ag.FarmModel.Spatial;
+using Brimeto.Ag.FarmModel.Spatial.Utilities;
 using Xunit;
 
 namespace BrimetoAgFarmModel.Tests
@@ -142,6 +143,21 @@ namespace BrimetoAgFarmModel.Tests
             Assert.Equal(120, cells[0, 0, 0]);
             Assert.Null(cells[0, 0, 1]);
             Assert.Null(cells[0, 1, 0]);
+        }
+
+        [Fact]
+        public void ChoosesAGridWithinTheCellLimitAndWithCells()
+        {
+            // About 830 m by 560 m, and a strip about 3 m high.
+            var field = new Rectangle(-93.0, 42.0, -92.99, 42.005);
+            var strip = new Rectangle(-93.0, 42.0, -92.99, 42.00003);
+            var setup = new RasterizationSetup { MaxTotalCells = 1000 };
+
+            PolygonUtilities.GetRasterSettings(field, setup, out var rows, out var cols, out _, out _);
+            PolygonUtilities.GetRasterSettings(strip, RasterizationSetup.Default, out var stripRows, out _, out _, out _);
+
+            Assert.True(rows * cols < 1100, $"{rows} x {cols}");
+            Assert.Equal(1, stripRows);
         }
 
         [Fact]
