@@ -729,11 +729,11 @@ namespace Brimeto.Ag.FarmModel.AgLeader
 
             Rectangle boundingRect = PolygonUtilities.GetBoundingRect(rxMap.Polygons, p => p.Geometry);
 
-            int numColumns = 0, numRows = 0;
+            int numRows = 0, numColumns = 0;
             double width = 0, height = 0;
-            PolygonUtilities.GetRasterSettings(boundingRect, this.ALWriterSettings.RasterizationSetup, out numColumns, out numRows, out width, out height);
+            PolygonUtilities.GetRasterSettings(boundingRect, this.ALWriterSettings.RasterizationSetup, out numRows, out numColumns, out width, out height);
 
-            double?[,,] rateGrid = PolygonUtilities.Rasterize(rxMap, boundingRect.Left, boundingRect.Bottom, numColumns, numRows, width, height);
+            double?[,,] rateGrid = PolygonUtilities.Rasterize(rxMap, boundingRect.Left, boundingRect.Bottom, numRows, numColumns, width, height);
 
             foreach (RxChannel channel in rxMap.Channels)
             {
@@ -749,7 +749,7 @@ namespace Brimeto.Ag.FarmModel.AgLeader
 
                 // Column and row counts are narrowed to ushort; counts above 65535 wrap silently,
                 // so the raster settings must keep each dimension within that range.
-                AgLVSetupPrescriptionDataProductRate data = new AgLVSetupPrescriptionDataProductRate((ushort)numColumns, (ushort)numRows)
+                AgLVSetupPrescriptionDataProductRate data = new AgLVSetupPrescriptionDataProductRate((ushort)numRows, (ushort)numColumns)
                 {
                     DefaultTargetRateValue = (float)channel.DefaultRate,
                     DimensionType = GetRxDimensionType(productRate),
@@ -760,12 +760,12 @@ namespace Brimeto.Ag.FarmModel.AgLeader
                 // IndexOf finds the first equal channel, so if the same channel object appears
                 // twice in Channels both passes read the first channel's rates from the grid.
                 int channelIndex = rxMap.Channels.IndexOf(channel);
-                for (ushort i = 0; i < numRows; ++i)
+                for (ushort i = 0; i < numColumns; ++i)
                 {
-                    for (ushort j = 0; j < numColumns; ++j)
+                    for (ushort j = 0; j < numRows; ++j)
                     {
-                        // The rasterized grid is indexed [channel, column, row]; columns are j and
-                        // rows are i here, so swapping the loop variables would transpose the map.
+                        // The rasterized grid is indexed [channel, row, column]; rows are j and
+                        // columns are i here, so swapping the loop variables would transpose the map.
                         var rate = rateGrid[channelIndex, j, i];
                         // Cells with no rate are left unset, so the display falls back to the
                         // default target rate.
@@ -778,7 +778,7 @@ namespace Brimeto.Ag.FarmModel.AgLeader
 
                 // Cell height is set from the raster width and cell width from the raster height;
                 // both come from the same GetRasterSettings call, so they must stay paired with
-                // numColumns and numRows from that call.
+                // numRows and numColumns from that call.
                 AgLVSetupPrescriptionFile prescription = new AgLVSetupPrescriptionFile(alField)
                 {
                     Description = rxMap.Name,
@@ -813,9 +813,9 @@ namespace Brimeto.Ag.FarmModel.AgLeader
 
             Rectangle boundingRect = PolygonUtilities.GetBoundingRect(varietyMap.Polygons, p => p.Polygon);
 
-            int numColumns = 0, numRows = 0;
+            int numRows = 0, numColumns = 0;
             double width = 0, height = 0;
-            PolygonUtilities.GetRasterSettings(boundingRect, this.ALWriterSettings.RasterizationSetup, out numColumns, out numRows, out width, out height);
+            PolygonUtilities.GetRasterSettings(boundingRect, this.ALWriterSettings.RasterizationSetup, out numRows, out numColumns, out width, out height);
 
             // Distinct compares by reference unless Product overrides equality. The sequence is
             // re-evaluated on each Count and ElementAt call, which makes this loop quadratic in
@@ -842,7 +842,7 @@ namespace Brimeto.Ag.FarmModel.AgLeader
             // product resolved; otherwise no reference file is written.
             if (alField != null && setupProducts.Count() > 0)
             {
-                Product[,] productGrid = PolygonUtilities.Rasterize(varietyMap, boundingRect.Left, boundingRect.Bottom, numColumns, numRows, width, height);
+                Product[,] productGrid = PolygonUtilities.Rasterize(varietyMap, boundingRect.Left, boundingRect.Bottom, numRows, numColumns, width, height);
 
                 AgLVSetupReferenceFile reference = new AgLVSetupReferenceFile(alField)
                 {
@@ -852,14 +852,14 @@ namespace Brimeto.Ag.FarmModel.AgLeader
                     ReferenceLocation = new AgLVGeodeticPoint(boundingRect.Left, boundingRect.Bottom, 0)
                 };
 
-                AgLVSetupReferenceDataPltProduct data = new AgLVSetupReferenceDataPltProduct((ushort)numColumns, (ushort)numRows)
+                AgLVSetupReferenceDataPltProduct data = new AgLVSetupReferenceDataPltProduct((ushort)numRows, (ushort)numColumns)
                 {
                     CropType = setupProducts?.FirstOrDefault()?.CropType ?? AgLVProductCropType.NotApplicable
                 };
 
-                for (ushort i = 0; i < numRows; ++i)
+                for (ushort i = 0; i < numColumns; ++i)
                 {
-                    for (ushort j = 0; j < numColumns; ++j)
+                    for (ushort j = 0; j < numRows; ++j)
                     {
                         Product rtProduct = productGrid[j, i];
                         if (rtProduct == null) { continue; }
