@@ -730,10 +730,10 @@ namespace Brimeto.Ag.FarmModel.AgLeader
             Rectangle boundingRect = PolygonUtilities.GetBoundingRect(rxMap.Polygons, p => p.Geometry);
 
             int numRows = 0, numColumns = 0;
-            double width = 0, height = 0;
-            PolygonUtilities.GetRasterSettings(boundingRect, this.ALWriterSettings.RasterizationSetup, out numRows, out numColumns, out width, out height);
+            double rowSize = 0, columnSize = 0;
+            PolygonUtilities.GetRasterSettings(boundingRect, this.ALWriterSettings.RasterizationSetup, out numRows, out numColumns, out rowSize, out columnSize);
 
-            double?[,,] rateGrid = PolygonUtilities.Rasterize(rxMap, boundingRect.Left, boundingRect.Bottom, numRows, numColumns, width, height);
+            double?[,,] rateGrid = PolygonUtilities.Rasterize(rxMap, boundingRect.Left, boundingRect.Bottom, numRows, numColumns, rowSize, columnSize);
 
             foreach (RxChannel channel in rxMap.Channels)
             {
@@ -776,14 +776,14 @@ namespace Brimeto.Ag.FarmModel.AgLeader
                     }
                 }
 
-                // Cell height is set from the raster width and cell width from the raster height;
+                // Cell height is set from the row size and cell width from the column size;
                 // both come from the same GetRasterSettings call, so they must stay paired with
                 // numRows and numColumns from that call.
                 AgLVSetupPrescriptionFile prescription = new AgLVSetupPrescriptionFile(alField)
                 {
                     Description = rxMap.Name,
-                    CellHeight = width,
-                    CellWidth = height,
+                    CellHeight = rowSize,
+                    CellWidth = columnSize,
                     ReferenceLocation = new AgLVGeodeticPoint(boundingRect.Left, boundingRect.Bottom, 0),
                 };
 
@@ -814,8 +814,8 @@ namespace Brimeto.Ag.FarmModel.AgLeader
             Rectangle boundingRect = PolygonUtilities.GetBoundingRect(varietyMap.Polygons, p => p.Polygon);
 
             int numRows = 0, numColumns = 0;
-            double width = 0, height = 0;
-            PolygonUtilities.GetRasterSettings(boundingRect, this.ALWriterSettings.RasterizationSetup, out numRows, out numColumns, out width, out height);
+            double rowSize = 0, columnSize = 0;
+            PolygonUtilities.GetRasterSettings(boundingRect, this.ALWriterSettings.RasterizationSetup, out numRows, out numColumns, out rowSize, out columnSize);
 
             // Distinct compares by reference unless Product overrides equality. The sequence is
             // re-evaluated on each Count and ElementAt call, which makes this loop quadratic in
@@ -842,13 +842,13 @@ namespace Brimeto.Ag.FarmModel.AgLeader
             // product resolved; otherwise no reference file is written.
             if (alField != null && setupProducts.Count() > 0)
             {
-                Product[,] productGrid = PolygonUtilities.Rasterize(varietyMap, boundingRect.Left, boundingRect.Bottom, numRows, numColumns, width, height);
+                Product[,] productGrid = PolygonUtilities.Rasterize(varietyMap, boundingRect.Left, boundingRect.Bottom, numRows, numColumns, rowSize, columnSize);
 
                 AgLVSetupReferenceFile reference = new AgLVSetupReferenceFile(alField)
                 {
                     Description = "Variety Map",
-                    CellHeight = width,
-                    CellWidth = height,
+                    CellHeight = rowSize,
+                    CellWidth = columnSize,
                     ReferenceLocation = new AgLVGeodeticPoint(boundingRect.Left, boundingRect.Bottom, 0)
                 };
 
