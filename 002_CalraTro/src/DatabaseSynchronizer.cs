@@ -71,11 +71,10 @@ namespace CalraTro
 					stopwatch.Start();
 
 					var getEntriesResult = await getEntriesTask;
-					GetEntitiesResult<IDataModel> getEntriesResult2 = getEntriesResult;
 					// Download tasks finish in any order, so each result is matched to its
 					// synchronizer by type name. First throws if a result's name matches no
 					// registered table.
-					var serverCount = _tables.First(x => x.GetTypeName == getEntriesResult2.TypeName).CompleteDownload(db, sysSyncPoints, getEntriesResult2, progress);
+					var serverCount = _tables.First(x => x.GetTypeName == getEntriesResult.TypeName).CompleteDownload(db, sysSyncPoints, getEntriesResult, progress);
 					if (syncInfo != null)
 					{
 						syncInfo.AddServerSyncCount(serverCount);
@@ -207,9 +206,8 @@ namespace CalraTro
 					foreach (var getEntriesTask in getEntriesTasks.OrderByCompletion())
 					{
 						var getEntriesResult = await getEntriesTask;
-						var result2 = getEntriesResult;
 
-						var clientCount = _tables.First(x => x.GetTypeName == result2.TypeName).CompleteSynchronizeDownload(db, sysSyncPoints, result2, null);
+						var clientCount = _tables.First(x => x.GetTypeName == getEntriesResult.TypeName).CompleteSynchronizeDownload(db, sysSyncPoints, getEntriesResult, null);
 						if (syncInfo != null)
 						{
 							syncInfo.AddServerSyncCount(clientCount);
@@ -246,8 +244,7 @@ namespace CalraTro
 						foreach (var getEntriesTask in getEntriesTasks.OrderByCompletion())
 						{
 							var getEntriesResult = await getEntriesTask;
-							var result2 = getEntriesResult;
-							var clientCount = _tables.First(x => x.GetTypeName == result2.TypeName).CompleteDownload(db, sysSyncPoints, result2, null);
+							var clientCount = _tables.First(x => x.GetTypeName == getEntriesResult.TypeName).CompleteDownload(db, sysSyncPoints, getEntriesResult, null);
 							if (syncInfo != null)
 							{
 								syncInfo.AddServerSyncCount(clientCount);
