@@ -33,9 +33,9 @@ namespace Brimeto.Ag.FarmModel.Extensions
             object value = properties.FirstOrDefault(o => o.Key == key).Value;
             if (value != null)
             {
-                if (value is T value2)
+                if (value is T typedValue)
                 {
-                    return value2;
+                    return typedValue;
                 }
 
                 // Enums accept either a name string or a numeric value, for example 2 becomes the
