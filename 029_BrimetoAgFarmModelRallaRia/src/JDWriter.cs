@@ -1036,16 +1036,16 @@ namespace Brimeto.Ag.FarmModel.RallaRia
         {
             var boundingRect = PolygonUtilities.GetBoundingRect(rxMap.Polygons, (p) => p.Geometry);
 
-            int gridColumns = 0;
             int gridRows = 0;
+            int gridColumns = 0;
             double rowWidth = 0;
             double rowHeight = 0;
 
-            PolygonUtilities.GetRasterSettings(boundingRect, JDUserSettings.RasterizationSetup, out gridColumns, out gridRows, out rowWidth, out rowHeight);
+            PolygonUtilities.GetRasterSettings(boundingRect, JDUserSettings.RasterizationSetup, out gridRows, out gridColumns, out rowWidth, out rowHeight);
             Dictionary<int, IList<double>> rxChannelValues = new Dictionary<int, IList<double>>();
 
             //Get values
-            var rxValues = PolygonUtilities.Rasterize(rxMap, boundingRect.Left, boundingRect.Bottom, gridColumns, gridRows, rowWidth, rowHeight, rxChannelValues);
+            var rxValues = PolygonUtilities.Rasterize(rxMap, boundingRect.Left, boundingRect.Bottom, gridRows, gridColumns, rowWidth, rowHeight, rxChannelValues);
             //Get the prescription layers.
             var prescriptionLayers = new List<IPrescriptionLayer>();
 
@@ -1149,10 +1149,9 @@ namespace Brimeto.Ag.FarmModel.RallaRia
             double rowWidth;
             double rowHeight;
 
-            // Rows and columns are passed to GetRasterSettings in the opposite order from
-            // WriteRxMap, so gridColumns here holds the value WriteRxMap calls gridRows, and the
-            // grid is built with that swapped pair. The rxValues index [channel, row, col] and the
-            // loop bounds here must stay consistent with this order.
+            // Rows and columns come from the same GetRasterSettings call as in WriteRxMap. The
+            // rxValues index [channel, row, col] and the loop bounds here must stay consistent
+            // with that order.
             PolygonUtilities.GetRasterSettings(boundingRect, JDUserSettings.RasterizationSetup, out gridRows, out gridColumns, out rowWidth, out rowHeight);
            
             var units = UnitSystemManager.Instance.UnitOfMeasures["arcdeg"];
@@ -1201,12 +1200,10 @@ namespace Brimeto.Ag.FarmModel.RallaRia
             double rowWidth;
             double rowHeight;
 
-            // Rows and columns are received swapped, as in the Rx raster. The Rasterize call below
-            // passes them swapped back, so the product array is indexed [row, col] against the
-            // swapped counts.
+            // Rows and columns are received as in the Rx raster, and the product array is indexed
+            // [row, col].
             PolygonUtilities.GetRasterSettings(boundingRect, JDUserSettings.RasterizationSetup, out gridRows, out gridColumns, out rowWidth, out rowHeight);
 
-            //Grid Column is really row, so it's backwards... See how rowWidth & height are calculated.
             var product = PolygonUtilities.Rasterize(varietyMap, boundingRect.Left, boundingRect.Bottom, gridRows,
                 gridColumns, rowWidth, rowHeight);
 
