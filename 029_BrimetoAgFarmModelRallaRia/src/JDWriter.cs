@@ -1038,14 +1038,14 @@ namespace Brimeto.Ag.FarmModel.RallaRia
 
             int gridRows = 0;
             int gridColumns = 0;
-            double rowWidth = 0;
-            double rowHeight = 0;
+            double rowSize = 0;
+            double columnSize = 0;
 
-            PolygonUtilities.GetRasterSettings(boundingRect, JDUserSettings.RasterizationSetup, out gridRows, out gridColumns, out rowWidth, out rowHeight);
+            PolygonUtilities.GetRasterSettings(boundingRect, JDUserSettings.RasterizationSetup, out gridRows, out gridColumns, out rowSize, out columnSize);
             Dictionary<int, IList<double>> rxChannelValues = new Dictionary<int, IList<double>>();
 
             //Get values
-            var rxValues = PolygonUtilities.Rasterize(rxMap, boundingRect.Left, boundingRect.Bottom, gridRows, gridColumns, rowWidth, rowHeight, rxChannelValues);
+            var rxValues = PolygonUtilities.Rasterize(rxMap, boundingRect.Left, boundingRect.Bottom, gridRows, gridColumns, rowSize, columnSize, rxChannelValues);
             //Get the prescription layers.
             var prescriptionLayers = new List<IPrescriptionLayer>();
 
@@ -1146,13 +1146,13 @@ namespace Brimeto.Ag.FarmModel.RallaRia
         {
             int gridColumns;
             int gridRows;
-            double rowWidth;
-            double rowHeight;
+            double rowSize;
+            double columnSize;
 
             // Rows and columns come from the same GetRasterSettings call as in WriteRxMap. The
             // rxValues index [channel, row, col] and the loop bounds here must stay consistent
             // with that order.
-            PolygonUtilities.GetRasterSettings(boundingRect, JDUserSettings.RasterizationSetup, out gridRows, out gridColumns, out rowWidth, out rowHeight);
+            PolygonUtilities.GetRasterSettings(boundingRect, JDUserSettings.RasterizationSetup, out gridRows, out gridColumns, out rowSize, out columnSize);
            
             var units = UnitSystemManager.Instance.UnitOfMeasures["arcdeg"];
             var se = new DefSpatialExtent()
@@ -1197,15 +1197,15 @@ namespace Brimeto.Ag.FarmModel.RallaRia
         {
             int gridColumns;
             int gridRows;
-            double rowWidth;
-            double rowHeight;
+            double rowSize;
+            double columnSize;
 
             // Rows and columns are received as in the Rx raster, and the product array is indexed
             // [row, col].
-            PolygonUtilities.GetRasterSettings(boundingRect, JDUserSettings.RasterizationSetup, out gridRows, out gridColumns, out rowWidth, out rowHeight);
+            PolygonUtilities.GetRasterSettings(boundingRect, JDUserSettings.RasterizationSetup, out gridRows, out gridColumns, out rowSize, out columnSize);
 
             var product = PolygonUtilities.Rasterize(varietyMap, boundingRect.Left, boundingRect.Bottom, gridRows,
-                gridColumns, rowWidth, rowHeight);
+                gridColumns, rowSize, columnSize);
 
             var units = UnitSystemManager.Instance.UnitOfMeasures["arcdeg"];
             var se = new DefSpatialExtent()
