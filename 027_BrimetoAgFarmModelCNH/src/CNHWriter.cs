@@ -870,13 +870,13 @@ namespace Brimeto.Ag.FarmModel.CNH
                 return;
             }
             Rectangle bnd = PolygonUtilities.GetBoundingRect(rx.Polygons, p => p.Geometry);
-            int nX, nY;
+            int numRows, numColumns;
             double height, width;
             // The cell count and cell size are derived from the bounding box and the grid setup,
             // which caps the total number of cells.
-            PolygonUtilities.GetRasterSettings(bnd, this._userSettings.RxGridSetup, out nX, out nY, out width, out height);
+            PolygonUtilities.GetRasterSettings(bnd, this._userSettings.RxGridSetup, out numRows, out numColumns, out width, out height);
 
-            var rasterValues = PolygonUtilities.Rasterize(rx, bnd.Left, bnd.Bottom, nX, nY, width, height);
+            var rasterValues = PolygonUtilities.Rasterize(rx, bnd.Left, bnd.Bottom, numRows, numColumns, width, height);
 
             for (int channel = 0; channel < rx.Channels.Count; channel++)
             {
@@ -892,11 +892,11 @@ namespace Brimeto.Ag.FarmModel.CNH
                 rxShape.DefaultApplicationRate = channelProd.DefaultRate;
 
                 // The library takes bottom before left, and height before width.
-                var grid = rxShape.NewGrid(bnd.Bottom, bnd.Left, height, width, nX, nY);
+                var grid = rxShape.NewGrid(bnd.Bottom, bnd.Left, height, width, numRows, numColumns);
 
-                for (int i = 0; i < nX; i++)
+                for (int i = 0; i < numRows; i++)
                 {
-                    for (int j = 0; j < nY; j++)
+                    for (int j = 0; j < numColumns; j++)
                     {
                         // The library maps each (i, j) cell to its own index, so the loop order
                         // does not decide where a cell's value is stored.
@@ -944,16 +944,16 @@ namespace Brimeto.Ag.FarmModel.CNH
                 return;
 
             Rectangle bnd = PolygonUtilities.GetBoundingRect<VarietyPolygon>(varietyMap.Polygons, p => p.Polygon);
-            int nX, nY;
+            int numRows, numColumns;
             double height, width;
-            PolygonUtilities.GetRasterSettings(bnd, this._userSettings.VarietyGridSetup, out nX, out nY, out width, out height);
+            PolygonUtilities.GetRasterSettings(bnd, this._userSettings.VarietyGridSetup, out numRows, out numColumns, out width, out height);
 
-            var rasterValues = PolygonUtilities.Rasterize(varietyMap, bnd.Left, bnd.Bottom, nX, nY, width, height);
-            var cnhVarieties = field.CreateVarietyZones(bnd.Bottom, bnd.Left, height, width, nX, nY);
+            var rasterValues = PolygonUtilities.Rasterize(varietyMap, bnd.Left, bnd.Bottom, numRows, numColumns, width, height);
+            var cnhVarieties = field.CreateVarietyZones(bnd.Bottom, bnd.Left, height, width, numRows, numColumns);
 
-            for (int i = 0; i < nX; i++)
+            for (int i = 0; i < numRows; i++)
             {
-                for (int j = 0; j < nY; j++)
+                for (int j = 0; j < numColumns; j++)
                 {
                     int cellNdx = cnhVarieties.Grid.IndexForCell(i, j);
                     // A variety is found only if its product was exported earlier. ExportProducts
