@@ -871,12 +871,12 @@ namespace Brimeto.Ag.FarmModel.CNH
             }
             Rectangle bnd = PolygonUtilities.GetBoundingRect(rx.Polygons, p => p.Geometry);
             int numRows, numColumns;
-            double height, width;
+            double columnSize, rowSize;
             // The cell count and cell size are derived from the bounding box and the grid setup,
             // which caps the total number of cells.
-            PolygonUtilities.GetRasterSettings(bnd, this._userSettings.RxGridSetup, out numRows, out numColumns, out width, out height);
+            PolygonUtilities.GetRasterSettings(bnd, this._userSettings.RxGridSetup, out numRows, out numColumns, out rowSize, out columnSize);
 
-            var rasterValues = PolygonUtilities.Rasterize(rx, bnd.Left, bnd.Bottom, numRows, numColumns, width, height);
+            var rasterValues = PolygonUtilities.Rasterize(rx, bnd.Left, bnd.Bottom, numRows, numColumns, rowSize, columnSize);
 
             for (int channel = 0; channel < rx.Channels.Count; channel++)
             {
@@ -891,8 +891,8 @@ namespace Brimeto.Ag.FarmModel.CNH
                 rxShape.ProductForm = prod.Form;
                 rxShape.DefaultApplicationRate = channelProd.DefaultRate;
 
-                // The library takes bottom before left, and height before width.
-                var grid = rxShape.NewGrid(bnd.Bottom, bnd.Left, height, width, numRows, numColumns);
+                // The library takes bottom before left, and the column size before the row size.
+                var grid = rxShape.NewGrid(bnd.Bottom, bnd.Left, columnSize, rowSize, numRows, numColumns);
 
                 for (int i = 0; i < numRows; i++)
                 {
@@ -945,11 +945,11 @@ namespace Brimeto.Ag.FarmModel.CNH
 
             Rectangle bnd = PolygonUtilities.GetBoundingRect<VarietyPolygon>(varietyMap.Polygons, p => p.Polygon);
             int numRows, numColumns;
-            double height, width;
-            PolygonUtilities.GetRasterSettings(bnd, this._userSettings.VarietyGridSetup, out numRows, out numColumns, out width, out height);
+            double columnSize, rowSize;
+            PolygonUtilities.GetRasterSettings(bnd, this._userSettings.VarietyGridSetup, out numRows, out numColumns, out rowSize, out columnSize);
 
-            var rasterValues = PolygonUtilities.Rasterize(varietyMap, bnd.Left, bnd.Bottom, numRows, numColumns, width, height);
-            var cnhVarieties = field.CreateVarietyZones(bnd.Bottom, bnd.Left, height, width, numRows, numColumns);
+            var rasterValues = PolygonUtilities.Rasterize(varietyMap, bnd.Left, bnd.Bottom, numRows, numColumns, rowSize, columnSize);
+            var cnhVarieties = field.CreateVarietyZones(bnd.Bottom, bnd.Left, columnSize, rowSize, numRows, numColumns);
 
             for (int i = 0; i < numRows; i++)
             {
