@@ -167,7 +167,7 @@ internal class FieldMapSpatialRecordEnumerator : IEnumerator<SpatialRecord>
     lastTime = spatialRecord.Timestamp;
     if (spatialRecord.Geometry as Point != null)
     {
-      VALLELOR.Shp.ShpPoint item = new VALLELOR.Shp.ShpPoint
+      VALLELOR.Shp.ShpPoint currentPoint = new VALLELOR.Shp.ShpPoint
       {
         x = ((Point)spatialRecord.Geometry).X,
         y = ((Point)spatialRecord.Geometry).Y
@@ -176,8 +176,8 @@ internal class FieldMapSpatialRecordEnumerator : IEnumerator<SpatialRecord>
       {
         // The distance is multiplied by 3.28084 to turn metres into feet, which assumes the
         // coordinates are in metres.
-        double num = VALLELOR.Shp.GeomUtility.ST_Distance(lastPoint, item);
-        measuredDistanceFt = num * 3.28084;
+        double distanceMetres = VALLELOR.Shp.GeomUtility.ST_Distance(lastPoint, currentPoint);
+        measuredDistanceFt = distanceMetres * 3.28084;
       }
 
       // Jumps over 30 ft in simulated data are discarded, so the speed-based distance is used for
@@ -187,7 +187,7 @@ internal class FieldMapSpatialRecordEnumerator : IEnumerator<SpatialRecord>
         measuredDistanceFt = null;
       }
 
-      lastPoint = item;
+      lastPoint = currentPoint;
       lastTime = spatialRecord.Timestamp;
     }
     else
@@ -196,9 +196,9 @@ internal class FieldMapSpatialRecordEnumerator : IEnumerator<SpatialRecord>
       lastPoint = null;
     }
 
-    foreach (WorkingData item2 in meterSetup.metersForMachine)
+    foreach (WorkingData meter in meterSetup.metersForMachine)
     {
-      setNumericMeterValue(currentFileRecord.sld, item2, spatialRecord);
+      setNumericMeterValue(currentFileRecord.sld, meter, spatialRecord);
     }
 
     double skips = 0.0;
@@ -212,9 +212,9 @@ internal class FieldMapSpatialRecordEnumerator : IEnumerator<SpatialRecord>
       doubles += rowCalc.Doubles / (double)currentFileRecord.RowCalcs.Count;
     }
     
-    foreach (WorkingData item4 in meterSetup.metersForImplement)
+    foreach (WorkingData meter in meterSetup.metersForImplement)
     {
-      setNumericMeterValue(currentFileRecord.sld, item4, spatialRecord, skips, doubles);
+      setNumericMeterValue(currentFileRecord.sld, meter, spatialRecord, skips, doubles);
     }
 
     if (currentFileRecord.RowCalcs != null)
@@ -223,13 +223,13 @@ internal class FieldMapSpatialRecordEnumerator : IEnumerator<SpatialRecord>
       {
         // Row ids are 1-based and RowCalcs is 0-based; active rows past the end of the list are
         // skipped.
-        int num2 = rowId - 1;
-        if (currentFileRecord.RowCalcs.Count <= num2)
+        int rowIndex = rowId - 1;
+        if (currentFileRecord.RowCalcs.Count <= rowIndex)
         {
           continue;
         }
 
-        RowCalc rowCalc2 = currentFileRecord.RowCalcs[num2];
+        RowCalc rowCalc = currentFileRecord.RowCalcs[rowIndex];
         protobuf.SmartFirmerData.Types.RowFirmerDataDetails firmerData = null;
         if (currentFileRecord.firmer_data_list != null && currentFileRecord.firmer_data_list.Count > 0)
         {
@@ -243,9 +243,9 @@ internal class FieldMapSpatialRecordEnumerator : IEnumerator<SpatialRecord>
           {
             foreach (protobuf.SmartFirmerData firmer_data in currentFileRecord.firmer_data_list)
             {
-              if (firmer_data.DataRowCount >= rowId && rowId > 0 && firmer_data.DataRowList[num2].SourceRowsList.Contains(num2))
+              if (firmer_data.DataRowCount >= rowId && rowId > 0 && firmer_data.DataRowList[rowIndex].SourceRowsList.Contains(rowIndex))
               {
-                firmerData = firmer_data.DataRowList[num2];
+                firmerData = firmer_data.DataRowList[rowIndex];
                 break;
               }
             }
@@ -260,9 +260,9 @@ internal class FieldMapSpatialRecordEnumerator : IEnumerator<SpatialRecord>
 
         
         // Throws if rowId has no entry in metersBySection.
-        foreach (WorkingData item5 in meterSetup.metersBySection[rowId])
+        foreach (WorkingData meter in meterSetup.metersBySection[rowId])
         {
-          setNumericSubMeterValue(rowCalc2, rumData, firmerData, rowId, item5, spatialRecord);
+          setNumericSubMeterValue(rowCalc, rumData, firmerData, rowId, meter, spatialRecord);
         }
          
       }
