@@ -280,14 +280,14 @@ internal class FieldMapSpatialRecordEnumerator : IEnumerator<SpatialRecord>
     if (meter is NumericWorkingData)
     {
       NumericWorkingData numericWorkingData = (NumericWorkingData)meter;
-      double? num = null;
+      double? meterValue = null;
       string code;
       switch (code = numericWorkingData.Representation.Code)
       {
         // ADAPT REPRESENTATIONS
         case "vrEquipmentLogFrequency":
           {
-            num = calculatedDataFrequency;
+            meterValue = calculatedDataFrequency;
           }
           break;
         case "vrDistanceTraveled":
@@ -300,13 +300,13 @@ internal class FieldMapSpatialRecordEnumerator : IEnumerator<SpatialRecord>
               {
                 // Speed is taken as mph. 1.4667 ft/s per mph divided by the frequency gives feet
                 // per logged point: 5 mph at 1 Hz is about 7.33 ft.
-                num = value * 1.466666666 / calculatedDataFrequency;
+                meterValue = value * 1.466666666 / calculatedDataFrequency;
               }
             }
 
             if (isSimulated && measuredDistanceFt != null)
             {
-              num = measuredDistanceFt;
+              meterValue = measuredDistanceFt;
             }
 
             break;
@@ -315,14 +315,14 @@ internal class FieldMapSpatialRecordEnumerator : IEnumerator<SpatialRecord>
           {
             if (sld != null && sld.GpsElement.HasHeadingX100)
             {
-              num = sld.GpsElement.HeadingX100 / 100.0;
+              meterValue = sld.GpsElement.HeadingX100 / 100.0;
               // Wraps the heading into the 0 to 360 range.
-              num = (num + 360.0) % 360.0;
+              meterValue = (meterValue + 360.0) % 360.0;
             }
             else if (sld != null && sld.Gps.HasHeadingX10)
             {
-              num = sld.Gps.HeadingX10 / 10.0;
-              num = (num + 360.0) % 360.0;
+              meterValue = sld.Gps.HeadingX10 / 10.0;
+              meterValue = (meterValue + 360.0) % 360.0;
             }
 
             break;
@@ -331,7 +331,7 @@ internal class FieldMapSpatialRecordEnumerator : IEnumerator<SpatialRecord>
           {
             if (sld != null && sld.Gps.HasSpeedX1000)
             {
-              num = sld.Gps.SpeedX1000 / 1000.0;
+              meterValue = sld.Gps.SpeedX1000 / 1000.0;
             }
 
             break;
@@ -340,7 +340,7 @@ internal class FieldMapSpatialRecordEnumerator : IEnumerator<SpatialRecord>
           {
             if (sld != null && sld.Gps.HasAltitudeX10)
             {
-              num = sld.Gps.AltitudeX10 / 10.0;
+              meterValue = sld.Gps.AltitudeX10 / 10.0;
             }
 
             break;
@@ -348,24 +348,24 @@ internal class FieldMapSpatialRecordEnumerator : IEnumerator<SpatialRecord>
         case "vrSeedRateMassTarget":
         case "vrSeedRateSeedsTarget":
           {
-            num = currentFileRecord.CommandedPopulation;
+            meterValue = currentFileRecord.CommandedPopulation;
             break;
           }
         case "vrSeedRateMassActual":
         case "vrSeedRateSeedsActual":
           {
-            num = currentFileRecord.Population;
+            meterValue = currentFileRecord.Population;
             break;
           }
         case "vrDownForceApplied":
           {
             if (currentFileRecord.af != null && currentFileRecord.af.HasDownPressureX10)
             {
-              num = currentFileRecord.af.DownPressureX10 / 10.0;
+              meterValue = currentFileRecord.af.DownPressureX10 / 10.0;
             }
             else if (currentFileRecord.RUMDatas != null && currentFileRecord.RUMDatas.HasDownForce)
             {
-              num = currentFileRecord.RUMDatas.DownForce;
+              meterValue = currentFileRecord.RUMDatas.DownForce;
             }
 
             break;
@@ -374,11 +374,11 @@ internal class FieldMapSpatialRecordEnumerator : IEnumerator<SpatialRecord>
           {
             if (currentFileRecord.af != null && currentFileRecord.af.HasMarginTarget)
             {
-              num = currentFileRecord.af.MarginTarget;
+              meterValue = currentFileRecord.af.MarginTarget;
             }
             else if (currentFileRecord.RUMDatas != null && currentFileRecord.RUMDatas.HasDownForce)
             {
-              num = currentFileRecord.RUMDatas.DownForceMargin;
+              meterValue = currentFileRecord.RUMDatas.DownForceMargin;
             }
 
             break;
@@ -387,7 +387,7 @@ internal class FieldMapSpatialRecordEnumerator : IEnumerator<SpatialRecord>
           {
             if (currentFileRecord.RUMDatas != null && currentFileRecord.RUMDatas.HasDownForce)
             {
-              num = currentFileRecord.RUMDatas.GroundContact;
+              meterValue = currentFileRecord.RUMDatas.GroundContact;
             }
 
             break;
@@ -396,7 +396,7 @@ internal class FieldMapSpatialRecordEnumerator : IEnumerator<SpatialRecord>
           {
             if (currentFileRecord.RUMDatas != null && currentFileRecord.RUMDatas.HasDownForce)
             {
-              num = currentFileRecord.RUMDatas.RideQuality;
+              meterValue = currentFileRecord.RUMDatas.RideQuality;
             }
 
             break;
@@ -405,25 +405,25 @@ internal class FieldMapSpatialRecordEnumerator : IEnumerator<SpatialRecord>
           {
             // Singulation is the percent left once mean skips and doubles are removed: 3 skips and
             // 2 doubles give 95.
-            num = 100.0 - (skips + doubles);
+            meterValue = 100.0 - (skips + doubles);
             break;
           }
         case "vrPlantingSkips":
           {
             // These are percent
-            num = skips;
+            meterValue = skips;
             break;
           }
         case "vrPlantingDoubles":
           {
             // These are percent
-            num = doubles;
+            meterValue = doubles;
             break;
           }
         case "vrAppRateVolumeActual":
           {
-            double num2 = 0.0;
-            int num3 = 0;
+            double rateSum = 0.0;
+            int rateCount = 0;
             // With row liquid data the rate is the mean of all positive row flows for the chosen
             // product. Otherwise it falls back to RUM flow counts scaled by the calibration
             // factor. Rows with no flow are left out of the mean.
@@ -442,27 +442,27 @@ internal class FieldMapSpatialRecordEnumerator : IEnumerator<SpatialRecord>
                   protobuf.RowLiquidData.Types.ProductData.Types.RowData row = product.GetRow(rowIndex);
                   if (row.HasFlowRateGpa && row.FlowRateGpa > 0.0f)
                   {
-                    num2 += row.FlowRateGpa;
-                    num3++;
+                    rateSum += row.FlowRateGpa;
+                    rateCount++;
                   }
                 }
               }
             }
             else if (currentFileRecord.RUMDatas != null)
             {
-              foreach (RUMDatas.RUMData rUMData in currentFileRecord.RUMDatas)
+              foreach (RUMDatas.RUMData rumData in currentFileRecord.RUMDatas)
               {
-                if (rUMData.HasFlowSensor_Liquid && rUMData.AuxData > 0)
+                if (rumData.HasFlowSensor_Liquid && rumData.AuxData > 0)
                 {
-                  num2 += (double)(rUMData.AuxData * 2) / fieldMapHeader.LiquidDataSetup.LiquidFlowCalFactor;
-                  num3++;
+                  rateSum += (double)(rumData.AuxData * 2) / fieldMapHeader.LiquidDataSetup.LiquidFlowCalFactor;
+                  rateCount++;
                 }
               }
             }
 
-            if (num3 > 0)
+            if (rateCount > 0)
             {
-              num = num2 / (double)num3;
+              meterValue = rateSum / (double)rateCount;
             }
 
             break;
@@ -472,18 +472,18 @@ internal class FieldMapSpatialRecordEnumerator : IEnumerator<SpatialRecord>
           throw new Exception("Unhandled representation: " + numericWorkingData.Representation.Code);
       }
 
-      double? num4 = 0.0;
+      double? valueOrZero = 0.0;
 
-      if (num != null)
+      if (meterValue != null)
       {
-        num4 = num.Value;
+        valueOrZero = meterValue.Value;
       }
-      representationValue = UnitSystemMapper.getNumericRepresentationValue(numericWorkingData.Representation as NumericRepresentation, meter.UnitOfMeasure, num4);
+      representationValue = UnitSystemMapper.getNumericRepresentationValue(numericWorkingData.Representation as NumericRepresentation, meter.UnitOfMeasure, valueOrZero);
     }
     else if (meter is EnumeratedWorkingData)
     {
       EnumeratedWorkingData enumeratedWorkingData = (EnumeratedWorkingData)meter;
-      string text = null;
+      string enumValue = null;
       string code;
       switch (code = enumeratedWorkingData.Representation.Code)
       {
@@ -491,19 +491,19 @@ internal class FieldMapSpatialRecordEnumerator : IEnumerator<SpatialRecord>
         case "dtRecordingStatus":
           if (currentFileRecord.engaged)
           {
-            text = "5003";
+            enumValue = "5003";
           }
           else
           {
-            text = "5004";
+            enumValue = "5004";
           }
 
           break;
       }
 
-      if (text != null)
+      if (enumValue != null)
       {
-        representationValue = RepresentationMapper.getEnumeratedRepresentationValue(enumeratedWorkingData.Representation as EnumeratedRepresentation, text);
+        representationValue = RepresentationMapper.getEnumeratedRepresentationValue(enumeratedWorkingData.Representation as EnumeratedRepresentation, enumValue);
       }
     }
 
@@ -521,7 +521,7 @@ internal class FieldMapSpatialRecordEnumerator : IEnumerator<SpatialRecord>
     if (meter is NumericWorkingData)
     {
       NumericWorkingData numericWorkingData = (NumericWorkingData)meter;
-      double? num = null;
+      double? meterValue = null;
       switch (numericWorkingData.Representation.Code)
       {
         // ADAPT REPRESENTATIONS
@@ -529,8 +529,8 @@ internal class FieldMapSpatialRecordEnumerator : IEnumerator<SpatialRecord>
           {
             if (liquidProductId != null && currentFileRecord.row_liquid_data_list != null && currentFileRecord.row_liquid_data_list.Count > 0)
             {
-              double num2 = 0.0;
-              int num3 = 0;
+              double rateSum = 0.0;
+              int rateCount = 0;
               int rowIndex = rowId - 1;
               foreach (protobuf.RowLiquidData row_liquid_data in currentFileRecord.row_liquid_data_list)
               {
@@ -547,19 +547,19 @@ internal class FieldMapSpatialRecordEnumerator : IEnumerator<SpatialRecord>
                 protobuf.RowLiquidData.Types.ProductData.Types.RowData row = product.GetRow(rowIndex);
                 if (row.HasFlowRateGpa && row.FlowRateGpa > 0.0f)
                 {
-                  num2 += row.FlowRateGpa;
-                  num3++;
+                  rateSum += row.FlowRateGpa;
+                  rateCount++;
                 }
               }
 
-              if (num3 > 0)
+              if (rateCount > 0)
               {
-                num = num2 / (double)num3;
+                meterValue = rateSum / (double)rateCount;
               }
             }
             else if (rumData != null && rumData.HasFlowSensor_Liquid && liquidProductId != null)
             {
-              num = (double)(rumData.AuxData * 2) / fieldMapHeader.LiquidDataSetup.LiquidFlowCalFactor;
+              meterValue = (double)(rumData.AuxData * 2) / fieldMapHeader.LiquidDataSetup.LiquidFlowCalFactor;
             }
             break;
           }
@@ -568,35 +568,35 @@ internal class FieldMapSpatialRecordEnumerator : IEnumerator<SpatialRecord>
           {
             // Multi-hybrid rows log their rate on either the A or the B command, so the larger of
             // the two is taken as the target.
-            num = Math.Max(rowCalc.CommandedPopulation, rowCalc.CommandedPopulationB);
+            meterValue = Math.Max(rowCalc.CommandedPopulation, rowCalc.CommandedPopulationB);
             break;
           }
         case "vrSeedRateMassActual":
         case "vrSeedRateSeedsActual":
           {
-            num = rowCalc.Population;
+            meterValue = rowCalc.Population;
             break;
           }
         case "vrPlantingSkips":
           {
-            num = rowCalc.Skips;
+            meterValue = rowCalc.Skips;
             break;
           }
         case "vrPlantingDoubles":
           {
-            num = rowCalc.Doubles;
+            meterValue = rowCalc.Doubles;
             break;
           }
         case "vrPlantingSingulation":
           {
-            num = rowCalc.Singulation;
+            meterValue = rowCalc.Singulation;
             break;
           }
         case "vrDownForceApplied":
 
           if (rumData != null && rumData.HasDownForce)
           {
-            num = rumData.DownForce;
+            meterValue = rumData.DownForce;
           }
           break;
 
@@ -604,7 +604,7 @@ internal class FieldMapSpatialRecordEnumerator : IEnumerator<SpatialRecord>
 
           if (rumData != null && rumData.HasDownForce)
           {
-            num = rumData.DownForceMargin;
+            meterValue = rumData.DownForceMargin;
           }
           break;
 
@@ -616,16 +616,16 @@ internal class FieldMapSpatialRecordEnumerator : IEnumerator<SpatialRecord>
             {
               if (rowCalc.CommandedPopulationB > 0.0)
               {
-                num = meterSetup.productIds[1];
+                meterValue = meterSetup.productIds[1];
               }
               else
               {
-                num = meterSetup.productIds[0];
+                meterValue = meterSetup.productIds[0];
               }
             }
             else if (meterSetup.isSplitPlanter && meterSetup.productIdByRow != null && meterSetup.productIdByRow.ContainsKey(rowId))
             {
-              num = meterSetup.productIdByRow[rowId];
+              meterValue = meterSetup.productIdByRow[rowId];
             }
             break;
           }
@@ -633,64 +633,64 @@ internal class FieldMapSpatialRecordEnumerator : IEnumerator<SpatialRecord>
         case "Furrow_Moisture":
           // Firmer values are stored as integer steps: 0.5 per step, or 0.1 for organic matter. A
           // missing firmer record gives 0.
-          num = (double)(firmerData?.Moisture ?? 0) * 0.5; // HACK: UI should be aware of the resolution
+          meterValue = (double)(firmerData?.Moisture ?? 0) * 0.5; // HACK: UI should be aware of the resolution
           break;
 
         case "Uniform_Furrow":
-          num = (double)(firmerData?.UniformMoisture ?? 0) * 0.5; // HACK: UI should be aware of the resolution
+          meterValue = (double)(firmerData?.UniformMoisture ?? 0) * 0.5; // HACK: UI should be aware of the resolution
           break;
 
         case "Clean_Furrow":
-          num = (double)(firmerData?.CleanFurrow ?? 0) * 0.5; // HACK: UI should be aware of the resolution
+          meterValue = (double)(firmerData?.CleanFurrow ?? 0) * 0.5; // HACK: UI should be aware of the resolution
           break;
 
         case "Organic_Matter":
-          num = (double)(firmerData?.OrganicMatter ?? 0) * 0.1;  // HACK: UI should be aware of the resolution
+          meterValue = (double)(firmerData?.OrganicMatter ?? 0) * 0.1;  // HACK: UI should be aware of the resolution
           break;
 
         case "CEC":
-          num = (double)(firmerData?.CationExchangeCapacity ?? 0) * 0.5;  // HACK: UI should be aware of the resolution
+          meterValue = (double)(firmerData?.CationExchangeCapacity ?? 0) * 0.5;  // HACK: UI should be aware of the resolution
           break;
 
         case "vrSoilTemperature":
-          num = (double)(firmerData?.Temperature ?? 0) * 0.5;    // HACK: UI should be aware of the resolution
+          meterValue = (double)(firmerData?.Temperature ?? 0) * 0.5;    // HACK: UI should be aware of the resolution
           break;                                                                                                
 
         default:
           throw new Exception("Unhandled representation: " + numericWorkingData.Representation.Code);
       }
 
-      double? num4 = 0;
-      if (num != null)
+      double? valueOrZero = 0;
+      if (meterValue != null)
       {
-        num4 = num.Value;
+        valueOrZero = meterValue.Value;
       }
 
-      representationValue = UnitSystemMapper.getNumericRepresentationValue(numericWorkingData.Representation as NumericRepresentation, meter.UnitOfMeasure, num4);
+      representationValue = UnitSystemMapper.getNumericRepresentationValue(numericWorkingData.Representation as NumericRepresentation, meter.UnitOfMeasure, valueOrZero);
     }
     else if (meter is EnumeratedWorkingData)
     {
       EnumeratedWorkingData enumeratedWorkingData = (EnumeratedWorkingData)meter;
-      string text = null;
+      string enumValue = null;
       switch (enumeratedWorkingData.Representation.Code)
       {
         case "dtRecordingStatus":
           // A row is logged as recording only when it is neither ignored nor marked not planting.
           if (!rowCalc.IgnoreRow && !rowCalc.NotPlanting)
           {
-            text = "5003";
+            enumValue = "5003";
           }
           else
           {
-            text = "5004";
+            enumValue = "5004";
           }
 
           break;
       }
 
-      if (text != null)
+      if (enumValue != null)
       {
-        representationValue = RepresentationMapper.getEnumeratedRepresentationValue(enumeratedWorkingData.Representation as EnumeratedRepresentation, text);
+        representationValue = RepresentationMapper.getEnumeratedRepresentationValue(enumeratedWorkingData.Representation as EnumeratedRepresentation, enumValue);
       }
     }
 
@@ -705,7 +705,7 @@ internal class FieldMapSpatialRecordEnumerator : IEnumerator<SpatialRecord>
   // requires the entire parent namespace to be fully qualified to prevent name collisions.
   private void setGpsProperties(SpatialRecord record, protobuf.SystemLocationData sld)
   {
-    double num = 0.0;
+    double seconds = 0.0;
     if (sld == null || sld.Gps == null)
     {
       return;
@@ -715,14 +715,14 @@ internal class FieldMapSpatialRecordEnumerator : IEnumerator<SpatialRecord>
     // is the epoch itself.
     if (sld.Gps.HasGpsTimeUsec)
     {
-      num = (double)sld.Gps.GpsTimeUsec / 1000000.0;
+      seconds = (double)sld.Gps.GpsTimeUsec / 1000000.0;
     }
     else if (sld.HasMonotonicTimeUsec)
     {
-      num = (double)sld.MonotonicTimeUsec / 1000000.0;
+      seconds = (double)sld.MonotonicTimeUsec / 1000000.0;
     }
 
-    record.Timestamp = FieldMapSpatialRecordEnumerator.EPOCH.AddSeconds(num);
+    record.Timestamp = FieldMapSpatialRecordEnumerator.EPOCH.AddSeconds(seconds);
     Point point = new Point();
     point.Y = sld.Gps.Location.Latitude;
     point.X = sld.Gps.Location.Longitude;
