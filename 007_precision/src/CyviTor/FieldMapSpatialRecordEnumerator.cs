@@ -281,8 +281,7 @@ internal class FieldMapSpatialRecordEnumerator : IEnumerator<SpatialRecord>
     {
       NumericWorkingData numericWorkingData = (NumericWorkingData)meter;
       double? meterValue = null;
-      string code;
-      switch (code = numericWorkingData.Representation.Code)
+      switch (numericWorkingData.Representation.Code)
       {
         // ADAPT REPRESENTATIONS
         case "vrEquipmentLogFrequency":
@@ -484,8 +483,7 @@ internal class FieldMapSpatialRecordEnumerator : IEnumerator<SpatialRecord>
     {
       EnumeratedWorkingData enumeratedWorkingData = (EnumeratedWorkingData)meter;
       string enumValue = null;
-      string code;
-      switch (code = enumeratedWorkingData.Representation.Code)
+      switch (enumeratedWorkingData.Representation.Code)
       {
         // 5003 is written while engaged and 5004 when not.
         case "dtRecordingStatus":
