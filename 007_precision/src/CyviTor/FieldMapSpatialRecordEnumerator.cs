@@ -208,8 +208,8 @@ internal class FieldMapSpatialRecordEnumerator : IEnumerator<SpatialRecord>
     if (currentFileRecord.RowCalcs != null)
     foreach (RowCalc rowCalc in currentFileRecord.RowCalcs)
     {
-      skips += rowCalc.Skips / (double)currentFileRecord.RowCalcs.Count;
-      doubles += rowCalc.Doubles / (double)currentFileRecord.RowCalcs.Count;
+      skips += rowCalc.Skips / currentFileRecord.RowCalcs.Count;
+      doubles += rowCalc.Doubles / currentFileRecord.RowCalcs.Count;
     }
     
     foreach (WorkingData meter in meterSetup.metersForImplement)
@@ -453,7 +453,7 @@ internal class FieldMapSpatialRecordEnumerator : IEnumerator<SpatialRecord>
               {
                 if (rumData.HasFlowSensor_Liquid && rumData.AuxData > 0)
                 {
-                  rateSum += (double)(rumData.AuxData * 2) / fieldMapHeader.LiquidDataSetup.LiquidFlowCalFactor;
+                  rateSum += (rumData.AuxData * 2) / fieldMapHeader.LiquidDataSetup.LiquidFlowCalFactor;
                   rateCount++;
                 }
               }
@@ -461,7 +461,7 @@ internal class FieldMapSpatialRecordEnumerator : IEnumerator<SpatialRecord>
 
             if (rateCount > 0)
             {
-              meterValue = rateSum / (double)rateCount;
+              meterValue = rateSum / rateCount;
             }
 
             break;
@@ -552,12 +552,12 @@ internal class FieldMapSpatialRecordEnumerator : IEnumerator<SpatialRecord>
 
               if (rateCount > 0)
               {
-                meterValue = rateSum / (double)rateCount;
+                meterValue = rateSum / rateCount;
               }
             }
             else if (rumData != null && rumData.HasFlowSensor_Liquid && liquidProductId != null)
             {
-              meterValue = (double)(rumData.AuxData * 2) / fieldMapHeader.LiquidDataSetup.LiquidFlowCalFactor;
+              meterValue = (rumData.AuxData * 2) / fieldMapHeader.LiquidDataSetup.LiquidFlowCalFactor;
             }
             break;
           }
@@ -713,11 +713,11 @@ internal class FieldMapSpatialRecordEnumerator : IEnumerator<SpatialRecord>
     // is the epoch itself.
     if (sld.Gps.HasGpsTimeUsec)
     {
-      seconds = (double)sld.Gps.GpsTimeUsec / 1000000.0;
+      seconds = sld.Gps.GpsTimeUsec / 1000000.0;
     }
     else if (sld.HasMonotonicTimeUsec)
     {
-      seconds = (double)sld.MonotonicTimeUsec / 1000000.0;
+      seconds = sld.MonotonicTimeUsec / 1000000.0;
     }
 
     record.Timestamp = FieldMapSpatialRecordEnumerator.EPOCH.AddSeconds(seconds);
