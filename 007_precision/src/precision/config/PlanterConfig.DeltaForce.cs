@@ -25,110 +25,110 @@ namespace precision.config
                 /// </summary>
                 private int CalcSerializedSize()
                 {
-                    int num = memoizedSerializedSize;
-                    if (num != -1)
+                    int size = memoizedSerializedSize;
+                    if (size != -1)
                     {
-                        return num;
+                        return size;
                     }
-                    num = 0;
+                    size = 0;
                     if (HasResponseMode)
                     {
-                        num += pb::CodedOutputStream.ComputeEnumSize(1,(int)ResponseMode);
+                        size += pb::CodedOutputStream.ComputeEnumSize(1,(int)ResponseMode);
                     }
                     if (HasLiftOverrideMode)
                     {
-                        num += pb::CodedOutputStream.ComputeEnumSize(2,(int)LiftOverrideMode);
+                        size += pb::CodedOutputStream.ComputeEnumSize(2,(int)LiftOverrideMode);
                     }
                     if (HasRowControlMode)
                     {
-                        num += pb::CodedOutputStream.ComputeEnumSize(3,(int)RowControlMode);
+                        size += pb::CodedOutputStream.ComputeEnumSize(3,(int)RowControlMode);
                     }
                     if (HasEnabledRows)
                     {
-                        num += pb::CodedOutputStream.ComputeEnumSize(4,(int)EnabledRows);
+                        size += pb::CodedOutputStream.ComputeEnumSize(4,(int)EnabledRows);
                     }
                     // The repeated bools are sized as packed, with one byte per value. For
                     // example, 3 rows give 3 data bytes plus 1 tag byte plus 1 length byte, for 5
                     // in all; 200 rows give 200 + 1 + 2 = 203, since a length of 128 or more takes
                     // two varint bytes.
-                    int num2 = 0;
-                    num2 = rowEnabled_.Count;
-                    num += num2;
+                    int dataSize = 0;
+                    dataSize = rowEnabled_.Count;
+                    size += dataSize;
                     if (rowEnabled_.Count > 0)
                     {
                         // The leading 1 is the single byte for tag 42. An empty list writes
                         // nothing at all: no tag and no length.
-                        num += 1 + pb::CodedOutputStream.ComputeInt32SizeNoTag(num2);
+                        size += 1 + pb::CodedOutputStream.ComputeInt32SizeNoTag(dataSize);
                     }
                     // Keeps the packed payload length in its own field, apart from the total size.
-                    rowEnabledMemoizedSerializedSize = num2;
+                    rowEnabledMemoizedSerializedSize = dataSize;
                     if (HasCylinderMechAdvantage)
                     {
-                        num += pb::CodedOutputStream.ComputeFloatSize(6,CylinderMechAdvantage);
+                        size += pb::CodedOutputStream.ComputeFloatSize(6,CylinderMechAdvantage);
                     }
                     if (HasCylinderRodDiameter)
                     {
-                        num += pb::CodedOutputStream.ComputeFloatSize(7,CylinderRodDiameter);
+                        size += pb::CodedOutputStream.ComputeFloatSize(7,CylinderRodDiameter);
                     }
                     if (HasCylinderHeadDiameter)
                     {
-                        num += pb::CodedOutputStream.ComputeFloatSize(8,CylinderHeadDiameter);
+                        size += pb::CodedOutputStream.ComputeFloatSize(8,CylinderHeadDiameter);
                     }
                     if (HasAppliedForceMin)
                     {
-                        num += pb::CodedOutputStream.ComputeFloatSize(9,AppliedForceMin);
+                        size += pb::CodedOutputStream.ComputeFloatSize(9,AppliedForceMin);
                     }
                     if (HasAppliedForceMax)
                     {
-                        num += pb::CodedOutputStream.ComputeFloatSize(10,AppliedForceMax);
+                        size += pb::CodedOutputStream.ComputeFloatSize(10,AppliedForceMax);
                     }
                     if (HasEnableTime)
                     {
-                        num += pb::CodedOutputStream.ComputeFloatSize(11,EnableTime);
+                        size += pb::CodedOutputStream.ComputeFloatSize(11,EnableTime);
                     }
                     if (HasDisableTime)
                     {
-                        num += pb::CodedOutputStream.ComputeFloatSize(12,DisableTime);
+                        size += pb::CodedOutputStream.ComputeFloatSize(12,DisableTime);
                     }
                     if (HasSnapshotDelayTime)
                     {
-                        num += pb::CodedOutputStream.ComputeFloatSize(13,SnapshotDelayTime);
+                        size += pb::CodedOutputStream.ComputeFloatSize(13,SnapshotDelayTime);
                     }
                     // Fields 16 and up have tags of 128 or more, which take two varint bytes. For
                     // example, field 16 costs 2 + 4 = 6 bytes, while field 6 costs 1 + 4 = 5.
                     if (HasIntegratorFastLimit)
                     {
-                        num += pb::CodedOutputStream.ComputeFloatSize(14,IntegratorFastLimit);
+                        size += pb::CodedOutputStream.ComputeFloatSize(14,IntegratorFastLimit);
                     }
                     if (HasIntegratorSlowGain)
                     {
-                        num += pb::CodedOutputStream.ComputeFloatSize(15,IntegratorSlowGain);
+                        size += pb::CodedOutputStream.ComputeFloatSize(15,IntegratorSlowGain);
                     }
                     if (HasIntegratorFastGain)
                     {
-                        num += pb::CodedOutputStream.ComputeFloatSize(16,IntegratorFastGain);
+                        size += pb::CodedOutputStream.ComputeFloatSize(16,IntegratorFastGain);
                     }
                     if (hasAppliedForceTest)
                     {
-                        num += pb::CodedOutputStream.ComputeMessageSize(17,AppliedForceTest);
+                        size += pb::CodedOutputStream.ComputeMessageSize(17,AppliedForceTest);
                     }
                     if (hasAirPurgeTest)
                     {
-                        num += pb::CodedOutputStream.ComputeMessageSize(18,AirPurgeTest);
+                        size += pb::CodedOutputStream.ComputeMessageSize(18,AirPurgeTest);
                     }
                     if (HasDisableAppliedForceDiagnostics)
                     {
-                        num += pb::CodedOutputStream.ComputeBoolSize(19,DisableAppliedForceDiagnostics);
+                        size += pb::CodedOutputStream.ComputeBoolSize(19,DisableAppliedForceDiagnostics);
                     }
                     if (HasDisableLowSupplyPressurePopup)
                     {
-                        num += pb::CodedOutputStream.ComputeBoolSize(20,DisableLowSupplyPressurePopup);
+                        size += pb::CodedOutputStream.ComputeBoolSize(20,DisableLowSupplyPressurePopup);
                     }
                     // Unknown fields count toward the size, so data this type cannot interpret
                     // still round-trips.
-                    num += UnknownFields.SerializedSize;
-                    memoizedSerializedSize = num;
-                    return num;
+                    size += UnknownFields.SerializedSize;
+                    memoizedSerializedSize = size;
+                    return size;
                 }
                 #endregion
 
