@@ -15,105 +15,105 @@ namespace precision.config
                 {
                     // -1 marks the size as not yet computed. The cached value is reused on every
                     // later call, so it is only correct if no field changes after the first call.
-                    int num = memoizedSerializedSize;
-                    if (num != -1)
+                    int size = memoizedSerializedSize;
+                    if (size != -1)
                     {
-                        return num;
+                        return size;
                     }
-                    num = 0;
+                    size = 0;
                     if (hasDownForceSystem)
                     {
                         // Only fields whose has-flag is set are counted. A field explicitly set to
                         // its default value is still counted and written, while an unset field
                         // adds 0 bytes.
-                        num += CodedOutputStream.ComputeEnumSize(1, (int)DownForceSystem);
+                        size += CodedOutputStream.ComputeEnumSize(1, (int)DownForceSystem);
                     }
                     if (hasDownForceSystemName)
                     {
-                        num += CodedOutputStream.ComputeStringSize(2, DownForceSystemName);
+                        size += CodedOutputStream.ComputeStringSize(2, DownForceSystemName);
                     }
                     if (hasLiftForceSystem)
                     {
-                        num += CodedOutputStream.ComputeEnumSize(3, (int)LiftForceSystem);
+                        size += CodedOutputStream.ComputeEnumSize(3, (int)LiftForceSystem);
                     }
                     if (hasLiftForceSystemName)
                     {
-                        num += CodedOutputStream.ComputeStringSize(4, LiftForceSystemName);
+                        size += CodedOutputStream.ComputeStringSize(4, LiftForceSystemName);
                     }
                     if (hasAppliedForceUnits)
                     {
-                        num += CodedOutputStream.ComputeEnumSize(5, (int)AppliedForceUnits);
+                        size += CodedOutputStream.ComputeEnumSize(5, (int)AppliedForceUnits);
                     }
                     if (hasControlMode)
                     {
-                        num += CodedOutputStream.ComputeEnumSize(6, (int)ControlMode);
+                        size += CodedOutputStream.ComputeEnumSize(6, (int)ControlMode);
                     }
                     if (hasControlAutoHold)
                     {
-                        num += CodedOutputStream.ComputeEnumSize(7, (int)ControlAutoHold);
+                        size += CodedOutputStream.ComputeEnumSize(7, (int)ControlAutoHold);
                     }
                     if (hasControlHoldTime)
                     {
-                        num += CodedOutputStream.ComputeUInt32Size(8, ControlHoldTime);
+                        size += CodedOutputStream.ComputeUInt32Size(8, ControlHoldTime);
                     }
                     if (hasControlGain)
                     {
-                        num += CodedOutputStream.ComputeEnumSize(9, (int)ControlGain);
+                        size += CodedOutputStream.ComputeEnumSize(9, (int)ControlGain);
                     }
                     if (hasCustomControlGain)
                     {
-                        num += CodedOutputStream.ComputeEnumSize(10, (int)CustomControlGain);
+                        size += CodedOutputStream.ComputeEnumSize(10, (int)CustomControlGain);
                     }
                     if (hasMarginTarget)
                     {
                         // A float field costs a 1-byte tag plus 4 bytes, so field 11 adds 5 bytes.
-                        num += CodedOutputStream.ComputeFloatSize(11, MarginTarget);
+                        size += CodedOutputStream.ComputeFloatSize(11, MarginTarget);
                     }
                     if (hasCustomMarginTarget)
                     {
-                        num += CodedOutputStream.ComputeFloatSize(12, CustomMarginTarget);
+                        size += CodedOutputStream.ComputeFloatSize(12, CustomMarginTarget);
                     }
                     if (hasGroundContactTarget)
                     {
-                        num += CodedOutputStream.ComputeSInt32Size(13, GroundContactTarget);
+                        size += CodedOutputStream.ComputeSInt32Size(13, GroundContactTarget);
                     }
                     if (hasCustomGroundContactTarget)
                     {
-                        num += CodedOutputStream.ComputeSInt32Size(14, CustomGroundContactTarget);
+                        size += CodedOutputStream.ComputeSInt32Size(14, CustomGroundContactTarget);
                     }
                     if (hasDownPressureTarget)
                     {
-                        num += CodedOutputStream.ComputeFloatSize(15, DownPressureTarget);
+                        size += CodedOutputStream.ComputeFloatSize(15, DownPressureTarget);
                     }
                     if (hasLiftPressureTarget)
                     {
-                        num += CodedOutputStream.ComputeFloatSize(16, LiftPressureTarget);
+                        size += CodedOutputStream.ComputeFloatSize(16, LiftPressureTarget);
                     }
                     if (hasLiftOverrideForce)
                     {
                         // From field 16 on, the tag is 128 or more and needs 2 varint bytes, so
                         // field 17 adds 2 + 4 = 6 bytes.
-                        num += CodedOutputStream.ComputeFloatSize(17, LiftOverrideForce);
+                        size += CodedOutputStream.ComputeFloatSize(17, LiftOverrideForce);
                     }
                     if (hasLogDfOnly)
                     {
                         // Field 18 adds 3 bytes: tag 144 takes 2 varint bytes and the bool takes
                         // 1.
-                        num += CodedOutputStream.ComputeBoolSize(18, LogDfOnly);
+                        size += CodedOutputStream.ComputeBoolSize(18, LogDfOnly);
                     }
                     if (hasSystemEnabled)
                     {
-                        num += CodedOutputStream.ComputeBoolSize(19, SystemEnabled);
+                        size += CodedOutputStream.ComputeBoolSize(19, SystemEnabled);
                     }
                     if (hasSensorType)
                     {
-                        num += CodedOutputStream.ComputeEnumSize(20, (int)SensorType);
+                        size += CodedOutputStream.ComputeEnumSize(20, (int)SensorType);
                     }
                     // Unknown fields preserved during parsing are counted, so the size matches
                     // what is actually written when they are re-emitted.
-                    num += base.UnknownFields.SerializedSize;
-                    memoizedSerializedSize = num;
-                    return num;
+                    size += base.UnknownFields.SerializedSize;
+                    memoizedSerializedSize = size;
+                    return size;
                 }
 
                 public static DownForce ParseFrom(ByteString data)
