@@ -466,7 +466,7 @@ namespace precision.config
                         // The unknown-field builder is created only when the first unknown field
                         // appears. It starts from the existing UnknownFields so earlier ones are
                         // kept.
-                        Google.ProtocolBuffers.UnknownFieldSet.Builder builder = null;
+                        Google.ProtocolBuffers.UnknownFieldSet.Builder unknownFields = null;
                         uint tag;
                         string fieldName;
                         while (input.ReadTag(out tag, out fieldName))
@@ -477,18 +477,18 @@ namespace precision.config
                             // unknown field instead of failing.
                             if (tag == 0 && fieldName != null)
                             {
-                                int num = Array.BinarySearch(value: fieldName, array: _downForceFieldNames, comparer: StringComparer.Ordinal);
-                                if (num >= 0)
+                                int field_ordinal = Array.BinarySearch(value: fieldName, array: _downForceFieldNames, comparer: StringComparer.Ordinal);
+                                if (field_ordinal >= 0)
                                 {
-                                    tag = _downForceFieldTags[num];
+                                    tag = _downForceFieldTags[field_ordinal];
                                 }
                                 else
                                 {
-                                    if (builder == null)
+                                    if (unknownFields == null)
                                     {
-                                        builder = Google.ProtocolBuffers.UnknownFieldSet.CreateBuilder(UnknownFields);
+                                        unknownFields = Google.ProtocolBuffers.UnknownFieldSet.CreateBuilder(UnknownFields);
                                     }
-                                    ParseUnknownField(input, builder, extensionRegistry, tag, fieldName);
+                                    ParseUnknownField(input, unknownFields, extensionRegistry, tag, fieldName);
                                     continue;
                                 }
                             }
@@ -505,17 +505,17 @@ namespace precision.config
                                     // early return, or they would be lost.
                                     if (WireFormat.IsEndGroupTag(tag))
                                     {
-                                        if (builder != null)
+                                        if (unknownFields != null)
                                         {
-                                            UnknownFields = builder.Build();
+                                            UnknownFields = unknownFields.Build();
                                         }
                                         return this;
                                     }
-                                    if (builder == null)
+                                    if (unknownFields == null)
                                     {
-                                        builder = Google.ProtocolBuffers.UnknownFieldSet.CreateBuilder(UnknownFields);
+                                        unknownFields = Google.ProtocolBuffers.UnknownFieldSet.CreateBuilder(UnknownFields);
                                     }
-                                    ParseUnknownField(input, builder, extensionRegistry, tag, fieldName);
+                                    ParseUnknownField(input, unknownFields, extensionRegistry, tag, fieldName);
                                     break;
                                 case 8u:
                                     object unknown2;
@@ -529,14 +529,14 @@ namespace precision.config
                                     }
                                     else if (unknown2 is int)
                                     {
-                                        if (builder == null)
+                                        if (unknownFields == null)
                                         {
-                                            builder = Google.ProtocolBuffers.UnknownFieldSet.CreateBuilder(UnknownFields);
+                                            unknownFields = Google.ProtocolBuffers.UnknownFieldSet.CreateBuilder(UnknownFields);
                                         }
                                         // Casting int to ulong sign-extends. A value of -1 becomes
                                         // 0xFFFFFFFFFFFFFFFF, which matches the 10-byte varint
                                         // that protobuf uses for negative enum and int32 values.
-                                        builder.MergeVarintField(1, (ulong)(int)unknown2);
+                                        unknownFields.MergeVarintField(1, (ulong)(int)unknown2);
                                     }
                                     break;
                                 case 18u:
@@ -552,11 +552,11 @@ namespace precision.config
                                     }
                                     else if (unknown is int)
                                     {
-                                        if (builder == null)
+                                        if (unknownFields == null)
                                         {
-                                            builder = Google.ProtocolBuffers.UnknownFieldSet.CreateBuilder(UnknownFields);
+                                            unknownFields = Google.ProtocolBuffers.UnknownFieldSet.CreateBuilder(UnknownFields);
                                         }
-                                        builder.MergeVarintField(3, (ulong)(int)unknown);
+                                        unknownFields.MergeVarintField(3, (ulong)(int)unknown);
                                     }
                                     break;
                                 case 34u:
@@ -570,11 +570,11 @@ namespace precision.config
                                     }
                                     else if (unknown3 is int)
                                     {
-                                        if (builder == null)
+                                        if (unknownFields == null)
                                         {
-                                            builder = Google.ProtocolBuffers.UnknownFieldSet.CreateBuilder(UnknownFields);
+                                            unknownFields = Google.ProtocolBuffers.UnknownFieldSet.CreateBuilder(UnknownFields);
                                         }
-                                        builder.MergeVarintField(5, (ulong)(int)unknown3);
+                                        unknownFields.MergeVarintField(5, (ulong)(int)unknown3);
                                     }
                                     break;
                                 case 48u:
@@ -585,11 +585,11 @@ namespace precision.config
                                     }
                                     else if (unknown4 is int)
                                     {
-                                        if (builder == null)
+                                        if (unknownFields == null)
                                         {
-                                            builder = Google.ProtocolBuffers.UnknownFieldSet.CreateBuilder(UnknownFields);
+                                            unknownFields = Google.ProtocolBuffers.UnknownFieldSet.CreateBuilder(UnknownFields);
                                         }
-                                        builder.MergeVarintField(6, (ulong)(int)unknown4);
+                                        unknownFields.MergeVarintField(6, (ulong)(int)unknown4);
                                     }
                                     break;
                                 case 56u:
@@ -600,11 +600,11 @@ namespace precision.config
                                     }
                                     else if (unknown5 is int)
                                     {
-                                        if (builder == null)
+                                        if (unknownFields == null)
                                         {
-                                            builder = Google.ProtocolBuffers.UnknownFieldSet.CreateBuilder(UnknownFields);
+                                            unknownFields = Google.ProtocolBuffers.UnknownFieldSet.CreateBuilder(UnknownFields);
                                         }
-                                        builder.MergeVarintField(7, (ulong)(int)unknown5);
+                                        unknownFields.MergeVarintField(7, (ulong)(int)unknown5);
                                     }
                                     break;
                                 case 64u:
@@ -618,11 +618,11 @@ namespace precision.config
                                     }
                                     else if (unknown6 is int)
                                     {
-                                        if (builder == null)
+                                        if (unknownFields == null)
                                         {
-                                            builder = Google.ProtocolBuffers.UnknownFieldSet.CreateBuilder(UnknownFields);
+                                            unknownFields = Google.ProtocolBuffers.UnknownFieldSet.CreateBuilder(UnknownFields);
                                         }
-                                        builder.MergeVarintField(9, (ulong)(int)unknown6);
+                                        unknownFields.MergeVarintField(9, (ulong)(int)unknown6);
                                     }
                                     break;
                                 case 80u:
@@ -633,11 +633,11 @@ namespace precision.config
                                     }
                                     else if (unknown7 is int)
                                     {
-                                        if (builder == null)
+                                        if (unknownFields == null)
                                         {
-                                            builder = Google.ProtocolBuffers.UnknownFieldSet.CreateBuilder(UnknownFields);
+                                            unknownFields = Google.ProtocolBuffers.UnknownFieldSet.CreateBuilder(UnknownFields);
                                         }
-                                        builder.MergeVarintField(10, (ulong)(int)unknown7);
+                                        unknownFields.MergeVarintField(10, (ulong)(int)unknown7);
                                     }
                                     break;
                                 case 93u:
@@ -680,20 +680,20 @@ namespace precision.config
                                     }
                                     else if (unknown8 is int)
                                     {
-                                        if (builder == null)
+                                        if (unknownFields == null)
                                         {
-                                            builder = Google.ProtocolBuffers.UnknownFieldSet.CreateBuilder(UnknownFields);
+                                            unknownFields = Google.ProtocolBuffers.UnknownFieldSet.CreateBuilder(UnknownFields);
                                         }
-                                        builder.MergeVarintField(20, (ulong)(int)unknown8);
+                                        unknownFields.MergeVarintField(20, (ulong)(int)unknown8);
                                     }
                                     break;
                             }
                         }
                         // Unknown fields gathered while reading are stored only here or at an
                         // end-group tag, so every return path must store them.
-                        if (builder != null)
+                        if (unknownFields != null)
                         {
-                            UnknownFields = builder.Build();
+                            UnknownFields = unknownFields.Build();
                         }
                         return this;
                     }
