@@ -435,30 +435,30 @@ namespace precision.config
 					public override Builder MergeFrom(ICodedInputStream input, ExtensionRegistry extensionRegistry)
 					{
 						PrepareBuilder();
-						UnknownFieldSet.Builder builder = null;
-						while (input.ReadTag(out uint num, out string fieldName))
+						UnknownFieldSet.Builder unknownFields = null;
+						while (input.ReadTag(out uint tag, out string fieldName))
 						{
 							// A zero tag with a name comes from name-based input. The name is
 							// mapped to its binary tag, and unmatched names are kept as unknown
 							// fields.
-							if (num == 0 && fieldName != null)
+							if (tag == 0 && fieldName != null)
 							{
-								int num2 = Array.BinarySearch(Insecticide._insecticideFieldNames, fieldName, StringComparer.Ordinal);
-								if (num2 >= 0)
+								int field_ordinal = Array.BinarySearch(Insecticide._insecticideFieldNames, fieldName, StringComparer.Ordinal);
+								if (field_ordinal >= 0)
 								{
-									num = Insecticide._insecticideFieldTags[num2];
+									tag = Insecticide._insecticideFieldTags[field_ordinal];
 								}
 								else
 								{
-									if (builder == null)
+									if (unknownFields == null)
 									{
-										builder = UnknownFieldSet.CreateBuilder(UnknownFields);
+										unknownFields = UnknownFieldSet.CreateBuilder(UnknownFields);
 									}
-									ParseUnknownField(input, builder, extensionRegistry, num, fieldName);
+									ParseUnknownField(input, unknownFields, extensionRegistry, tag, fieldName);
 									continue;
 								}
 							}
-							switch (num)
+							switch (tag)
 							{
 							// A real zero tag is never valid in the binary format.
 							case 0u:
@@ -466,19 +466,19 @@ namespace precision.config
 							default:
 								// An end-group tag ends this message when it is nested as a group.
 								// Unknown fields gathered so far must be stored before returning.
-								if (WireFormat.IsEndGroupTag(num))
+								if (WireFormat.IsEndGroupTag(tag))
 								{
-									if (builder != null)
+									if (unknownFields != null)
 									{
-										UnknownFields = builder.Build();
+										UnknownFields = unknownFields.Build();
 									}
 									return this;
 								}
-								if (builder == null)
+								if (unknownFields == null)
 								{
-									builder = UnknownFieldSet.CreateBuilder(UnknownFields);
+									unknownFields = UnknownFieldSet.CreateBuilder(UnknownFields);
 								}
-								ParseUnknownField(input, builder, extensionRegistry, num, fieldName);
+								ParseUnknownField(input, unknownFields, extensionRegistry, tag, fieldName);
 								break;
 							case 9u:
 								result.hasProductStartDelay = input.ReadDouble(ref result.productStartDelay_);
@@ -508,7 +508,7 @@ namespace precision.config
 							// Both are accepted, and elements are appended to the list.
 							case 73u:
 							case 74u:
-								input.ReadDoubleArray(num, fieldName, result.setPoint_);
+								input.ReadDoubleArray(tag, fieldName, result.setPoint_);
 								break;
 							case 80u:
 							{
@@ -522,11 +522,11 @@ namespace precision.config
 								}
 								if (unknown is int)
 								{
-									if (builder == null)
+									if (unknownFields == null)
 									{
-										builder = UnknownFieldSet.CreateBuilder(UnknownFields);
+										unknownFields = UnknownFieldSet.CreateBuilder(UnknownFields);
 									}
-									builder.MergeVarintField(10, (ulong)(int)unknown);
+									unknownFields.MergeVarintField(10, (ulong)(int)unknown);
 								}
 								break;
 							}
@@ -534,7 +534,7 @@ namespace precision.config
 							// are appended.
 							case 90u:
 							case 93u:
-								input.ReadFloatArray(num, fieldName, result.rowAdjustment_);
+								input.ReadFloatArray(tag, fieldName, result.rowAdjustment_);
 								break;
 							case 96u:
 							{
@@ -545,22 +545,22 @@ namespace precision.config
 								}
 								if (unknown2 is int)
 								{
-									if (builder == null)
+									if (unknownFields == null)
 									{
-										builder = UnknownFieldSet.CreateBuilder(UnknownFields);
+										unknownFields = UnknownFieldSet.CreateBuilder(UnknownFields);
 									}
-									builder.MergeVarintField(12, (ulong)(int)unknown2);
+									unknownFields.MergeVarintField(12, (ulong)(int)unknown2);
 								}
 								break;
 							}
 							// 104 is one bool per tag (varint) and 106 is packed.
 							case 104u:
 							case 106u:
-								input.ReadBoolArray(num, fieldName, result.rowsEnabled_);
+								input.ReadBoolArray(tag, fieldName, result.rowsEnabled_);
 								break;
 							// Each element is parsed as a full InsecticideSection and appended.
 							case 114u:
-								input.ReadMessageArray(num, fieldName, result.section_, Types.InsecticideSection.DefaultInstance, extensionRegistry);
+								input.ReadMessageArray(tag, fieldName, result.section_, Types.InsecticideSection.DefaultInstance, extensionRegistry);
 								break;
 							case 120u:
 							{
@@ -571,11 +571,11 @@ namespace precision.config
 								}
 								if (unknown3 is int)
 								{
-									if (builder == null)
+									if (unknownFields == null)
 									{
-										builder = UnknownFieldSet.CreateBuilder(UnknownFields);
+										unknownFields = UnknownFieldSet.CreateBuilder(UnknownFields);
 									}
-									builder.MergeVarintField(15, (ulong)(int)unknown3);
+									unknownFields.MergeVarintField(15, (ulong)(int)unknown3);
 								}
 								break;
 							}
@@ -583,9 +583,9 @@ namespace precision.config
 						}
 						// Stores the unknown fields collected when the input ends without an
 						// end-group tag.
-						if (builder != null)
+						if (unknownFields != null)
 						{
-							UnknownFields = builder.Build();
+							UnknownFields = unknownFields.Build();
 						}
 						return this;
 					}
