@@ -256,10 +256,10 @@ namespace precision.config {
         /// any unknown fields.
         /// </summary>
         private int CalcSerializedSize() {
-          int memoizedSerializedSize = this.memoizedSerializedSize;
-          if (memoizedSerializedSize != -1) return memoizedSerializedSize;
+          int size = memoizedSerializedSize;
+          if (size != -1) return size;
           
-          int size = 0;
+          size = 0;
           if (hasPdmMountingLocation) {
             size += pb::CodedOutputStream.ComputeEnumSize(1, (int) PdmMountingLocation);
           }
@@ -267,7 +267,7 @@ namespace precision.config {
             size += pb::CodedOutputStream.ComputeEnumSize(2, (int) PdmMountingOrientation);
           }
           size += UnknownFields.SerializedSize;
-          this.memoizedSerializedSize = size;
+          memoizedSerializedSize = size;
           return size;
         }
         public static PDM ParseFrom(pb::ByteString data) {
@@ -728,10 +728,10 @@ namespace precision.config {
         /// + 5 + 2 + 2 = 18 bytes, plus unknown fields.
         /// </summary>
         private int CalcSerializedSize() {
-          int memoizedSerializedSize = this.memoizedSerializedSize;
-          if (memoizedSerializedSize != -1) return memoizedSerializedSize;
+          int size = memoizedSerializedSize;
+          if (size != -1) return size;
           
-          int size = 0;
+          size = 0;
           if (hasTurnRateSource) {
             size += pb::CodedOutputStream.ComputeEnumSize(1, (int) TurnRateSource);
           }
@@ -751,7 +751,7 @@ namespace precision.config {
             size += pb::CodedOutputStream.ComputeBoolSize(6, DisableEventPopups);
           }
           size += UnknownFields.SerializedSize;
-          this.memoizedSerializedSize = size;
+          memoizedSerializedSize = size;
           return size;
         }
 
