@@ -243,8 +243,8 @@ namespace precision.config {
         
         public override int SerializedSize {
           get {
-            int memoizedSerializedSize = this.memoizedSerializedSize;
-            if (memoizedSerializedSize != -1) return memoizedSerializedSize;
+            int size = memoizedSerializedSize;
+            if (size != -1) return size;
             
             return CalcSerializedSize();
           }
@@ -715,8 +715,8 @@ namespace precision.config {
         
         public override int SerializedSize {
           get {
-            int memoizedSerializedSize = this.memoizedSerializedSize;
-            if (memoizedSerializedSize != -1) return memoizedSerializedSize;
+            int size = memoizedSerializedSize;
+            if (size != -1) return size;
             
             return CalcSerializedSize();
           }
