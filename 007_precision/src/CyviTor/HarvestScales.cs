@@ -55,10 +55,10 @@ class HarvestScales
 
   public double Scale(string key, int value)
   {
-    double value2;
-    if (_scales.TryGetValue(key, out value2))
+    double scale;
+    if (_scales.TryGetValue(key, out scale))
     {
-      return (double)value / value2;
+      return (double)value / scale;
     }
 
     // Keys with no entry are returned unchanged, as a divisor of 1.
@@ -67,10 +67,10 @@ class HarvestScales
 
   public double Scale(string key, uint value)
   {
-    double value2;
-    if (_scales.TryGetValue(key, out value2))
+    double scale;
+    if (_scales.TryGetValue(key, out scale))
     {
-      return (double)value / value2;
+      return (double)value / scale;
     }
 
     return value;
