@@ -520,11 +520,11 @@ namespace CyviTor
                 // Sections are centred on the implement. For example, 240 in with 4 rows gives 60
                 // in sections at lateral offsets of -90, -30, 30 and 90 in.
                 double sectionOffset = 0.0 - (sprayerWidthInInches / 2.0);
-                double sectionWidthInInches = sprayerWidthInInches / (double)sprayerRowCount;
+                double sectionWidthInInches = sprayerWidthInInches / sprayerRowCount;
 
                 setup.metersBySection = new Dictionary<int, List<WorkingData>>();
 
-                for (int sectionIndex = 0; sectionIndex < (long)sprayerRowCount; sectionIndex++)
+                for (int sectionIndex = 0; sectionIndex < sprayerRowCount; sectionIndex++)
                 {
                     SectionConfiguration device = new SectionConfiguration();
                     device.DeviceElementId = implementConfiguration.DeviceElementId;
