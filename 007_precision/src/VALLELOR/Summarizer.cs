@@ -381,7 +381,7 @@ namespace VALLELOR
                 // Points at zero latitude or longitude are treated as unset positions and dropped.
                 if (shp.X == 0 || shp.Y == 0)
                     continue;
-                ShpPoint shpPt = new ShpPoint() { x = (double)shp.X, y = (double)shp.Y };
+                ShpPoint shpPt = new ShpPoint() { x = shp.X, y = shp.Y };
                 if (shpPt.validate())
                 {
                     //this is pretty slow to do it point-by-point.
