@@ -1,4 +1,4 @@
-// Stand-in for the VarioDoc web service, the server that 011_VarioDoc's client (VarioDocClient over
+// Stand-in for the VarioDoc web service, the server that the VarioDoc client (VarioDocClient over
 // basicHttpBinding, SOAP 1.1) talks to; the service itself cannot be had. It listens with an
 // HttpListener on the addresses it is given (127.0.0.1), reads the operation from the body's
 // wrapper element and answers from what it was sent:
