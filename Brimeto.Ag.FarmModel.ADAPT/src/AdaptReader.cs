@@ -105,10 +105,7 @@ namespace Brimeto.Ag.FarmModel.ADAPT
 
             // Only the new model's logs are added, so the files of earlier models keep their
             // place and selection.
-            foreach (var log in model.Documents.LoggedData)
-            {
-                _files.Add(new AdaptLogFile(model, log));
-            }
+            AddFiles(model);
             return this;
         }
 
@@ -121,10 +118,15 @@ namespace Brimeto.Ag.FarmModel.ADAPT
             // Add files
             foreach (var dm in _dataModels)
             {
-                foreach (var log in dm.Documents.LoggedData)
-                {
-                    _files.Add(new AdaptLogFile(dm, log));
-                }
+                AddFiles(dm);
+            }
+        }
+
+        private void AddFiles(ApplicationDataModel dm)
+        {
+            foreach (var log in dm.Documents.LoggedData)
+            {
+                _files.Add(new AdaptLogFile(dm, log));
             }
         }
 
