@@ -322,7 +322,7 @@ namespace TorraNor.LandeFen.CardManagers.ADAPT
                 item.FieldName = fieldRow.Name;
 
                 ImportGrower(grower);
-                if (!this.PublishDataSet.Farm.Any(f => f.Key == farm.Key))
+                if (this.PublishDataSet.Farm.FindByFarmKey(farm.Key) == null)
                 {
                     this.PublishDataSet.Farm.ImportRow(farm);
                 }
