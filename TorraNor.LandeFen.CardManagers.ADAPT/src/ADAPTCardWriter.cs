@@ -652,7 +652,7 @@ namespace TorraNor.LandeFen.CardManagers.ADAPT
         {
             foreach(var guidancePatternRow in this.ResourceDataSet.GuidancePattern.Where(row => ShouldExportGuidancePattern(row, domainRow.Key) == true))
             {
-                if (!this.PublishDataSet.GuidancePattern.Any(g => g.GuidancePatternKey == guidancePatternRow.GuidancePatternKey))
+                if (this.PublishDataSet.GuidancePattern.Rows.Find(guidancePatternRow.GuidancePatternKey) == null)
                 {
                     this.PublishDataSet.GuidancePattern.ImportRow(guidancePatternRow);
                 }
