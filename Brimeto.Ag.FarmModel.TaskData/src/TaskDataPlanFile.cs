@@ -203,12 +203,12 @@ namespace Brimeto.Ag.FarmModel.TaskData
           if (isoZone != null)
           {
             int j = 0;
-            int n = isoZone.Variables.Count();
+            int n = fmRxMap.Channels.Count;
             while (j < n)
             {
               var isoVariable = isoZone.Variables.ElementAtOrDefault(j);
-              // channelConversions has one entry per variable of the first zone, so a zone with
-              // more variables than that throws.
+              // One value per channel (per variable of the first zone): a zone's extra variables
+              // are left out, a missing one gives 0.
               if (isoVariable != null)
                 fmPolygon.Values.Add(isoVariable.Value * channelConversions[j]);
               else

@@ -74,7 +74,7 @@ namespace BrimetoAgFarmModel.TaskData.Tests
                 folder.WriteTaskData(@"
   <TSK A=""TSK2"" B=""Plan"" E=""PFD1"" F=""WKR1"" G=""1"">
     <TZN A=""1""><PDV A=""0006"" B=""10000"" C=""PDT1""/></TZN>
-    <TZN A=""2""><PDV A=""0006"" B=""20000"" C=""PDT1""/></TZN>
+    <TZN A=""2""><PDV A=""0006"" B=""20000"" C=""PDT1""/><PDV A=""0006"" B=""30000"" C=""PDT1""/></TZN>
     <TIM A=""2024-06-01T08:00:00Z"" C=""3600"" D=""1""/>
     <WAN A=""WKR1""><ASP A=""2024-06-01T08:00:00Z"" C=""1800"" D=""1""/></WAN>
     <GRD A=""52.0"" B=""5.0"" C=""0.001"" D=""0.002"" E=""2"" F=""2"" G=""GRD00001"" I=""1""/>
@@ -90,7 +90,8 @@ namespace BrimetoAgFarmModel.TaskData.Tests
                 var channel = workOrder.RxMap.Channels.Single();
                 Assert.Equal("Urea", channel.Product.Name);
                 Assert.Equal(Units.PerAreaKilograms, channel.Units);
-                // mg/m² as kg/ha, cells row by row from the south-west corner.
+                // mg/m² as kg/ha, cells row by row from the south-west corner; one value per
+                // channel of the first zone, so zone 2's second variable is left out.
                 Assert.Equal(new double?[] { 100, 200, 200, 100 }, workOrder.RxMap.Polygons.Select(o => o.Values.Single()));
                 var cell = workOrder.RxMap.Polygons[1].Geometry.Single();
                 Assert.Equal(5.002, cell.Min(o => o.Longitude), 9);
