@@ -473,14 +473,15 @@ namespace Brimeto.Ag.FarmModel.RallaRia
             if (gsCrop == null)
             {
                 // When the crop itself has no GreenStar match, each commodity name is tried in
-                // turn. A later commodity that fails does not clear an earlier match's commodity,
-                // but a later failed lookup does reset gsCrop to null, so only the last commodity
-                // decides.
+                // turn, and the first that matches decides.
                 foreach (var commodityProduct in commdityProducts)
                 {
                     gsCrop = _gsCrops.TextToGSCrop(commodityProduct.Name);
                     if (gsCrop != null)
+                    {
                         commodityUsingCrop = commodityProduct;
+                        break;
+                    }
                 }
             }
             else

@@ -94,6 +94,23 @@ namespace BrimetoAgFarmModel.Vendors.Tests
         }
 
         [Fact]
+        public void ACropWithoutAMatchTakesTheFirstCommodityNameThatMatches()
+        {
+            using (var farm = new TestFarm())
+            {
+                farm.Corn.Name = "Maize";
+                farm.Corn.MasterCrop = MasterCrop.UNKNOWN;
+                farm.Summary.Products.OfType<Commodity>().Single().Name = "Corn";
+                farm.Summary.Products.Add(new Commodity("k2") { Name = "Maize grain", CropGrown = farm.Corn });
+
+                new JDWriter().WriteFiles(farm.Summary, farm.Folder);
+
+                var crop = XElement.Load(Path.Combine(Profile(farm), "setup.xml")).Element("Crops").Element("Crop");
+                Assert.Equal("8 25.401 kg1bu-1", (string)crop?.Attribute("Weight"));
+            }
+        }
+
+        [Fact]
         public void NamesAreMadeUniqueAndCropsWithoutABushelOrBaleDensityAreSkipped()
         {
             using (var farm = new TestFarm())
