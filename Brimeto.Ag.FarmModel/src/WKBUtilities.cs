@@ -82,11 +82,11 @@ namespace Brimeto.Ag.FarmModel
         }
 
         /// <summary>
-        /// Writes every ring without a ring count, but ReadPolygon reads exactly one, so only
-        /// single-ring polygons round-trip.
+        /// Writes the ring count, then every ring; ReadPolygon reads that many back.
         /// </summary>
         private static void WritePolygon(BinaryWriter writer, Polygon polygon)
         {
+            writer.Write(polygon.Count);
             if (polygon.Count > 0)
             {
                 foreach (Line line in polygon)
@@ -134,10 +134,12 @@ namespace Brimeto.Ag.FarmModel
 
         private static Polygon ReadPolygon(BinaryReader reader)
         {
-            Polygon polygon = new Polygon
+            var count = reader.ReadInt32();
+            Polygon polygon = new Polygon();
+            for (int i = 0; i < count; i++)
             {
-                ReadLine(reader)
-            };
+                polygon.Add(ReadLine(reader));
+            }
             return polygon;
         }
 

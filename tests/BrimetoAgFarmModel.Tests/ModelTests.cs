@@ -190,6 +190,17 @@ namespace BrimetoAgFarmModel.Tests
             }
         }
 
+        [Fact]
+        public void GeometryBytesKeepAPolygonsHoles()
+        {
+            var holed = FmxTests.Square(-93.0, 42.0, 0.01);
+            holed.Add(FmxTests.Square(-92.995, 42.005, 0.001)[0]);
+            var read = (MultiPolygon)WKBUtilities.ParseGeometryByteArray(WKBUtilities.ToByteArray(new MultiPolygon { holed, FmxTests.Square(-92.0, 42.0, 0.01) }));
+
+            Assert.Equal(new[] { 2, 1 }, read.Select(o => o.Count));
+            Assert.Equal(-92.0, read[1][0][0].Longitude);
+        }
+
         private static double ReadRate(string path)
         {
             using (var reader = new ShapeFileReader(path))
