@@ -588,9 +588,6 @@ namespace Brimeto.Ag.FarmModel.FMX
 			switch ((int)value)
 			{
 				case 12: // Raven RTK
-				case 13: // Raven DGPS
-				case 14: // Raven DGPS BDS
-				case 15: // Raven DGPS GLONASS
 					return GPSQuality.RTK;
 				case 0: //  NMEA_GPS_FIX_NOFIX
 				case 11: // Raven No Stat
@@ -598,6 +595,9 @@ namespace Brimeto.Ag.FarmModel.FMX
 				case 5: // Demo/Simulated
 					return GPSQuality.Simulated;
 				case 2: // NMEA_GPS_FIX_DGPS
+				case 13: // Raven DGPS
+				case 14: // Raven DGPS BDS
+				case 15: // Raven DGPS GLONASS
 					return GPSQuality.DGPS;
 				case 6: // NMEA_GPS_FIX_FRTK
 					return GPSQuality.FloatRTK;

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using Brimeto.Ag.FarmModel;
@@ -108,6 +109,36 @@ namespace BrimetoAgFarmModel.Tests
                 Assert.Equal(10, samples.Count);
                 Assert.Equal(0.14, samples[0].SampleValues.Single(v => v.Product != null).SensorUseValue.Value, 6);
                 Assert.Equal(new double[] { 2, 3, 4, 5, 6, 7, 8, 9, 10, 11 }, samples.Select(o => o.SampleValues.Single(v => v.SensorUseValue.SensorUse.Sensor.SensorType == SensorType.Speed).SensorUseValue.Value));
+            }
+        }
+
+        [Fact]
+        public void ReadsDifferentialGpsStatusAsDgps()
+        {
+            using (var folder = new TempFolder())
+            {
+                new FMXWriter().WriteFiles(CreateSummary(), folder.Path);
+                var path = Directory.GetFiles(folder.Path, "Coverage.dbf", SearchOption.AllDirectories).Single();
+                var rows = new List<Dictionary<string, object>>();
+                using (var dbf = new DBaseReader(path))
+                {
+                    while (dbf.Read())
+                        rows.Add(dbf.GetValues());
+                }
+                var columns = new List<DBaseColumn>();
+                columns.AddNumber("GPS_Status", 0);
+                columns.AddDate("DateClosed");
+                columns.AddText("TimeClosed", 10);
+                using (var dbf = new DBFBuilder(path, columns))
+                {
+                    rows.ForEach(row => dbf.Write(new Dictionary<string, object>(row) { ["GPS_Status"] = 13 + rows.IndexOf(row) % 3 }));
+                }
+
+                var summary = new Summary();
+                new FMXReader().ValidateFolder(folder.Path).ReadFiles(summary);
+
+                var samples = summary.Tasks.Single().Sessions.Single().DataSets.Single().Samples.ToList();
+                Assert.All(samples, o => Assert.Equal((double)GPSQuality.DGPS, o.SampleValues.Single(v => v.SensorUseValue.SensorUse.Sensor.SensorType == SensorType.GPSStatus).SensorUseValue.Value));
             }
         }
 
