@@ -914,14 +914,15 @@ namespace Brimeto.Ag.FarmModel.FMX
 		private void ExportAreaFeature(Landmark areaFeature, ShapeFileBuilder shpbuilder)
 		{
 			var date = areaFeature.UpdatedUTC ?? DateTime.UtcNow;
+			var polygons = areaFeature.Geometry as MultiPolygon ?? new MultiPolygon { (Polygon)areaFeature.Geometry };
 			var values = new Dictionary<string, object>()
 			{
 				{ "Date", date.Date },
 				{ "Time", date.TimeOfDay },
 				{ "Name", areaFeature.Name },
 				{ "Id", GetAreaFeatureId(areaFeature.Type) },
-				{ "Area", ((Polygon)areaFeature.Geometry).GetArea() },
-				{ "Perimeter", ((Polygon)areaFeature.Geometry).GetPerimeter() },
+				{ "Area", polygons.Sum(polygon => polygon.GetArea()) },
+				{ "Perimeter", polygons.Sum(polygon => polygon.GetPerimeter()) },
 				{ "SwathsIn", 0},
 				{ "Dist1", 0.0},
 				{ "Dist2", 0.0},

@@ -143,6 +143,23 @@ namespace BrimetoAgFarmModel.Tests
         }
 
         [Fact]
+        public void WritesMultiPartLandmarks()
+        {
+            using (var folder = new TempFolder())
+            {
+                var summary = CreateSummary();
+                summary.Fields.First().Landmarks.Add(new Landmark("wet") { Name = "Wet", Type = LandmarkType.Wet, Geometry = new MultiPolygon { Square(-93.0, 42.0, 0.0001), Square(-92.9995, 42.0, 0.0001) } });
+                new FMXWriter().WriteFiles(summary, folder.Path);
+
+                using (var reader = new ShapeFileReader(folder.Combine("AgGPS", "Data", "Smith", "Hill", "North", "AreaFeature.shp")))
+                {
+                    Assert.Equal(2, ((MultiPolygon)reader.Read()).Count);
+                    Assert.Equal(2 * Square(-93.0, 42.0, 0.0001).GetArea(), (double)reader.GetValues()["Area"], 2);
+                }
+            }
+        }
+
+        [Fact]
         public void FitsAPivotToASwathArc()
         {
             using (var folder = new TempFolder())
