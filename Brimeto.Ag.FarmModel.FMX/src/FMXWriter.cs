@@ -856,7 +856,7 @@ namespace Brimeto.Ag.FarmModel.FMX
 
 		private void ExportLineFeature(Landmark lineFeature, ShapeFileBuilder shpbuilder)
 		{
-			var line = (Line)lineFeature.Geometry;
+			var line = lineFeature.Geometry as Line ?? new Line(((MultiLine)lineFeature.Geometry).SelectMany(part => part));
 			var start = line.FirstOrDefault();
 			var end = line.LastOrDefault();
 			double distance = 0.0;

@@ -149,12 +149,18 @@ namespace BrimetoAgFarmModel.Tests
             {
                 var summary = CreateSummary();
                 summary.Fields.First().Landmarks.Add(new Landmark("wet") { Name = "Wet", Type = LandmarkType.Wet, Geometry = new MultiPolygon { Square(-93.0, 42.0, 0.0001), Square(-92.9995, 42.0, 0.0001) } });
+                summary.Fields.First().Landmarks.Add(new Landmark("tile") { Name = "Tile", Type = LandmarkType.Tile, Geometry = new MultiLine { new Line { new Point(-93.0, 42.0), new Point(-93.0, 42.0005) }, new Line { new Point(-92.9995, 42.0005), new Point(-92.9995, 42.001) } } });
                 new FMXWriter().WriteFiles(summary, folder.Path);
 
                 using (var reader = new ShapeFileReader(folder.Combine("AgGPS", "Data", "Smith", "Hill", "North", "AreaFeature.shp")))
                 {
                     Assert.Equal(2, ((MultiPolygon)reader.Read()).Count);
                     Assert.Equal(2 * Square(-93.0, 42.0, 0.0001).GetArea(), (double)reader.GetValues()["Area"], 2);
+                }
+                using (var reader = new ShapeFileReader(folder.Combine("AgGPS", "Data", "Smith", "Hill", "North", "LineFeature.shp")))
+                {
+                    Assert.Equal(2, ((MultiLine)reader.Read()).Count);
+                    Assert.Equal(new Point(-93.0, 42.0).GetDistance(new Point(-92.9995, 42.001)), (double)reader.GetValues()["Length"], 2);
                 }
             }
         }
