@@ -31,11 +31,7 @@ namespace Brimeto.Ag.FarmModel.ADAPT
         public static readonly AdaptUnitOfMeasure Celsius = new AdaptUnitOfMeasure("C", Units.DegreesCelsius);
         public static readonly AdaptUnitOfMeasure KilometerPerHour = new AdaptUnitOfMeasure("km1hr-1");
         public static readonly AdaptUnitOfMeasure Second = new AdaptUnitOfMeasure("sec", Units.Seconds);
-        /// <summary>
-        /// "l1[m2]-1" is paired here with MilliliterPerSquareMeter; lookups by that unit return
-        /// this code as written.
-        /// </summary>
-        public static readonly AdaptUnitOfMeasure LiterPerSquareMeter = new AdaptUnitOfMeasure("l1[m2]-1", Units.MilliliterPerSquareMeter);
+        public static readonly AdaptUnitOfMeasure MilliliterPerSquareMeter = new AdaptUnitOfMeasure("ml1[m2]-1", Units.MilliliterPerSquareMeter);
         public static readonly AdaptUnitOfMeasure KilogramPerSquareMeter = new AdaptUnitOfMeasure("kg1[m2]-1", Units.KilogramsPerSquareMeter);
         public static readonly AdaptUnitOfMeasure SeedPerSquareMeter = new AdaptUnitOfMeasure("seeds1[m2]-1", Units.SeedsPerSquareMeter);
         public static readonly AdaptUnitOfMeasure Meter = new AdaptUnitOfMeasure("m", Units.Meters);
@@ -53,7 +49,7 @@ namespace Brimeto.Ag.FarmModel.ADAPT
             Celsius,
             KilometerPerHour,
             Second,
-            LiterPerSquareMeter,
+            MilliliterPerSquareMeter,
             KilogramPerSquareMeter,
             SeedPerSquareMeter,
             Meter,

@@ -49,9 +49,9 @@ namespace BrimetoAgFarmModel.ADAPT.Tests
             Assert.Equal(20, planting.Sessions.Single().DataSets.Sum(o => o.Samples.Count));
             Assert.Equal(34000 / 4046.8564224, Average(planting, SensorType.SeedRate), 6);
             Assert.Equal(5 * 0.44704, Average(planting, SensorType.Speed), 6);
-            // The liquid map's 20 gal/ac, in l/m2.
+            // The liquid map's 20 gal/ac, in ml/m2.
             var liquid = summary.Tasks.Single(o => o.Sessions.Single().DataSets.SelectMany(d => d.SensorUses).Any(u => u.Sensor.SensorType == SensorType.RootSensor));
-            Assert.Equal(20 * 3.785411784 / 4046.8564224, Average(liquid, SensorType.RootSensor), 6);
+            Assert.Equal(20 * 3785.411784 / 4046.8564224, Average(liquid, SensorType.RootSensor), 6);
             var harvest = summary.Tasks.Single(o => o != planting && o != liquid);
             Assert.Equal(18, Average(harvest, SensorType.GrainMoisture), 6);
         }
