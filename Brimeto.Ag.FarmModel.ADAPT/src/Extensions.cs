@@ -85,13 +85,11 @@ namespace Brimeto.Ag.FarmModel.ADAPT
     public static UniqueId AddBrimetoUniqueId(this CompoundIdentifier identifier, string key,
       IdTypeEnum idType, string subsource = null)
     {
-      // The lookup matches only the exact base source, but a new id is stored under base source
-      // plus subsource. With a non-empty subsource the added id is never found again, and every
-      // call adds another one.
+      // The lookup and a new id both use base source plus subsource.
       var uniqueId =
-        identifier.UniqueIds.FirstOrDefault(uid => uid.Source == BrimetoUniqueIdSource);
-      // When a Brimeto id already exists, the key, idType and subsource passed in are ignored and
-      // the existing id is returned unchanged.
+        identifier.UniqueIds.FirstOrDefault(uid => uid.Source == BrimetoUniqueIdSource + subsource);
+      // When a Brimeto id under that source already exists, the key and idType passed in are
+      // ignored and the existing id is returned unchanged.
       if (uniqueId == null)
       {
         uniqueId = new UniqueId

@@ -204,6 +204,18 @@ namespace BrimetoAgFarmModel.ADAPT.Tests
         }
 
         [Fact]
+        public void AnIdUnderASubsourceIsAddedOnce()
+        {
+            var add = typeof(AdaptWriter).Assembly.GetType("Brimeto.Ag.FarmModel.ADAPT.Extensions").GetMethod("AddBrimetoUniqueId", new[] { typeof(CompoundIdentifier), typeof(string), typeof(IdTypeEnum), typeof(string) });
+            var identifier = new CompoundIdentifier();
+
+            add.Invoke(null, new object[] { identifier, "1", IdTypeEnum.LongInt, "workorder" });
+            add.Invoke(null, new object[] { identifier, "1", IdTypeEnum.LongInt, "workorder" });
+
+            Assert.Equal("http://www.brimetoag.com/workorder", identifier.UniqueIds.Single().Source);
+        }
+
+        [Fact]
         public void WriteFilesExportsThroughThePluginNamedByContext()
         {
             var summary = CreateSummary();
