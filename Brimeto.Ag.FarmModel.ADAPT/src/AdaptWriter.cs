@@ -1100,9 +1100,9 @@ namespace Brimeto.Ag.FarmModel.ADAPT
 
             // Sensor uses are currently unmapped to device elements.  This is a workaround
             // to ensure that data isn't excluded.
-            if (_sensorDeviceElement == null)
+            if (_sensorDeviceElement == null || !model.Catalog.DeviceElements.Contains(_sensorDeviceElement))
             {
-                // Create a device element and config for unmapped sensors
+                // Create a device element and config for unmapped sensors, once per model
                 _sensorDeviceElement = new DeviceElement()
                 {
                     DeviceElementType = DeviceElementTypeEnum.Sensor

@@ -216,6 +216,18 @@ namespace BrimetoAgFarmModel.ADAPT.Tests
         }
 
         [Fact]
+        public void EachModelOfAWriterHoldsTheConfigurationItsUsesReference()
+        {
+            var writer = new AdaptWriter();
+            writer.WriteSummary(CreateSummary()).Documents.LoggedData.Single().OperationData.First().GetDeviceElementUses(0).ToList();
+
+            var model = writer.WriteSummary(CreateSummary());
+
+            var use = model.Documents.LoggedData.Single().OperationData.First().GetDeviceElementUses(0).Single();
+            Assert.Contains(model.Catalog.DeviceElementConfigurations, o => o.Id.ReferenceId == use.DeviceConfigurationId);
+        }
+
+        [Fact]
         public void WriteFilesExportsThroughThePluginNamedByContext()
         {
             var summary = CreateSummary();
