@@ -1160,6 +1160,7 @@ namespace Brimeto.Ag.FarmModel.ADAPT
         {
             var adaptWorkOrders = new List<AgGateway.ADAPT.ApplicationDataModel.Documents.WorkOrder>();
             var adaptWorkItems = new List<AgGateway.ADAPT.ApplicationDataModel.Documents.WorkItem>();
+            var adaptWorkItemOperations = new List<AgGateway.ADAPT.ApplicationDataModel.Documents.WorkItemOperation>();
             int id = 0;
 
             foreach (var wo in fmWorkOrders)
@@ -1228,10 +1229,13 @@ namespace Brimeto.Ag.FarmModel.ADAPT
                 adaptWorkOrder.Id.AddBrimetoUniqueId((++id).ToString(), IdTypeEnum.LongInt, "workorder");
 
                 adaptWorkOrders.Add(adaptWorkOrder);
+                adaptWorkItems.Add(adaptWorkItem);
+                adaptWorkItemOperations.Add(adapterWorkOperation);
             }
 
             model.Documents.WorkOrders = adaptWorkOrders;
             model.Documents.WorkItems = adaptWorkItems;
+            model.Documents.WorkItemOperations = adaptWorkItemOperations;
         }
 
         /// <summary>

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using AgGateway.ADAPT.ApplicationDataModel.Common;
 using AgGateway.ADAPT.ApplicationDataModel.LoggedData;
 using AgGateway.ADAPT.ApplicationDataModel.MITEVEX;
@@ -225,6 +226,25 @@ namespace BrimetoAgFarmModel.ADAPT.Tests
 
             var use = model.Documents.LoggedData.Single().OperationData.First().GetDeviceElementUses(0).Single();
             Assert.Contains(model.Catalog.DeviceElementConfigurations, o => o.Id.ReferenceId == use.DeviceConfigurationId);
+        }
+
+        [Fact]
+        public void MapsAWorkOrderToAWorkItemWithItsPrescription()
+        {
+            var summary = CreateSummary();
+            var writer = new AdaptWriter();
+            var model = writer.WriteSummary(summary);
+            var rxMap = new RxMap();
+            rxMap.Channels.Add(new RxChannel { Product = summary.Products.First(), Units = Units.Seed_m2 });
+            rxMap.Polygons.Add(new RxPolygon { Geometry = Rectangle(Lon, Lat, Size, Size), Values = { 8.4 } });
+            var workOrder = new WorkOrder { Name = "Plant North 40", Field = summary.Fields.Single(), RxMap = rxMap };
+
+            typeof(AdaptWriter).GetMethod("MapWorkOrders", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(writer, new object[] { model, new[] { workOrder } });
+
+            var item = model.Documents.WorkItems.Single();
+            Assert.Equal(model.Catalog.Fields.Single().Id.ReferenceId, item.FieldId);
+            var operation = model.Documents.WorkItemOperations.Single(o => o.Id.ReferenceId == item.WorkItemOperationIds.Single());
+            Assert.Equal(model.Catalog.Prescriptions.Single().Id.ReferenceId, operation.PrescriptionId);
         }
 
         [Fact]
