@@ -1287,6 +1287,16 @@ namespace Brimeto.Ag.FarmModel.ADAPT
                     Shape = poly.Geometry.ConvertMultiPoly(),
                     Rates = new List<RxRate>()
                 };
+                // Each channel with a product lookup gets its rate here, or its default rate where
+                // the polygon has none (as the CNH writer does).
+                for (var i = 0; i < fmRxMap.Channels.Count; i++)
+                {
+                    var productId = model.Catalog.Products.FirstOrDefault(p => p.Id.EqualsBrimetoUniqueId(fmRxMap.Channels[i].Product.Guid))?.Id.ReferenceId;
+                    var lookup = vectorPrescription.RxProductLookups.FirstOrDefault(l => l.ProductId == productId);
+                    if (lookup != null)
+                        item.Rates.Add(new RxRate { Rate = poly.Values[i] ?? fmRxMap.Channels[i].DefaultRate, RxProductLookupId = lookup.Id.ReferenceId });
+                }
+                vectorPrescription.RxShapeLookups.Add(item);
             }
 
             // The existing catalog list is reused when it is a List. The catalog property is then

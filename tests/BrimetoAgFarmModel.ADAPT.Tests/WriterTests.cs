@@ -6,6 +6,7 @@ using System.Reflection;
 using AgGateway.ADAPT.ApplicationDataModel.Common;
 using AgGateway.ADAPT.ApplicationDataModel.LoggedData;
 using AgGateway.ADAPT.ApplicationDataModel.MITEVEX;
+using AgGateway.ADAPT.ApplicationDataModel.Prescriptions;
 using AgGateway.ADAPT.ApplicationDataModel.Products;
 using AgGateway.ADAPT.ApplicationDataModel.ReferenceLayers;
 using AgGateway.ADAPT.ApplicationDataModel.Representations;
@@ -245,6 +246,10 @@ namespace BrimetoAgFarmModel.ADAPT.Tests
             Assert.Equal(model.Catalog.Fields.Single().Id.ReferenceId, item.FieldId);
             var operation = model.Documents.WorkItemOperations.Single(o => o.Id.ReferenceId == item.WorkItemOperationIds.Single());
             Assert.Equal(model.Catalog.Prescriptions.Single().Id.ReferenceId, operation.PrescriptionId);
+            var prescription = (VectorPrescription)model.Catalog.Prescriptions.Single();
+            var rate = prescription.RxShapeLookups.Single().Rates.Single();
+            Assert.Equal(8.4, rate.Rate);
+            Assert.Equal(prescription.RxProductLookups.Single().Id.ReferenceId, rate.RxProductLookupId);
         }
 
         [Fact]

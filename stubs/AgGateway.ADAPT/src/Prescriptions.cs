@@ -53,6 +53,12 @@ namespace AgGateway.ADAPT.ApplicationDataModel.Prescriptions
 
     public class RxProductLookup
     {
+        public RxProductLookup()
+        {
+            Id = new CompoundIdentifier();
+        }
+
+        public CompoundIdentifier Id { get; private set; }
         public int ProductId { get; set; }
         public NumericRepresentation Representation { get; set; }
         public UnitOfMeasure UnitOfMeasure { get; set; }
@@ -71,5 +77,7 @@ namespace AgGateway.ADAPT.ApplicationDataModel.Prescriptions
 
     public class RxRate
     {
+        public double Rate { get; set; }
+        public int RxProductLookupId { get; set; }
     }
 }
