@@ -9,7 +9,7 @@ namespace TorraNor.FieldOps
         public string MergeSignature { get; set; }
         /// <summary>Key of the field the region was recorded on, where the card gives one.</summary>
         public Guid? FieldXRef { get; set; }
-        /// <summary>Key of the crop (or variety) the region was recorded with, where the card gives one.</summary>
+        /// <summary>Key of the crop the region was recorded with, where the card gives one.</summary>
         public Guid? CropXRef { get; set; }
     }
 

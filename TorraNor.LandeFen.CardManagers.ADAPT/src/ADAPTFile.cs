@@ -372,11 +372,10 @@ namespace TorraNor.LandeFen.CardManager
 
                         Guid cropKey;
 
-                        // CropXRef comes from the product's first unique id, which for a variety
-                        // is the variety's id, not the crop's.
-                        if (adaptProduct != null && adaptProduct.Id.UniqueIds.Count > 0)
+                        // CropXRef comes from the crop's first unique id.
+                        if (Crop.Id.UniqueIds.Count > 0)
                         {
-                            if(Guid.TryParse(adaptProduct.Id.UniqueIds[0].Id, out cropKey))
+                            if(Guid.TryParse(Crop.Id.UniqueIds[0].Id, out cropKey))
                             {
                                 opRegionRow.CropXRef = cropKey;
                             }

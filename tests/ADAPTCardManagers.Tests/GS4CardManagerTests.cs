@@ -1,9 +1,12 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Xml.Linq;
 using AgGateway.ADAPT.ApplicationDataModel.Common;
+using TorraNor.FieldOps;
 using TorraNor.LandeFen.CardManager;
+using TorraNor.LandeFen.CardManagers.ADAPT;
 using TorraNor.LandeFen.Data;
 using TorraNor.Resource.Data;
 using Xunit;
@@ -95,6 +98,32 @@ namespace ADAPTCardManagers.Tests
             XElement yield = harvest.Elements("SensorUse").First();
             Assert.Equal(new[] { "GrainFlow", "lb/acre" }, new[] { "Classification", "Unit" }.Select(a => (string)yield.Attribute(a)));
             Assert.Equal(new[] { "Corn", "9000" }, new[] { "Name", "SrcRate" }.Select(a => (string)harvest.Element("ProductUse").Attribute(a)));
+        }
+
+        [Fact]
+        public void OpRegionsAreLinkedToTheCropOfTheVariety()
+        {
+            Guid crop = Guid.NewGuid();
+            _card.Crop.Id.UniqueIds.Add(new UniqueId { Id = crop.ToString(), IdType = IdTypeEnum.UUID });
+            _card.AddLoggedData(_card.AddField("North"), OperationTypeEnum.SowingAndPlanting, "vrSeedRateSeedsActual", "seeds1ac-1", i => 30000, 2, (i, s) => true);
+            var reader = new RegionReader(Path.Combine(_folder, "card"), new TestGS4CardManager(_card.Model));
+
+            reader.Process(null, Path.Combine(_folder, "out"));
+
+            Assert.Equal(crop, reader.Regions.Single().CropXRef);
+        }
+
+        private class RegionReader : GS4CardReader
+        {
+            public readonly List<mpnOpRegionRow> Regions = new List<mpnOpRegionRow>();
+
+            public RegionReader(string folder, mpnCardManager manager) : base(folder, manager) { }
+
+            protected override int FinalizeFieldOps(mpnFieldOps fieldOps, string destinationFolder)
+            {
+                Regions.AddRange(fieldOps.OpRegion);
+                return base.FinalizeFieldOps(fieldOps, destinationFolder);
+            }
         }
 
         [Fact]
