@@ -904,18 +904,18 @@ namespace TorraNor.LandeFen.CardManagers.ADAPT
                 var adaptTask = ResourceDataSet.Task.FindByTaskKey((Guid)rxProduct.Prescription.WorkItem.WorkOrder.TaskKey);
 
                 // The task flags are tested in a fixed order and the first match wins. A task with
-                // both the Applying and Spraying flags maps to Planting.
+                // both the Applying and Spraying flags maps to Spraying.
                 if (adaptTask == null)
                 {
                     returnValue.OperationType = OperationTypeEnum.Unknown;
                 }
-                else if(adaptTask.TaskType_v.HasFlag(FieldOpsEnums.mpnFieldOpTaskTypes.Applying))
-                {
-                    returnValue.OperationType = OperationTypeEnum.Planting;
-                }
                 else if (adaptTask.TaskType_v.HasFlag(FieldOpsEnums.mpnFieldOpTaskTypes.Spraying))
                 {
                     returnValue.OperationType = OperationTypeEnum.Spraying;
+                }
+                else if(adaptTask.TaskType_v.HasFlag(FieldOpsEnums.mpnFieldOpTaskTypes.Applying))
+                {
+                    returnValue.OperationType = OperationTypeEnum.Fertilizing;
                 }
                 else if (adaptTask.TaskType_v.HasFlag(FieldOpsEnums.mpnFieldOpTaskTypes.ProductHarvesting))
                 {
