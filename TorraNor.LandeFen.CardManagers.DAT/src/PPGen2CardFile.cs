@@ -42,9 +42,8 @@ namespace TorraNor.LandeFen.CardManagers.DAT
                 }
             }
 
-            // The check is case-sensitive, so a name holding "Harvest" falls through to the
-            // planting summary context.
-            if(Name.Contains("harvest"))
+            // The check ignores case, so a name holding "Harvest" is a harvest too.
+            if(Name.IndexOf("harvest", StringComparison.OrdinalIgnoreCase) >= 0)
             {
                 FODDContext = "Harvest";
                 this.Task = "Harvest";

@@ -38,7 +38,7 @@ namespace CardManagers2020.Tests
             SampleFiles.WriteFieldMap(_card, "field_map_2023_north_001.dat", "9000123", 3);
             SampleFiles.WriteHarvest(_card, "harvest_2023_north_001.dat", 9100001, 3);
             SampleFiles.WriteFieldMap(Path.Combine(_card, "gen2"), "field_map_2019_east_001.dat", "8012345", 3);
-            SampleFiles.WriteFieldMap(Path.Combine(_card, "gen2"), "harvest_map_2019_east_001.dat", "8012345", 3);
+            SampleFiles.WriteFieldMap(Path.Combine(_card, "gen2"), "Harvest_map_2019_east_001.dat", "8012345", 3);
             SampleFiles.WriteFieldMap(Path.Combine(_card, "gen2"), "field_map_inbox_001.dat", "8000001", 3);
 
             mpnFieldOpsCardReader reader = new DATCardManager().GetFieldOpsCardReader(_card);
@@ -52,7 +52,7 @@ namespace CardManagers2020.Tests
 
             // Each PP file gives one result, harvests first: an op region for the FOD reading task,
             // filed under its season, grower, farm and field.
-            Assert.Equal(new[] { "harvest_map_2019_east_001.dat", "field_map_2019_east_001.dat" }, results.Take(2).Select(r => Path.GetFileName(r.OperationalRegion.ProgressFile)));
+            Assert.Equal(new[] { "Harvest_map_2019_east_001.dat", "field_map_2019_east_001.dat" }, results.Take(2).Select(r => Path.GetFileName(r.OperationalRegion.ProgressFile)));
             mpnFieldOpsCardFileReadResult harvest = results[0];
             Assert.Equal(new[] { "Harvest", "North 40" }, new[] { harvest.FieldOps[0].Name, harvest.OperationalRegion.Name });
             Assert.Equal(new[] { "Example Grower", "Home Farm", "North 40" }, new[] { "Grower", "Farm", "Field" }.Select(harvest.OperationalRegion.GetTaskProperty));
@@ -63,7 +63,7 @@ namespace CardManagers2020.Tests
             ArchiveDataSet archive = new ArchiveDataSet(Path.Combine(_folder, "archive"));
             mpnArchiveResult archived = reader.Archive(null, archive, false, null, 2023, false);
             Assert.Equal(2, archived.ArchiveSets.Count);
-            Assert.Matches("^harvest_map_2019_east_001.dat_[0-9a-f]{32}$", archived.ArchiveSets[1].Files[0].Name);
+            Assert.Matches("^Harvest_map_2019_east_001.dat_[0-9a-f]{32}$", archived.ArchiveSets[1].Files[0].Name);
             Assert.True(File.Exists(Path.Combine(archived.ArchiveSets[1].RawFolder, "gen2", "field_map_2019_east_001.dat")));
             Assert.True(File.Exists(Path.Combine(archived.ArchiveSets[0].RawFolder, "harvest_2023_north_001.dat")));
 
