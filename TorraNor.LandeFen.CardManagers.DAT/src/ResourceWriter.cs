@@ -125,7 +125,7 @@ namespace TorraNor.LandeFen.CardManagers.DAT
         /// </summary>
         internal void AddResources(mpnDiagnostics diagnostics, mpnVRAWorkItem workItem = null)
         {
-            // This local is passed by value, so each AddField call starts numbering from zero.
+            // This local is passed by reference, so the numbers run on across AddField calls.
             int fieldNumber = 0;
 
             try
@@ -160,7 +160,7 @@ namespace TorraNor.LandeFen.CardManagers.DAT
                     // exception is reported as a fatal diagnostic.
                     AddGrower(business,workItem);
                     AddFarm(farm, workItem);
-                    AddField(field, fieldNumber, workItem);
+                    AddField(field, ref fieldNumber, workItem);
 
                     foreach (var pr in workItem.Prescriptions)
                     {
@@ -205,7 +205,7 @@ namespace TorraNor.LandeFen.CardManagers.DAT
                         // Write Field
                         foreach (mpnResourceDataSet.FieldRow field in _writer.ResourceDataSet.Field)
                         {
-                            AddField(field, fieldNumber, workItem);
+                            AddField(field, ref fieldNumber, workItem);
                         }
                     }
 
@@ -290,11 +290,10 @@ namespace TorraNor.LandeFen.CardManagers.DAT
         /// Adds a field and, when it has more than one crop zone, each zone as its own entry with
         /// its own shapefile.
         /// </summary>
-        private void AddField(mpnResourceDataSet.FieldRow field, int fieldNumber, mpnVRAWorkItem item)
+        private void AddField(mpnResourceDataSet.FieldRow field, ref int fieldNumber, mpnVRAWorkItem item)
         {
             if (!_fields.Contains(field.Key))
             {
-                // Only the local copy changes, so the first field always gets number 1.
                 fieldNumber += 1;
                 String fieldName = field.Name;
                 

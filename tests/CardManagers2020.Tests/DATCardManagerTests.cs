@@ -105,6 +105,24 @@ namespace CardManagers2020.Tests
         }
 
         [Fact]
+        public void NumbersTheFieldsOneAfterAnother()
+        {
+            mpnResourceDataSet resources = new mpnResourceDataSet();
+            Guid business = Guid.NewGuid(), farm = Guid.NewGuid();
+            resources.Business.AddBusinessRow(Guid.NewGuid(), business, "Example Grower");
+            resources.Farm.AddFarmRow(business, farm, "Home Farm");
+            resources.Field.AddFieldRow(farm, Guid.NewGuid(), "North 40");
+            resources.Field.AddFieldRow(farm, Guid.NewGuid(), "South 80");
+            var writer = new ResourceWriter(new DATCardManager().GetCardWriter(Path.Combine(_folder, "setup"), resources, new mpnProductDataSet(),
+                new mpnVRAWriterConfiguration { ExportResourceTypes = mpnVRAExportResourceTypes.All }));
+
+            writer.AddResources(new TorraNor.Utilities.mpnDiagnostics());
+
+            var fields = (Fields)typeof(ResourceWriter).GetField("_fields", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(writer);
+            Assert.Equal(new[] { 1, 2 }, fields.Select(f => f.FieldNumber));
+        }
+
+        [Fact]
         public void WritesTheFieldSizeWithAPointUnderACommaCulture()
         {
             System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
