@@ -63,6 +63,16 @@ namespace CardManagers.Tests
         }
 
         [Fact]
+        public void AnUnreadableCsvLeavesTheOtherFilesListed()
+        {
+            WriteCard("bad.csv", "Time,Time", new string[0]);   // a header named twice: the CSV reader throws
+            Directory.CreateDirectory(Path.Combine(_folder, "card", "sub"));   // listed after the card's own files
+            WriteCard(Path.Combine("sub", "harvest.csv"), Header, Rows("L1", 3, i => 20));
+
+            Assert.Equal("harvest.csv", Assert.Single(_manager.GetFieldOpsCardReader(Path.Combine(_folder, "card")).Files).Name);
+        }
+
+        [Fact]
         public void ProcessingGivesOneHarvestOperationWithARegionPerLoad()
         {
             List<string> rows = Rows("L1", 120, i => 20 + i % 5).ToList();

@@ -90,7 +90,19 @@ namespace TorraNor.LandeFen.CardManagers.Oxbo
                 {
                     foreach (string f in Directory.GetFiles(BaseFolder, "*.csv", SearchOption.AllDirectories))
                     {
-                        using (DataTable csvData = CsvReader.Read(f))
+                        DataTable table;
+                        try
+                        {
+                            table = CsvReader.Read(f);
+                        }
+                        catch (Exception ex)
+                        {
+                            // A file that cannot be read is left out; the others are still listed.
+                            _logger.Error("Error reading " + f + ": " + ex.Message, ex);
+                            continue;
+                        }
+
+                        using (DataTable csvData = table)
                         {
                             bool add = true;
 
