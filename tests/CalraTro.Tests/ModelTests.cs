@@ -64,6 +64,23 @@ namespace CalraTro.Tests
             var stored = new FarmBinTransaction().Get(-1);
             Assert.Equal(new object[] { 12.5m, "dockage", "ana", 2024, "checked" }, new object[] { stored.fbt_Weight, stored.fbt_Other, stored.fbt_usr, stored.fbt_FromYear, stored.fbt_notes });
         }
+
+        [Fact]
+        public void BinLotAveragesWeighOnlyTheDeliveries()
+        {
+            var db = NewSyncedClient("a").Db;
+            new FarmBinTransaction { fbt_id = -1, fbt_frm_id = 1, fbt_FromType = "Field", fbt_ToType = "Bin", fbt_ToId = 12, fbt_Date = DateTime.Today, fbt_Volume = 100, fbt_Moisture = 15, fbt_Protein = 12 }.Insert();
+            new FarmBinTransaction { fbt_id = -2, fbt_frm_id = 1, fbt_FromType = "Bin", fbt_FromId = 12, fbt_ToType = "Contract", fbt_Date = DateTime.Today, fbt_Volume = 60 }.Insert();
+
+            Assert.Equal(new[] { 40.0, 15, 12 }, db.Query<FarmBinLot>("select * from FarmBinCurrentLotInventoryView").Select(v => new[] { v.current_volume, v.average_moisture, v.average_protein }).Single());
+        }
+
+        private class FarmBinLot
+        {
+            public double current_volume { get; set; }
+            public double average_moisture { get; set; }
+            public double average_protein { get; set; }
+        }
     }
 
     public class RuleTests
