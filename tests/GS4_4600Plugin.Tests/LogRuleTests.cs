@@ -4,9 +4,11 @@ using RallaRia.CommonDataFramework.ObjectModel.Log;
 using RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.CardModel.Models.Protobuf.session;
 using RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.CardModel.Models.Protobuf.timespacechunks;
 using RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.Import.Log;
+using RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.Import.Log.Extensions;
 using RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.Shared;
 using RallaRia.Representation.RepresentationSystem;
 using Xunit;
+using masterdata = RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.CardModel.Models.Protobuf.masterdata;
 using ValueStream = RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.CardModel.Models.Protobuf.timespacechunks.ValueStream;
 
 namespace GS4_4600Plugin.Tests
@@ -112,6 +114,15 @@ namespace GS4_4600Plugin.Tests
             Assert.Same(RepresentationInstanceList.vrYieldRawMassFlow, mapped[1].Representation);
             Assert.Equal("seeds1[m2]-1", mapped[2].Uom);
             Assert.Equal("unitless", mapped[3].Uom);
+        }
+
+        [Fact]
+        public void ApplicationByMassIsAMassApplication()
+        {
+            masterdata.EWorkingFunctionType? fertilizing = masterdata.EWorkingFunctionType.WF_FERTILIZING;
+
+            Assert.Equal(OperationType.OT_MASS_APPLICATION, fertilizing.ToCdf(new[] { new WorkingData { Representation = RepresentationInstanceList.vrAppRateMassMeasured } }));
+            Assert.Equal(OperationType.OT_APPLICATION_DATA, fertilizing.ToCdf(new[] { new WorkingData { Representation = RepresentationInstanceList.vrYieldWetMass } }));
         }
     }
 }

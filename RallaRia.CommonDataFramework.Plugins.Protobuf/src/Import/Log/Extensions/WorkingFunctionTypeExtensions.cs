@@ -78,10 +78,10 @@ namespace RallaRia.CommonDataFramework.Plugins.Protobuf.ProtobufMappers.Import.L
 					}
 
 					if (HasApplicationByMassRepresentation(workingDataList)) {
-						return OperationType.OT_APPLICATION_DATA;
+						return OperationType.OT_MASS_APPLICATION;
 					}
 
-					return OperationType.OT_MASS_APPLICATION;
+					return OperationType.OT_APPLICATION_DATA;
 				}
 				case protoMasterData.EWorkingFunctionType.WF_TILLAGE:
 					return OperationType.OT_TILLAGE;
