@@ -39,5 +39,21 @@ namespace CyviTor.Tests
             double widthMeters = (points.Max(x => x.X) - points.Min(x => x.X)) * 111320 * Math.Cos(41.5 * Math.PI / 180);
             Assert.InRange(widthMeters, 5, 15);
         }
+
+        [Fact]
+        public void ExtentsCentroidFollowsAnExtend()
+        {
+            Type extentsType = typeof(CyviTorPlugin).Assembly.GetType("VALLELOR.Shp.ShpExtents");
+            Type pointType = typeof(CyviTorPlugin).Assembly.GetType("VALLELOR.Shp.ShpPoint");
+            object extents = Activator.CreateInstance(extentsType);
+            Action<double> extend = xy => extentsType.GetMethod("extend", new[] { pointType }).Invoke(extents, new[] { Activator.CreateInstance(pointType, xy, xy) });
+            Func<object> centroidX = () => pointType.GetField("x").GetValue(extentsType.GetMethod("getCentroid").Invoke(extents, null));
+
+            extend(0);
+            extend(2);
+            Assert.Equal(1.0, centroidX());
+            extend(10);
+            Assert.Equal(5.0, centroidX());
+        }
     }
 }

@@ -20,8 +20,8 @@ namespace VALLELOR.Shp
         public ShpPoint max_pt;
 
         /// <summary>
-        /// This is filled lazily by getCentroid, or by ShpMultiPolygon.getExtents. It is not
-        /// updated by extend, so it can go stale after the extents grow.
+        /// This is filled lazily by getCentroid, or by ShpMultiPolygon.getExtents, and cleared by
+        /// extend.
         /// </summary>
         public ShpPoint centroid;
 
@@ -84,7 +84,7 @@ namespace VALLELOR.Shp
 
         public ShpPoint getCentroid()
         {
-            // The value is cached on first use, so it is not recomputed after extend.
+            // The value is cached on first use, until extend clears it.
             if (centroid == null)
             {
                 centroid = new ShpPoint((min_pt.x + max_pt.x)/2, (min_pt.y + max_pt.y)/2);
@@ -126,6 +126,7 @@ namespace VALLELOR.Shp
             min_pt.y = Math.Min(min_pt.y, pt.y);
             max_pt.x = Math.Max(max_pt.x, pt.x);
             max_pt.y = Math.Max(max_pt.y, pt.y);
+            centroid = null;
         }
 
         public bool contains(ShpExtents extents)
