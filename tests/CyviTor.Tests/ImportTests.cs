@@ -99,7 +99,9 @@ namespace CyviTor.Tests
         [Fact]
         public void ImportsLegacyFieldMap()
         {
-            SampleFiles.WriteLegacyFieldMap(folder, "field_map_2019_north_001.dat", 3);
+            // The file ends in the first bytes of a fourth record.
+            string path = SampleFiles.WriteLegacyFieldMap(folder, "field_map_2019_north_001.dat", 3);
+            File.AppendAllText(path, "cut short");
 
             ApplicationDataModel model = new CyviTorPlugin().Import(folder).Single();
 

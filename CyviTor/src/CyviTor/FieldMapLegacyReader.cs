@@ -57,8 +57,8 @@ namespace CyviTor
                 return null;
             }
 
-            // Any read error is swallowed and a partly filled record is returned, so a truncated
-            // final record still comes back non-null.
+            // Any read error, such as a truncated final record, gives null and the partly filled
+            // record is dropped, as the protobuf reader does.
             FieldMapRecord fmr = new FieldMapRecord();
             
             try
@@ -355,6 +355,7 @@ namespace CyviTor
             }
             catch (Exception)
             {
+                return null;
             }
 
             return fmr;
