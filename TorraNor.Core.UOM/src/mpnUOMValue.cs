@@ -189,13 +189,14 @@ namespace TorraNor.Core.UOM
 
             numeratorUnits = mpnUOM.GetNumerator(factoredUnits);
             // A compound unit converts straight to the requested unit. Otherwise only the
-            // numerator part of the factored units is used as the target.
+            // numerator part of the factored units is used as the target. Either result is then
+            // scaled by customFactor.
             valuesChanged = (denominatorUnit != mpnUnits.none);
             if (valuesChanged)
-            { return mpnUOMConverter.ConvertUnits(this, unit).Value; }
+            { return mpnUOMConverter.ConvertUnits(this, unit).Value * customFactor; }
             else 
             {
-                return mpnUOMConverter.ConvertUnits(this, numeratorUnits).Value; 
+                return mpnUOMConverter.ConvertUnits(this, numeratorUnits).Value * customFactor; 
             }
         }
 

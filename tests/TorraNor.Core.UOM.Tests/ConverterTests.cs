@@ -75,6 +75,9 @@ namespace TorraNor.Core.UOM.Tests
         {
             var value = mpnUOMConverter.ConvertUnits(1, mpnUnits.ft, mpnUnits.ft);
             Assert.Throws<ArgumentException>(() => value.Convert(mpnUnits.m, 2, mpnUnits.none, mpnUnits.none));
+
+            var bags = mpnUOMConverter.ConvertUnits(2, mpnUnits.bag, mpnUnits.bag);
+            Assert.Equal(160000, bags.Convert(mpnUnits.seed, 80000, mpnUnits.bag, mpnUnits.none), 6);
         }
 
         [Fact]
