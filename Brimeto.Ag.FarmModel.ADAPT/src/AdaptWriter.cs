@@ -1280,6 +1280,11 @@ namespace Brimeto.Ag.FarmModel.ADAPT
                 }
             }
 
+            // Each channel's product lookup, or null where its product is not in the catalog.
+            var channelLookups = fmRxMap.Channels
+                .Select(c => model.Catalog.Products.FirstOrDefault(p => p.Id.EqualsBrimetoUniqueId(c.Product.Guid))?.Id.ReferenceId)
+                .Select(productId => vectorPrescription.RxProductLookups.FirstOrDefault(l => l.ProductId == productId)).ToList();
+
             foreach (var poly in fmRxMap.Polygons)
             {
                 var item = new RxShapeLookup
@@ -1291,10 +1296,8 @@ namespace Brimeto.Ag.FarmModel.ADAPT
                 // the polygon has none (as the CNH writer does).
                 for (var i = 0; i < fmRxMap.Channels.Count; i++)
                 {
-                    var productId = model.Catalog.Products.FirstOrDefault(p => p.Id.EqualsBrimetoUniqueId(fmRxMap.Channels[i].Product.Guid))?.Id.ReferenceId;
-                    var lookup = vectorPrescription.RxProductLookups.FirstOrDefault(l => l.ProductId == productId);
-                    if (lookup != null)
-                        item.Rates.Add(new RxRate { Rate = poly.Values[i] ?? fmRxMap.Channels[i].DefaultRate, RxProductLookupId = lookup.Id.ReferenceId });
+                    if (channelLookups[i] != null)
+                        item.Rates.Add(new RxRate { Rate = poly.Values[i] ?? fmRxMap.Channels[i].DefaultRate, RxProductLookupId = channelLookups[i].Id.ReferenceId });
                 }
                 vectorPrescription.RxShapeLookups.Add(item);
             }
