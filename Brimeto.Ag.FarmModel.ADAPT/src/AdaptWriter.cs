@@ -207,7 +207,7 @@ namespace Brimeto.Ag.FarmModel.ADAPT
                 var adaptFarm = new AgGateway.ADAPT.ApplicationDataModel.Logistics.Farm()
                 {
                     Description = farm.Name,
-                    GrowerId = model.Catalog.Growers.FirstOrDefault(g => g.Id.EqualsBrimetoUniqueId(farm.Client.Guid))?.Id?.ReferenceId
+                    GrowerId = model.Catalog.Growers.FirstOrDefault(g => g.Id.EqualsBrimetoUniqueId(farm.Client?.Guid))?.Id?.ReferenceId
                 };
 
                 adaptFarm.Id.AddBrimetoUniqueId(farm.GetOrCreateGuid());

@@ -230,6 +230,17 @@ namespace BrimetoAgFarmModel.ADAPT.Tests
         }
 
         [Fact]
+        public void AFarmWithoutAClientIsWrittenWithoutAGrower()
+        {
+            var summary = CreateSummary();
+            summary.Farms.Add(new Brimeto.Ag.FarmModel.Farm("g") { Name = "Rented Farm" });
+
+            var model = new AdaptWriter().WriteSummary(summary);
+
+            Assert.Null(model.Catalog.Farms.Single(o => o.Description == "Rented Farm").GrowerId);
+        }
+
+        [Fact]
         public void MapsAWorkOrderToAWorkItemWithItsPrescription()
         {
             var summary = CreateSummary();
