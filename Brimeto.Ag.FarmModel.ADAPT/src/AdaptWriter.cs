@@ -1166,7 +1166,7 @@ namespace Brimeto.Ag.FarmModel.ADAPT
             foreach (var wo in fmWorkOrders)
             {
                 // Get all of the crops grown
-                var occupants = wo.RxMap.Channels.Select(ch => (ch.Product as Commodity)?.CropGrown?.Guid).Where(k => k.HasValue && k != Guid.Empty).Select(k => k.Value);
+                var occupants = (wo.RxMap?.Channels ?? new List<RxChannel>()).Select(ch => (ch.Product as Commodity)?.CropGrown?.Guid).Where(k => k.HasValue && k != Guid.Empty).Select(k => k.Value);
 
                 // Get all of the operators unique ids 
                 var tpOperators = wo.Operators.Where(op => op.Operator?.Guid != null).Select(op => op.Operator.Guid.Value).ToList();
@@ -1199,7 +1199,7 @@ namespace Brimeto.Ag.FarmModel.ADAPT
                 var adapterWorkOperation = new AgGateway.ADAPT.ApplicationDataModel.Documents.WorkItemOperation()
                 {
                     OperationType = OperationTypeEnum.Unknown,
-                    PrescriptionId = workOrderPrescription.Id.ReferenceId
+                    PrescriptionId = workOrderPrescription?.Id.ReferenceId
                 };
 
                 var adaptWorkItem = new AgGateway.ADAPT.ApplicationDataModel.Documents.WorkItem()

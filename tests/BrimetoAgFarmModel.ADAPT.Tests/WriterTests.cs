@@ -251,9 +251,11 @@ namespace BrimetoAgFarmModel.ADAPT.Tests
             rxMap.Polygons.Add(new RxPolygon { Geometry = Rectangle(Lon, Lat, Size, Size), Values = { 8.4 } });
             var workOrder = new WorkOrder { Name = "Plant North 40", Field = summary.Fields.Single(), RxMap = rxMap };
 
-            typeof(AdaptWriter).GetMethod("MapWorkOrders", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(writer, new object[] { model, new[] { workOrder } });
+            typeof(AdaptWriter).GetMethod("MapWorkOrders", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(writer, new object[] { model, new[] { workOrder, new WorkOrder { Name = "Scout North 40", Field = summary.Fields.Single() } } });
 
-            var item = model.Documents.WorkItems.Single();
+            // A work order without a prescription map gets a work item whose operation has no prescription.
+            Assert.Null(model.Documents.WorkItemOperations.Last().PrescriptionId);
+            var item = model.Documents.WorkItems.First();
             Assert.Equal(model.Catalog.Fields.Single().Id.ReferenceId, item.FieldId);
             var operation = model.Documents.WorkItemOperations.Single(o => o.Id.ReferenceId == item.WorkItemOperationIds.Single());
             Assert.Equal(model.Catalog.Prescriptions.Single().Id.ReferenceId, operation.PrescriptionId);
