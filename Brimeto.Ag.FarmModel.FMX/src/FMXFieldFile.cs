@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using Brimeto.Ag.FarmModel.Guidance;
@@ -893,14 +894,14 @@ namespace Brimeto.Ag.FarmModel.FMX
             }
 
             var data = Path.GetFileName(positionFiles[0]).Split('E');
-            var lon = Convert.ToDouble(data[0]);
+            var lon = Convert.ToDouble(data[0], CultureInfo.InvariantCulture);
 
             var data2 = data[1].Split('N');
-            var lat = Convert.ToDouble(data2[0]);
+            var lat = Convert.ToDouble(data2[0], CultureInfo.InvariantCulture);
 
             var data3 = data2[1].Split('H');
             // When there is no 'H' the height is 0. The text after 'H' is ignored.
-            var height = data3.Length == 1 ? 0 : Convert.ToDouble(data3[0]);
+            var height = data3.Length == 1 ? 0 : Convert.ToDouble(data3[0], CultureInfo.InvariantCulture);
 
             var origin = new Point() { Longitude = lon, Latitude = lat, Altitude = height };
             return origin;

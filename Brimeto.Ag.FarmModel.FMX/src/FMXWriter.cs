@@ -594,10 +594,10 @@ namespace Brimeto.Ag.FarmModel.FMX
 			{
 				// The origin is written into the file name as longitude then latitude, with the
 				// altitude appended only when known; the file itself is empty.
-				var fileName = origin.Longitude + "E" + origin.Latitude + "N";
+				var fileName = origin.Longitude.ToString(CultureInfo.InvariantCulture) + "E" + origin.Latitude.ToString(CultureInfo.InvariantCulture) + "N";
 				if (origin.Altitude != null)
 				{
-					fileName += origin.Altitude.Value + "H";
+					fileName += origin.Altitude.Value.ToString(CultureInfo.InvariantCulture) + "H";
 				}
 
 				fileName += ".pos";

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using Brimeto.Ag.FarmModel;
@@ -109,6 +110,33 @@ namespace BrimetoAgFarmModel.Tests
                 Assert.Equal(10, samples.Count);
                 Assert.Equal(0.14, samples[0].SampleValues.Single(v => v.Product != null).SensorUseValue.Value, 6);
                 Assert.Equal(new double[] { 2, 3, 4, 5, 6, 7, 8, 9, 10, 11 }, samples.Select(o => o.SampleValues.Single(v => v.SensorUseValue.SensorUse.Sensor.SensorType == SensorType.Speed).SensorUseValue.Value));
+            }
+        }
+
+        [Fact]
+        public void WritesAndReadsThePosFileNameWithPointsUnderACommaCulture()
+        {
+            var culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                using (var folder = new TempFolder())
+                {
+                    var summary = CreateSummary();
+                    summary.Fields.First().Origin = new Point(-93.5, 42.25) { Altitude = 300.5 };
+                    new FMXWriter().WriteFiles(summary, folder.Path);
+                    var fieldFolder = folder.Combine("AgGPS", "Data", "Smith", "Hill", "North");
+                    Assert.Equal("-93.5E42.25N300.5H.pos", Path.GetFileName(Directory.GetFiles(fieldFolder, "*.pos").Single()));
+
+                    var read = new Summary();
+                    new FMXFieldFile(fieldFolder).Read(read);
+                    var origin = read.Fields.Single().Origin;
+                    Assert.Equal(new[] { -93.5, 42.25, 300.5 }, new[] { origin.Longitude, origin.Latitude, origin.Altitude.Value });
+                }
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
             }
         }
 
