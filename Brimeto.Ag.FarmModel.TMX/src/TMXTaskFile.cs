@@ -319,9 +319,9 @@ namespace Brimeto.Ag.FarmModel.TMX
                 case "vdop":
                     return SensorType.VDOP;
                 case "pos_quality":
-                    // The key "pos_quality" maps to CornerPostCount as the code stands. Any key
-                    // not listed becomes a user-defined sensor named by that key.
-                    return SensorType.CornerPostCount;
+                    // Position quality is the GPS quality sensor. Any key not listed becomes a
+                    // user-defined sensor named by that key.
+                    return SensorType.GpsQuality;
                 case "speed":
                     return SensorType.Speed;
                 case "xte":

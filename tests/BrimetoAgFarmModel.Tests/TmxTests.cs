@@ -1,5 +1,9 @@
+using System;
 using System.IO;
+using System.IO.Compression;
 using System.Linq;
+using System.Security.Cryptography;
+using System.Text;
 using System.Xml.Linq;
 using Brimeto.Ag.FarmModel;
 using Brimeto.Ag.FarmModel.Spatial;
@@ -61,6 +65,45 @@ namespace BrimetoAgFarmModel.Tests
                 var landmark = summary.Fields.Single().Landmarks.Single();
                 Assert.Equal("Stone", landmark.Name);
                 Assert.Equal(LandmarkType.Rock, landmark.Type);
+            }
+        }
+
+        [Fact]
+        public void ReadsPositionQualityAsGpsQuality()
+        {
+            using (var folder = new TempFolder())
+            {
+                var uuid = Guid.NewGuid();
+                var iv = new byte[16];
+                byte[] key;
+                using (var sha = SHA256.Create())
+                    key = sha.ComputeHash(uuid.ToByteArray());
+                Directory.CreateDirectory(folder.Combine("AgData"));
+                using (var zip = new ZipArchive(File.Create(folder.Combine("AgData", "task.agt")), ZipArchiveMode.Create))
+                {
+                    void Add(string name, string xml)
+                    {
+                        using (var entry = zip.CreateEntry(name).Open())
+                        using (var aes = Aes.Create())
+                        using (var crypto = new CryptoStream(entry, aes.CreateEncryptor(key, iv), CryptoStreamMode.Write))
+                        using (var gzip = new GZipStream(crypto, CompressionMode.Compress))
+                        {
+                            var bytes = Encoding.UTF8.GetBytes(xml);
+                            gzip.Write(bytes, 0, bytes.Length);
+                        }
+                    }
+
+                    using (var writer = new StreamWriter(zip.CreateEntry("manifest.xml").Open()))
+                        writer.Write($"<manifest><uuid>{uuid}</uuid><key><iv>{new string('0', 32)}</iv></key><entries><entry>{uuid}.xml.gz.enc</entry><entry>s.xml.gz.enc</entry></entries></manifest>");
+                    Add($"{uuid}.xml.gz.enc", $"<task uuid=\"{uuid}\"><name>Spray</name></task>");
+                    Add("s.xml.gz.enc", "<session uuid=\"s\"><start>2024-05-01T10:00:00Z</start><end>2024-05-01T11:00:00Z</end><data><point_layer uuid=\"l\"><point><properties><property name=\"pos_quality\">4</property></properties></point></point_layer></data></session>");
+                }
+
+                var summary = new Summary();
+                new TMXReader().ValidateFolder(folder.Path).ReadFiles(summary);
+
+                var sensorUse = summary.Tasks.Single().Sessions.Single().DataSets.Single().SensorUses.Single();
+                Assert.Equal(SensorType.GpsQuality, sensorUse.Sensor.SensorType);
             }
         }
 
