@@ -106,8 +106,7 @@ namespace TorraNor.LandeFen.CardManager
                             // get a file identifier
                             string id = "";
                             // The first unique id is the file key. A logged data entry without one
-                            // throws, and the catch below then ends the whole scan, returning only
-                            // the files found before it.
+                            // has no static key; it is logged and skipped, and the scan goes on.
                             if (loggedData.Id.UniqueIds.Count > 0)
                             {
                                 id = loggedData.Id.UniqueIds[0].Id;
@@ -115,7 +114,8 @@ namespace TorraNor.LandeFen.CardManager
                             else
                             {
                                 // The string is empty until a unique id is found.
-                                throw new ApplicationException("Unable to determine a static key to identify file.");
+                                _logger.Error("Error in ADAPT Card Manager:  Get files core", TorraNor.Utilities.Logging.mpnLogMsgType.File, new ApplicationException("Unable to determine a static key to identify file."));
+                                continue;
                             }
 
                             ADAPTCardFile file = new ADAPTCardFile(id, baseFolder, loggedData, model);

@@ -61,6 +61,15 @@ namespace ADAPTCardManagers.Tests
         }
 
         [Fact]
+        public void LoggedDataWithoutAUniqueIdIsSkippedAndTheRestListed()
+        {
+            _card.AddLoggedData(_card.AddField("North"), OperationTypeEnum.SowingAndPlanting, "vrSeedRateSeedsActual", "seeds1ac-1", i => 30000, 2, (i, s) => true).Id.UniqueIds.Clear();
+            var harvest = _card.AddLoggedData(_card.AddField("South"), OperationTypeEnum.Harvesting, "vrYieldWetMass", "lb1ac-1", i => 9000, 2, (i, s) => true, 90);
+
+            Assert.Equal(new[] { harvest.Id.UniqueIds[0].Id }, Reader().Files.Select(f => f.Key));
+        }
+
+        [Fact]
         public void ProcessingGivesFieldOperationsWithTheMachineAndTheHarvester()
         {
             var north = _card.AddField("North");
