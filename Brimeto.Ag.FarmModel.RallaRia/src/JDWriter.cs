@@ -1258,11 +1258,11 @@ namespace Brimeto.Ag.FarmModel.RallaRia
                     break;
 
                 case ProductForm.DryInoculant:
-                    jdPresType = global::RallaRia.EIC.Models.RCD.Enums.PrescriptionType.ApplicationRate;
+                    jdPresType = global::RallaRia.EIC.Models.RCD.Enums.PrescriptionType.Inoculant;
                     break;
 
                 case ProductForm.Gas:
-                    jdPresType = global::RallaRia.EIC.Models.RCD.Enums.PrescriptionType.Inoculant;
+                    jdPresType = global::RallaRia.EIC.Models.RCD.Enums.PrescriptionType.ApplicationRate;
                     break;
 
                 case ProductForm.Granular:

@@ -93,6 +93,21 @@ namespace BrimetoAgFarmModel.Vendors.Tests
             }
         }
 
+        [Theory]
+        [InlineData(ProductForm.Gas, "ApplicationRate")]
+        [InlineData(ProductForm.DryInoculant, "Inoculant")]
+        public void APrescriptionIsTypedByTheFormOfItsProduct(ProductForm form, string type)
+        {
+            using (var farm = new TestFarm())
+            {
+                farm.Fertilizer.Form = form;
+                new JDWriter().WriteFiles(farm.Summary, farm.Folder);
+
+                var layers = XElement.Load(Directory.GetFiles(Path.Combine(Profile(farm), "fields"), "*.layers.xml").Single());
+                Assert.Equal(type, (string)layers.Element("PrescriptionLayer").Element("Data").Attribute("PrescriptionType"));
+            }
+        }
+
         [Fact]
         public void ACropWithoutAMatchTakesTheFirstCommodityNameThatMatches()
         {
