@@ -928,9 +928,9 @@ namespace Brimeto.Ag.FarmModel.RallaRia
                     return UnitSystemManager.Instance.UnitOfMeasures["l1[m2]-1"];
 
                 default:
-                    // When no unit case matches, granular falls to volume per area and every other
-                    // form to mass per area.
-                    return (form == ProductForm.Granular) ? UnitSystemManager.Instance.UnitOfMeasures["l1[m2]-1"] : UnitSystemManager.Instance.UnitOfMeasures["kg1[m2]-1"];
+                    // When no unit case matches, liquid forms (liquid, gas, solution) fall to volume per
+                    // area and every other form, granular included, to mass per area.
+                    return (GetMaterialClassification(form) == MaterialClassification.Liquid) ? UnitSystemManager.Instance.UnitOfMeasures["l1[m2]-1"] : UnitSystemManager.Instance.UnitOfMeasures["kg1[m2]-1"];
             }
         }
         /// <summary>

@@ -109,6 +109,19 @@ namespace BrimetoAgFarmModel.Vendors.Tests
         }
 
         [Fact]
+        public void MixComponentsInGallonsOrPoundsGetVolumeOrMassPerArea()
+        {
+            using (var farm = new TestFarm())
+            {
+                farm.Mix.Ingredients.Add(new TankMixIngredient { MixComponent = new Fertilizer("p1") { Name = "Potash", Form = ProductForm.Granular, Units = Units.Pound }, Quantity = 1 });
+                new JDWriter().WriteFiles(farm.Summary, farm.Folder);
+
+                var components = XElement.Load(Path.Combine(Profile(farm), "setup.xml")).Element("ProductMixes").Element("ProductMix").Descendants("ProductMixComponent");
+                Assert.Equal(new[] { "l1[m2]-1", "l1[m2]-1", "kg1[m2]-1" }, components.Select(o => ((string)o.Attribute("QuantityPerBatch")).Split(' ').Last()));
+            }
+        }
+
+        [Fact]
         public void ACropWithoutAMatchTakesTheFirstCommodityNameThatMatches()
         {
             using (var farm = new TestFarm())
