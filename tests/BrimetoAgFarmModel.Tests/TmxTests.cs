@@ -2,8 +2,7 @@ using System;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
-using System.Security.Cryptography;
-using System.Text;
+using System.Xml;
 using System.Xml.Linq;
 using Brimeto.Ag.FarmModel;
 using Brimeto.Ag.FarmModel.Spatial;
@@ -75,23 +74,13 @@ namespace BrimetoAgFarmModel.Tests
             {
                 var uuid = Guid.NewGuid();
                 var iv = new byte[16];
-                byte[] key;
-                using (var sha = SHA256.Create())
-                    key = sha.ComputeHash(uuid.ToByteArray());
+                // The package's own key and entry writer (internal to the TMX assembly).
+                var key = (byte[])typeof(TMXReader).Assembly.GetType("Brimeto.Ag.FarmModel.TMX.Helper").GetMethod("GetKey").Invoke(null, new object[] { uuid });
+                var addEntry = typeof(TMXReader).Assembly.GetType("Brimeto.Ag.FarmModel.TMX.TMXExtensions").GetMethod("AddGzEncXmlEntry");
                 Directory.CreateDirectory(folder.Combine("AgData"));
                 using (var zip = new ZipArchive(File.Create(folder.Combine("AgData", "task.agt")), ZipArchiveMode.Create))
                 {
-                    void Add(string name, string xml)
-                    {
-                        using (var entry = zip.CreateEntry(name).Open())
-                        using (var aes = Aes.Create())
-                        using (var crypto = new CryptoStream(entry, aes.CreateEncryptor(key, iv), CryptoStreamMode.Write))
-                        using (var gzip = new GZipStream(crypto, CompressionMode.Compress))
-                        {
-                            var bytes = Encoding.UTF8.GetBytes(xml);
-                            gzip.Write(bytes, 0, bytes.Length);
-                        }
-                    }
+                    void Add(string name, string xml) => addEntry.Invoke(null, new object[] { zip, name, key, iv, (Action<XmlWriter>)XElement.Parse(xml).WriteTo });
 
                     using (var writer = new StreamWriter(zip.CreateEntry("manifest.xml").Open()))
                         writer.Write($"<manifest><uuid>{uuid}</uuid><key><iv>{new string('0', 32)}</iv></key><entries><entry>{uuid}.xml.gz.enc</entry><entry>s.xml.gz.enc</entry></entries></manifest>");
